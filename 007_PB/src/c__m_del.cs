@@ -1,0 +1,60 @@
+using System.Windows.Forms;
+using Sybase.PowerBuilder;
+using Sybase.PowerBuilder.Win;
+
+public partial class c__m_edit_type
+{
+    public partial class c__m_del : PBMenu
+    {
+        #region EVENTS
+        [PBEvent("create")]
+        public override void create()
+        {
+            this.InitMenu(MenuType.Popup);
+            base.create();
+
+            this.Text = new PBString("删除对象");
+            this.MenuTextColor = new PBLong(134217735);
+            this.MenuBackColor = new PBLong(134217732);
+            this.MenuHighlightColor = new PBLong(134217741);
+            this.TextSize = new PBInt(8);
+            this.Weight = new PBInt(400);
+            this.FaceName = new PBString("Tahoma");
+            this.TitleBackColor = new PBLong(134217730);
+            this.BitmapBackColor = new PBLong(12632256);
+            this.MenuBitmaps = new PBBoolean(true);
+            this.TitleGradient = new PBBoolean(true);
+            this.ToolbarTextColor = new PBLong(134217746);
+            this.ToolbarBackColor = new PBLong(67108864);
+            this.ToolbarHighlightColor = new PBLong(134217741);
+            this.ToolbarGradient = new PBBoolean(true);
+            this.BitmapGradient = new PBBoolean(true);
+        }
+        [PBEvent("destroy")]
+        public override void destroy()
+        {
+            base.destroy();
+        }
+        /// <summary>
+        /// of_del decides what is deleted, and this code does not set ib_ismodify itself; nothing
+        /// happens while the designer is marked as not usable.
+        /// </summary>
+        [PBEvent("clicked")]
+        public override void clicked()
+        {
+            if (c__eprint.GetCurrentApplication().gdw_now.ib_usable == false)
+            {
+                return;
+            }
+            c__eprint.GetCurrentApplication().gdw_now.of_del();
+        }
+        #endregion
+
+        #region CONSTRUCTOR
+        public c__m_del()
+        {
+            _init();
+        }
+        #endregion
+    }
+}

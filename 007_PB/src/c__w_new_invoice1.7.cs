@@ -1,0 +1,41 @@
+using System.Runtime.CompilerServices;
+using Sybase.PowerBuilder;
+using Sybase.PowerBuilder.Win;
+
+public partial class c__w_new_invoice1
+{
+	/// <summary>
+	/// Caption to the left of the height entry box, sle_height.
+	/// </summary>
+	[PBFieldInfoCollection("X", 1851, typeof(PBInt), "Y", 112, typeof(PBInt), "Width", 192, typeof(PBInt), "Height", 60, typeof(PBInt), "TextSize", -9, typeof(PBInt), "Weight", 400, typeof(PBInt), "FaceName", "Arial", typeof(PBString), "TextColor", 33554432, typeof(PBLong), "BackColor", 67108864, typeof(PBLong), "Text", "高度：", typeof(PBString), "FocusRectangle", false, typeof(PBBoolean))]
+	public class c__st_3 : PBStaticText
+	{
+		/// <summary>
+		/// Position and font for the caption; Y is aligned with the other captions on the first
+		/// row.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			X = new PBInt(1851);
+			Y = new PBInt(112);
+			Width = new PBInt(192);
+			Height = new PBInt(60);
+			TextSize = new PBInt(-9);
+			Weight = new PBInt(400);
+			FontCharSet = new PBFontCharSetValue(PBFontCharSet.ANSI);
+			FontPitch = new PBFontPitchValue(PBFontPitch.Variable);
+			FontFamily = new PBFontFamilyValue(PBFontFamily.Swiss);
+			FaceName = new PBString("Arial");
+			TextColor = new PBLong(33554432);
+			BackColor = new PBLong(67108864);
+			Text = new PBString("高度：");
+			FocusRectangle = new PBBoolean(false);
+			OnInitialUpdate();
+		}
+
+		public c__st_3()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,65 @@
+using Sybase.PowerBuilder;
+using Sybase.PowerBuilder.Win;
+using TaobaoAPI_BasicModule;
+public partial class c__w_login
+{
+	[PBFieldInfoCollection(new object[] {
+	"X", 
+	581, 
+	typeof(Sybase.PowerBuilder.PBInt), 
+	"Y", 
+	140, 
+	typeof(Sybase.PowerBuilder.PBInt), 
+	"Width", 
+	338, 
+	typeof(Sybase.PowerBuilder.PBInt), 
+	"Height", 
+	76, 
+	typeof(Sybase.PowerBuilder.PBInt), 
+	"TextSize", 
+	-9, 
+	typeof(Sybase.PowerBuilder.PBInt), 
+	"Weight", 
+	400, 
+	typeof(Sybase.PowerBuilder.PBInt), 
+	"FaceName", 
+	"Arial", 
+	typeof(Sybase.PowerBuilder.PBString), 
+	"TextColor", 
+	33554432, 
+	typeof(Sybase.PowerBuilder.PBLong), 
+	"BackColor", 
+	134217752, 
+	typeof(Sybase.PowerBuilder.PBLong), 
+	"Text", 
+	"淘宝账户名：", 
+	typeof(Sybase.PowerBuilder.PBString), 
+	"FocusRectangle", 
+	false, 
+	typeof(Sybase.PowerBuilder.PBBoolean)})]
+	public class c__st_1 : PBStaticText
+	{
+		private void _init()
+		{
+			X = 581;
+			Y = 140;
+			Width = 338;
+			Height = 76;
+			TextSize = -9;
+			Weight = 400;
+			FontCharSet = PBFontCharSet.Ansi;
+			FontPitch = PBFontPitch.Variable;
+			FontFamily = PBFontFamily.Swiss;
+			FaceName = "Arial";
+			TextColor = 33554432;
+			BackColor = 134217752;
+			Text = "淘宝账户名：";
+			FocusRectangle = false;
+			OnInitialUpdate();
+		}
+		public c__st_1()
+		{
+			_init();
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using Sybase.PowerBuilder;
+using Sybase.PowerBuilder.Win;
+
+public partial class c__w_session_bak
+{
+    /// <summary>
+    /// Entry field for the App Key. It is filled the same way as sle_sign, and cb_ok trims it
+    /// before checking it.
+    /// </summary>
+    [PBFieldInfoCollectionAttribute(new object[] { "X", 398, typeof(PBInt), "Y", 1472, typeof(PBInt), "Width", 974, typeof(PBInt), "Height", 104, typeof(PBInt), "TabOrder", 20, typeof(PBInt), "TextSize", -9, typeof(PBInt), "Weight", 400, typeof(PBInt), "FaceName", "Arial", typeof(PBString), "TextColor", 33554432, typeof(PBLong) })]
+    public class c__sle_appkey : PBSingleLineEdit
+    {
+        private void _init()
+        {
+            X = new PBInt(398);
+            Y = new PBInt(1472);
+            Width = new PBInt(974);
+            Height = new PBInt(104);
+            TabOrder = new PBInt(20);
+            TextSize = new PBInt(-9);
+            Weight = new PBInt(400);
+            FontCharSet = new PBFontCharSetValue(PBFontCharSet.Ansi);
+            FontPitch = new PBFontPitchValue(PBFontPitch.Variable);
+            FontFamily = new PBFontFamilyValue(PBFontFamily.Swiss);
+            FaceName = new PBString("Arial");
+            TextColor = new PBLong(33554432);
+            BorderStyle = new PBBorderStyleValue(PBBorderStyle.StyleLowered);
+            OnInitialUpdate();
+        }
+
+        public c__sle_appkey()
+        {
+            _init();
+        }
+    }
+}
