@@ -1,5 +1,7 @@
 using System.Drawing;
 using Sybase.PowerBuilder;
+using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [PBFieldInfoCollectionAttribute(new object[]{"Width", 1175, typeof(PBInt), "Height", 548, typeof(PBInt), "TitleBar", true, typeof(PBBoolean), "Title", "设置当前票据高度", typeof(PBString), "ControlMenu", true, typeof(PBBoolean), "BackColor", 67108864, typeof(PBLong), "Icon", "AppIcon!", typeof(PBString), "Center", true, typeof(PBBoolean)})]
 [PBGroupAttribute("w_set_height", PBGroupType.Window, "d:\\fprint\\public.pbl", null)]

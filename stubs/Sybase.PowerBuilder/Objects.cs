@@ -88,12 +88,3 @@ namespace Sybase.PowerBuilder.PBNI
 	public partial class PBNativeClass : Attribute { }
 	public partial class PBExtension : Attribute { }
 }
-namespace Sybase.PowerBuilder.Common { }
-namespace Sybase.PowerBuilder.Common.IO { }
-namespace Sybase.PowerBuilder.Win.IO { }
-namespace Sybase.PowerBuilder.Interop { }
-namespace Sybase.PowerBuilder.Interop.CTypes { }
-namespace Sybase.PowerBuilder.Core { }
-namespace Sybase.PowerBuilder.Core.NamedArguments { }
-namespace Sybase.PowerBuilder.LibraryDirectives { }
-namespace Sybase.Serialization { }

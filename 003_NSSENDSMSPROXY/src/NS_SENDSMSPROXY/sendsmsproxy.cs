@@ -1,7 +1,5 @@
 using System.Runtime.InteropServices;
 using Sybase.PowerBuilder;
-namespace NS_SENDSMSPROXY
-{
     [PBGroup("tns__getvoicerecord", PBGroupType.Structure, @"d:\fprint\sendsmsproxy.pbl", null)]
     public class c__tns__getvoicerecord : PBStructure
     {
@@ -875,4 +873,3 @@ namespace NS_SENDSMSPROXY
         }
     }
 
-}

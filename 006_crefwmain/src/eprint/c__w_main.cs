@@ -1,6 +1,5 @@
 using System;
 
-namespace eprint {
 
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
@@ -287,5 +286,4 @@ public partial class c__w_main : Sybase.PowerBuilder.Win.PBWindow {
 	public virtual void ue_saveas() {
 		dw_1.of_exportdata();
 	}
-}
 }

@@ -2,8 +2,6 @@ using System;
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
 
-namespace PelroVioNet
-{
 using PBSystemFunctions = Sybase.PowerBuilder.PBSystemFunctions;
 using st_field = c__st_field;
 
@@ -345,4 +343,3 @@ public partial class c__d_dw_report : PBDataWindow
 		}
 	}
 }
-} // End of namespace PelroVioNet

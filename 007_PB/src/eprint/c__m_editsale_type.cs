@@ -2,10 +2,7 @@ using System;
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
 using PBSystemFunctions = Sybase.PowerBuilder.PBSystemFunctions;
-using eprint;
 
-namespace eprint
-{
 	[PBGroup("m_editsale_type", PBGroupType.Menu, @"d:\fprint\public.pbl", null)]
 	public partial class c__m_editsale_type : PBMenu
 	{
@@ -1445,4 +1442,3 @@ namespace eprint
 
 	}
 
-}

@@ -1,7 +1,5 @@
 using System;
 using Sybase.PowerBuilder;
- namespace Eprint
-{
     [PBGroup("u_stylegraph_bar", PBGroupType.UserObject, @"d:\fprint\public.pbl", null)]
     public partial class c__u_stylegraph_bar : Sybase.PowerBuilder.Win.PBUserObject {
         /// <summary>
@@ -1261,4 +1259,3 @@ using Sybase.PowerBuilder;
         public c__gb_1 gb_1;
         public c__gb_2 gb_2;
     }
-}

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 
-namespace showpic
-{
 	#pragma warning disable 169, 219
 
 	[global::Sybase.PowerBuilder.PBGroup("w_showpic", global::Sybase.PowerBuilder.PBGroupType.Window, @"d:\fprint\public.pbl")]
@@ -23,9 +21,9 @@ namespace showpic
 	{
 		#region Control and User-Defined Type Fields
 
-		public global::showpic.c__w_showpic.c__mdi_1 mdi_1;
-		public global::showpic.c__w_showpic.c__cb_exit cb_exit;
-		public global::showpic.c__w_showpic.c__p_1 p_1;
+		public global::c__w_showpic.c__mdi_1 mdi_1;
+		public global::c__w_showpic.c__cb_exit cb_exit;
+		public global::c__w_showpic.c__p_1 p_1;
 
 		#endregion
 
@@ -83,11 +81,11 @@ namespace showpic
 			// descendant that names another menu does not get this one.
 			if (this.MenuName == new global::Sybase.PowerBuilder.PBString("m_pic_type"))
 			{
-				this.MenuID = (global::showpic.c__m_pic_type) this.CreateInstance(typeof(global::showpic.c__m_pic_type));
+				this.MenuID = (global::c__m_pic_type) this.CreateInstance(typeof(global::c__m_pic_type));
 			}
-			this.mdi_1 = (global::showpic.c__w_showpic.c__mdi_1) this.CreateInstance("c__mdi_1");
-			this.cb_exit = (global::showpic.c__w_showpic.c__cb_exit) this.CreateInstance("c__cb_exit");
-			this.p_1 = (global::showpic.c__w_showpic.c__p_1) this.CreateInstance("c__p_1");
+			this.mdi_1 = (global::c__w_showpic.c__mdi_1) this.CreateInstance("c__mdi_1");
+			this.cb_exit = (global::c__w_showpic.c__cb_exit) this.CreateInstance("c__cb_exit");
+			this.p_1 = (global::c__w_showpic.c__p_1) this.CreateInstance("c__p_1");
 			// The Control array is filled in the order MDI client, exit button, picture, with
 			// bounds 1 to 3; every control created above has to be listed here for the window to
 			// manage it.
@@ -118,7 +116,7 @@ namespace showpic
 		{
 			// This instance is replaced by the clone a few lines below; it only guarantees the
 			// variable is never null before that assignment.
-			global::showpic.c__st_pic lstr_parm = (global::showpic.c__st_pic) global::Sybase.PowerBuilder.PBSessionBase.GetCurrentSession().CreateInstance(typeof(global::showpic.c__st_pic));
+			global::c__st_pic lstr_parm = (global::c__st_pic) global::Sybase.PowerBuilder.PBSessionBase.GetCurrentSession().CreateInstance(typeof(global::c__st_pic));
 			global::Sybase.PowerBuilder.PBBlob lblb_logo = global::Sybase.PowerBuilder.PBBlob.DefaultValue;
 			
 			// The blob starts as null so that, should the structure's image be null, the picture
@@ -130,7 +128,7 @@ namespace showpic
 			// The open parameter is read from the application's message object and cloned straight
 			// away, since that object is shared and can be overwritten by the next open call; the
 			// window then holds its own copy of the structure.
-			lstr_parm = (global::showpic.c__st_pic) global::Sybase.PowerBuilder.PBSystemFunctions.PBClone(((global::showpic.c__eprint) global::showpic.c__eprint.GetCurrentApplication()).message.PowerObjectParm);
+			lstr_parm = (global::c__st_pic) global::Sybase.PowerBuilder.PBSystemFunctions.PBClone(((global::c__eprint) global::c__eprint.GetCurrentApplication()).message.PowerObjectParm);
 			lblb_logo.AssignFrom(lstr_parm.image);
 			this.p_1.SetPicture(lblb_logo.ToPBBlob());
 			return new global::Sybase.PowerBuilder.PBLong(0);
@@ -172,7 +170,7 @@ namespace showpic
 			"Cancel", true, typeof(global::Sybase.PowerBuilder.PBBoolean),
 			"Default", true, typeof(global::Sybase.PowerBuilder.PBBoolean)
 		)]
-		public class c__cb_exit : global::showpic.c__uo_superbutton
+		public class c__cb_exit : global::c__uo_superbutton
 		{
 			#region Events
 
@@ -255,4 +253,3 @@ namespace showpic
 	}
 
 	#pragma warning restore 169, 219
-}

@@ -11,7 +11,6 @@ using TaobaoAPI_BasicModule;
 
 
 
-namespace pbWinClass {
 [Sybase.PowerBuilder.PBGroupAttribute("w_taobao_search", Sybase.PowerBuilder.PBGroupType.Win, "d:\\fprint\\linktaobao.pbl", null),
  Sybase.PowerBuilder.PBFieldInfoCollection("Width", 2533, typeof(Sybase.PowerBuilder.PBInt), "Height", 1408, typeof(Sybase.PowerBuilder.PBInt), "TitleBar", true, typeof(Sybase.PowerBuilder.PBBoolean), "Title", "淘宝搜索", typeof(Sybase.PowerBuilder.PBString), "ControlMenu", true, typeof(Sybase.PowerBuilder.PBBoolean), "MinBox", true, typeof(Sybase.PowerBuilder.PBBoolean), "MaxBox", true, typeof(Sybase.PowerBuilder.PBBoolean), "Resizable", true, typeof(Sybase.PowerBuilder.PBBoolean), "BackColor", 67108864, typeof(Sybase.PowerBuilder.PBLong), "Icon", "AppIcon!", typeof(Sybase.PowerBuilder.PBString), "Center", true, typeof(Sybase.PowerBuilder.PBBoolean))]
     public partial class c__w_taobao_search : PBWindow {
@@ -337,4 +336,3 @@ namespace pbWinClass {
 
 }
 
-}

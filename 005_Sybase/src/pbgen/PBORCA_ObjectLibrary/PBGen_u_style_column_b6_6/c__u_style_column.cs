@@ -2,8 +2,6 @@ using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
 using Sybase.PowerBuilder.Common;
 
-namespace pbgen.PBORCA_ObjectLibrary.PBGen_u_style_column_b6_6
-{
     #region Definition
     public partial class c__u_style_column : PBUserObject
     {
@@ -368,4 +366,3 @@ namespace pbgen.PBORCA_ObjectLibrary.PBGen_u_style_column_b6_6
         }
     }
     #endregion
-}

@@ -1,4 +1,3 @@
-namespace zalnevik_objecttypelib.RunTime.StyleSchema {
 using System;
 using Sybase.PowerBuilder;
 
@@ -80,4 +79,3 @@ public class c__object_style_bitmap : PBStructure {
 	public c__object_style_bitmap() {}
 }
 
-}

@@ -1,4 +1,3 @@
-namespace zalnevik_objecttypelib.RunTime.StyleSchema {
 using System;
 using System.Runtime.InteropServices;
 using Sybase.PowerBuilder;
@@ -58,4 +57,3 @@ public struct c__object_style_bitmap_ansi {
 	public System.Int32 height;
 }
 
-}

@@ -1,4 +1,3 @@
-namespace zalnevik_objecttypelib.RunTime.StyleSchema {
 using System;
 using System.Runtime.InteropServices;
 using Sybase.PowerBuilder;
@@ -57,5 +56,4 @@ public struct c__object_style_bitmap_unicode {
 	public System.Int32 y;
 	public System.Int32 width;
 	public System.Int32 height;
-}
 }

@@ -1,4 +1,3 @@
-namespace zalnevik_objecttypelib.RunTime.StyleSchema {
 using System;
 using Sybase.PowerBuilder;
 
@@ -202,4 +201,3 @@ public class c__object_style_column : PBStructure {
 	public c__object_style_column() {}
 }
 
-}

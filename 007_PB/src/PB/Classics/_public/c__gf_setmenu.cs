@@ -1,6 +1,5 @@
 using System;
 using Sybase.PowerBuilder;
-namespace PB.Classics._public {
 	[PBGroup("gf_setmenu", PBGroupType.FUNCTION, "d:\\fprint\\public.pbl", null)]
 	public class c__gf_setmenu : PBFunction_Object {
 		#region Local Functions
@@ -41,4 +40,3 @@ namespace PB.Classics._public {
 		{
 		}
 	}
-}

@@ -1,6 +1,5 @@
 using System;
 using Sybase.PowerBuilder;
-namespace PB.Classics._public {
 	[PBGroup("gf_write_log", PBGroupType.FUNCTION, "d:\\fprint\\public.pbl", null)]
 	public class c__gf_write_log : PBFunction_Object {
 		#region Local Functions
@@ -44,4 +43,3 @@ namespace PB.Classics._public {
 		{
 		}
 	}
-}

@@ -1,6 +1,5 @@
 using System;
 using Sybase.PowerBuilder;
-namespace PB.Classics._public {
 	[PBGroup("gf_write_sqlerrlog", PBGroupType.FUNCTION, "d:\\fprint\\public.pbl", null)]
 	public class c__gf_write_sqlerrlog : PBFunction_Object {
 		#region Local Functions
@@ -25,4 +24,3 @@ namespace PB.Classics._public {
 		{
 		}
 	}
-}

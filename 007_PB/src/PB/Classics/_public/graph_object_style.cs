@@ -1,6 +1,5 @@
 using Sybase.PowerBuilder;
 using System.Runtime.InteropServices;
-namespace PB.Classics._public {
 	[PBGroup("graph_object_style", PBGroupType.STRUCTURE, "d:\\fprint\\public.pbl", null)]
 	public class c__graph_object_style : PBStructure {
 		#region Structure Instance Variables
@@ -257,4 +256,3 @@ namespace PB.Classics._public {
 			return rv;
 		}
 	}
-}
