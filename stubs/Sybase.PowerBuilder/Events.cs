@@ -1,10 +1,21 @@
 // Stand-in for the PowerBuilder .NET runtime: the events a generated class overrides; the base
-// types call them (create, open, clicked, ...).
+// types call them (create, open, clicked, ...). The XxxEvent delegates are what a class's _init
+// wires (ClickedEvent += this.clicked); the base types then call the subscribers instead.
 using System;
 using Sybase.PowerBuilder.Win;
 
 namespace Sybase.PowerBuilder
 {
+	public delegate PBLong PBM_EventHandler();
+	public delegate PBLong PBM_EventHandler_i(PBInt index);
+	public delegate PBLong PBM_EventHandler_sbn(PBInt scrollpos);
+	public delegate PBLong PBM_EventHandler_lbn(PBInt index);
+	public delegate PBLong PBM_EventHandler_l(PBLong currentrow);
+	public delegate PBLong PBM_EventHandler_dwn_iildw(PBInt xpos, PBInt ypos, PBLong row, PBDWObject dwo);
+	public delegate PBLong PBM_EventHandler_dwn_ldws(PBLong row, PBDWObject dwo, PBString data);
+	public delegate PBLong PBM_EventHandler_dwn_ldw(PBLong row, PBDWObject dwo);
+	public delegate PBLong PBM_EventHandler_dwn_keycode(PBKeyCodeValue key, PBULong keyflags);
+
 	public partial class PBPowerObject : IDisposable
 	{
 		public virtual void create() { }
@@ -57,6 +68,10 @@ namespace Sybase.PowerBuilder
 		public virtual PBLong lineright() { return default(PBLong); }
 		public virtual PBLong pageleft() { return default(PBLong); }
 		public virtual PBLong pageright() { return default(PBLong); }
+		public virtual PBLong lineup() { return default(PBLong); }
+		public virtual PBLong linedown() { return default(PBLong); }
+		public virtual PBLong pageup() { return default(PBLong); }
+		public virtual PBLong pagedown() { return default(PBLong); }
 	}
 }
 namespace Sybase.PowerBuilder.Win
@@ -78,8 +93,16 @@ namespace Sybase.PowerBuilder.Win
 	{
 		public virtual void clicked() { }
 	}
+	/// <summary>The DataWindow's own events; the DataWindow engine raises them.</summary>
 	public partial class PBDataWindow
 	{
+		public new event PBM_EventHandler_dwn_iildw ClickedEvent, DoubleClickedEvent;
+		public event PBM_EventHandler_dwn_iildw RButtonDownEvent;
+		public event PBM_EventHandler_dwn_ldws ItemChangedEvent, ItemErrorEvent, EditChangedEvent;
+		public event PBM_EventHandler_dwn_ldw ItemFocusChangedEvent;
+		public event PBM_EventHandler_l RowFocusChangedEvent;
+		public event PBM_EventHandler_dwn_keycode KeyDownEvent;
+
 		public virtual PBLong clicked(PBInt xpos, PBInt ypos, PBLong row, PBDWObject dwo) { return default(PBLong); }
 		public virtual PBLong doubleclicked(PBInt xpos, PBInt ypos, PBLong row, PBDWObject dwo) { return default(PBLong); }
 		public virtual PBLong rbuttondown(PBInt xpos, PBInt ypos, PBLong row, PBDWObject dwo) { return default(PBLong); }

@@ -1,4 +1,4 @@
-// Stand-in for the PowerBuilder .NET runtime: the object hierarchy of non-visual objects,
+// Stand-in for the PowerBuilder .NET runtime: the object hierarchy of non-visual objects, windows, controls, menus,
 // structures, functions and the application.
 using System;
 
@@ -26,11 +26,13 @@ namespace Sybase.PowerBuilder
 	public partial class PBDragObject : PBWindowObject { }
 	public partial class PBDrawObject : PBWindowObject { }
 	public partial class PBSystemFunctions { protected PBSystemFunctions() { } }
+	public partial class PBSessionBase { }
+	public partial interface IPBSession { }
 }
 namespace Sybase.PowerBuilder.Win
 {
 	public partial class PBSystemFunctions : Sybase.PowerBuilder.PBSystemFunctions { }
-	public partial class PBSession { }
+	public partial class PBSession : PBSessionBase { }
 	public partial class PBInet : PBNonVisualObject { }
 	public partial class PBWindow : PBGraphicObject { }
 	public partial class PBMenu : PBPowerObject { }
@@ -43,19 +45,19 @@ namespace Sybase.PowerBuilder.Win
 	public partial class PBMultiLineEdit : PBDragObject { }
 	public partial class PBEditMask : PBDragObject { }
 	public partial class PBPicture : PBDragObject { }
-	public partial class PBPictureButton : PBDragObject { }
+	public partial class PBPictureButton : PBCommandButton { }
 	public partial class PBGroupBox : PBDragObject { }
 	public partial class PBRadioButton : PBDragObject { }
 	public partial class PBCheckBox : PBDragObject { }
 	public partial class PBDropDownListBox : PBDragObject { }
-	public partial class PBDropDownPictureListBox : PBDragObject { }
+	public partial class PBDropDownPictureListBox : PBDropDownListBox { }
 	public partial class PBListBox : PBDragObject { }
-	public partial class PBPictureListBox : PBDragObject { }
+	public partial class PBPictureListBox : PBListBox { }
 	public partial class PBTab : PBDragObject { }
 	public partial class PBOleCustomControl : PBDragObject { }
 	public partial class PBOleControl : PBDragObject { }
-	public partial class PBStaticHyperLink : PBDragObject { }
-	public partial class PBPictureHyperLink : PBDragObject { }
+	public partial class PBStaticHyperLink : PBStaticText { }
+	public partial class PBPictureHyperLink : PBPicture { }
 	public partial class PBHScrollBar : PBDragObject { }
 	public partial class PBVScrollBar : PBDragObject { }
 	public partial class PBHTrackBar : PBDragObject { }

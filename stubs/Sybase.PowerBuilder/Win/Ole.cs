@@ -1,0 +1,73 @@
+// Stand-in for the PowerBuilder .NET runtime: the OLE controls that host a web browser. A plain
+// control that shows the page address the code navigates to; its Object answers
+// __invoke_method("navigate", ...) by recording and showing the address.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using WF = System.Windows.Forms;
+
+namespace Sybase.PowerBuilder
+{
+	public partial class PBExtObject
+	{
+		/// <summary>Calls a method of the automation object by name; the objects that stand in for
+		/// programs override it.</summary>
+		public virtual object __invoke_method(PBString name, PBUInt callType, PBUnboundedAnyArray args, PBBoolean flag) => null;
+	}
+}
+
+namespace Sybase.PowerBuilder.Win
+{
+	/// <summary>The automation object of a hosted browser: remembers where it navigated.</summary>
+	public partial class PBOmObject : PBExtObject
+	{
+		internal readonly List<string> Visited = new List<string>();
+		internal Action<string> Shown;
+		public string LocationURL => Visited.Count > 0 ? Visited[Visited.Count - 1] : "";
+
+		public override object __invoke_method(PBString name, PBUInt callType, PBUnboundedAnyArray args, PBBoolean flag)
+		{
+			switch (((string)name ?? "").ToLowerInvariant())
+			{
+				case "navigate":
+				case "navigate2":
+					string url = args != null && args.Count > 0 ? WinSupport.Str(args[1]) : "";
+					Visited.Add(url);
+					Shown?.Invoke(url);
+					return new PBAny(new PBLong(0));
+				case "locationurl": return new PBAny(new PBString(LocationURL));
+				default: return null;
+			}
+		}
+	}
+
+	public partial class PBOleCustomControl
+	{
+		readonly PBOmObject browser = new PBOmObject();
+		public PBOmObject Object => browser;
+		public PBString _clsid { get; set; } = new PBString("");
+		public PBString BinaryKey { get; set; } = new PBString("");
+		public PBInt BinaryIndex { get; set; } = new PBInt(0);
+		public PBString ClassLongName { get; set; } = new PBString("");
+		public PBString ClassShortName { get; set; } = new PBString("");
+
+		internal override WF.Control CreateWinControl()
+		{
+			var p = new PBPanel { BackColor = SystemColors.Window };
+			var address = new WF.Label { Dock = WF.DockStyle.Top, Height = 24, BackColor = SystemColors.Control, TextAlign = ContentAlignment.MiddleLeft };
+			var page = new WF.Label { Dock = WF.DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
+			p.Controls.Add(page);
+			p.Controls.Add(address);
+			browser.Shown = url => { address.Text = url; page.Text = "Web page (browser stand-in):\n" + url; };
+			return p;
+		}
+	}
+
+	public partial class PBOleControl
+	{
+		readonly PBOmObject server = new PBOmObject();
+		public PBOmObject Object => server;
+		public PBString BinaryKey { get; set; } = new PBString("");
+		public PBInt BinaryIndex { get; set; } = new PBInt(0);
+	}
+}
