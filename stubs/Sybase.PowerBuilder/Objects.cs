@@ -43,7 +43,7 @@ namespace Sybase.PowerBuilder.Win
 	public partial class PBCommandButton : PBDragObject { }
 	public partial class PBSingleLineEdit : PBDragObject { }
 	public partial class PBMultiLineEdit : PBDragObject { }
-	public partial class PBEditMask : PBDragObject { }
+	public partial class PBEditMask : PBMultiLineEdit { }
 	public partial class PBPicture : PBDragObject { }
 	public partial class PBPictureButton : PBCommandButton { }
 	public partial class PBGroupBox : PBDragObject { }

@@ -88,6 +88,7 @@ namespace Sybase.PowerBuilder.Win
 		public PBBoolean HScrollBar { get => ScrollBits(WF.ScrollBars.Horizontal); set => SetScroll(WF.ScrollBars.Horizontal, value); }
 		public PBBoolean AutoVScroll { get; set; } = new PBBoolean(false);
 		public PBBoolean AutoHScroll { get; set; } = new PBBoolean(false);
+		public PBBoolean HideSelection { get => ((WF.TextBox)ctl).HideSelection; set => ((WF.TextBox)ctl).HideSelection = value; }
 		public PBBoolean DisplayOnly { get => ((WF.TextBox)ctl).ReadOnly; set => ((WF.TextBox)ctl).ReadOnly = value; }
 		public PBInt Limit { get => new PBInt((short)((WF.TextBox)ctl).MaxLength); set { int n = WinSupport.Int(value); ((WF.TextBox)ctl).MaxLength = n > 0 ? n : 32767; } }
 		bool ScrollBits(WF.ScrollBars b) => (((WF.TextBox)ctl).ScrollBars & b) != 0;

@@ -232,6 +232,24 @@ namespace Sybase.PowerBuilder
 			}
 		}
 
+		/// <summary>Scroll bars of the control (the DataWindow shows them by these).</summary>
+		public PBBoolean VScrollBar { get; set; } = new PBBoolean(false);
+		public PBBoolean HScrollBar { get; set; } = new PBBoolean(false);
+
+		/// <summary>Selects length characters of the text from start (1-based); gives the length.</summary>
+		public PBInt SelectText(PBULong start, PBULong length)
+		{
+			int s = Math.Max(0, WinSupport.Int(start) - 1), n = Math.Max(0, WinSupport.Int(length));
+			switch (ctl)
+			{
+				case WF.TextBoxBase t: s = Math.Min(s, t.TextLength); t.Select(s, Math.Min(n, t.TextLength - s)); break;
+				case WF.ComboBox c when c.DropDownStyle != WF.ComboBoxStyle.DropDownList: s = Math.Min(s, c.Text.Length); c.Select(s, Math.Min(n, c.Text.Length - s)); break;
+				default: return new PBInt(-1);
+			}
+			return new PBInt((short)n);
+		}
+		public PBString SelectedText() => new PBString(ctl is WF.TextBoxBase t ? t.SelectedText : "");
+
 		/// <summary>The pop-up menu of the object (MenuID), kept as the object set it.</summary>
 		public PBMenu MenuID { get; set; }
 

@@ -12,7 +12,7 @@ namespace Sybase.PowerBuilder
 	{
 		/// <summary>Calls a method of the automation object by name; the objects that stand in for
 		/// programs override it.</summary>
-		public virtual object __invoke_method(PBString name, PBUInt callType, PBUnboundedAnyArray args, PBBoolean flag) => null;
+		public virtual PBAny __invoke_method(PBString name, PBUInt callType, PBUnboundedAnyArray args, PBBoolean flag) => new PBAny();
 	}
 }
 
@@ -25,7 +25,7 @@ namespace Sybase.PowerBuilder.Win
 		internal Action<string> Shown;
 		public string LocationURL => Visited.Count > 0 ? Visited[Visited.Count - 1] : "";
 
-		public override object __invoke_method(PBString name, PBUInt callType, PBUnboundedAnyArray args, PBBoolean flag)
+		public override PBAny __invoke_method(PBString name, PBUInt callType, PBUnboundedAnyArray args, PBBoolean flag)
 		{
 			switch (((string)name ?? "").ToLowerInvariant())
 			{
@@ -36,7 +36,7 @@ namespace Sybase.PowerBuilder.Win
 					Shown?.Invoke(url);
 					return new PBAny(new PBLong(0));
 				case "locationurl": return new PBAny(new PBString(LocationURL));
-				default: return null;
+				default: return new PBAny();
 			}
 		}
 	}
@@ -69,5 +69,14 @@ namespace Sybase.PowerBuilder.Win
 		public PBOmObject Object => server;
 		public PBString BinaryKey { get; set; } = new PBString("");
 		public PBInt BinaryIndex { get; set; } = new PBInt(0);
+	}
+}
+
+namespace Sybase.PowerBuilder
+{
+	public partial class PBCPlusPlus
+	{
+		/// <summary>The handle of the native object behind the C++ user object.</summary>
+		public uint ThisHandle;
 	}
 }

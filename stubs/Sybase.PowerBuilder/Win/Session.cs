@@ -21,6 +21,8 @@ namespace Sybase.PowerBuilder
 		public static Assembly MainAssembly;
 		public static PBSession GetCurrentSession() => PBSession.CurrentSession;
 		public static PBApplication GetCurrentApplication() => PBApplication.CurrentApplication;
+		/// <summary>The session as the generated code hands it to the runtime's helpers.</summary>
+		public PBSessionBase rtthis => this;
 
 		/// <summary>Creates an object of that class and runs its create and constructor events.</summary>
 		public virtual PBPowerObject CreateInstance(Type type)
@@ -135,6 +137,9 @@ namespace Sybase.PowerBuilder.Win
 			if (marshal != null && marshal.IsHandleCreated) marshal.BeginInvoke(run);
 			else run();
 		}
+
+		/// <summary>Runs the event or function of the object by name after the current event.</summary>
+		public void PostMethod(object target, string name, params object[] args) => Post(() => PBMethod.CallByName(target, name, args, out _));
 
 		public PBInt GetContextService<T>(PBString name, ref T service) where T : PBPowerObject
 		{
