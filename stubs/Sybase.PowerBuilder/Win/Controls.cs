@@ -232,9 +232,11 @@ namespace Sybase.PowerBuilder.Win
 			Box.DropDownHeight = Math.Max(Box.ItemHeight * 2, WinSupport.YPixels(height));
 		}
 
+		string pendingText;
 		internal override void InitialUpdate()
 		{
 			foreach (object o in Item) Box.Items.Add(WinSupport.Str(o));
+			if (pendingText != null) Text = new PBString(pendingText);
 		}
 
 		public override PBString Text
@@ -243,6 +245,7 @@ namespace Sybase.PowerBuilder.Win
 			set
 			{
 				string t = (string)value ?? "";
+				if (!initialized) { pendingText = t; return; }
 				int i = Box.FindStringExact(t);
 				if (i >= 0) Box.SelectedIndex = i;
 				else if (allowEdit) Box.Text = t;
