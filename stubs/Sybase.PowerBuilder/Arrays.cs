@@ -8,7 +8,7 @@ using System.Collections.Generic;
 namespace Sybase.PowerBuilder
 {
 	[Serializable]
-	public partial class PBArray : IEnumerable
+	public partial class PBArray : IEnumerable, IPBValue
 	{
 		/// <summary>Lower and upper bound pairs, one pair a dimension.</summary>
 		[Serializable]
@@ -87,6 +87,13 @@ namespace Sybase.PowerBuilder
 		}
 		public int Extend(PBLong index) => Extend((int)index);
 
+		/// <summary>Appends an element (an unbounded array grows by one).</summary>
+		public void Add(object value)
+		{
+			if (bounded) throw new IndexOutOfRangeException("Array boundary exceeded");
+			items.Add(Coerce(value));
+		}
+
 		public PBLong UpperBound(int dimension = 1) => new PBLong(UpperBoundValue);
 		public PBLong LowerBound(int dimension = 1) => new PBLong(lower);
 
@@ -105,6 +112,8 @@ namespace Sybase.PowerBuilder
 				foreach (object o in src) items.Add(Coerce(CopyOf(o)));
 			}
 		}
+
+		public void AssignFrom(PBAny value) => AssignFrom(value?.Value as PBArray ?? (value?.Value is Array a ? (PBArray)a : null));
 
 		// Structures are values in PowerBuilder: an array copy copies them.
 		static object CopyOf(object o) => o is PBStructure ? PBSystemFunctions.PBClone(o) : o;
@@ -155,6 +164,13 @@ namespace Sybase.PowerBuilder
 	{
 		public PBBoundedArray(Type elementType, ArrayBounds bounds) : base(elementType, bounds, null) { }
 		public PBBoundedArray(Type elementType, ArrayBounds bounds, Array values) : base(elementType, bounds, values) { }
+	}
+
+	/// <summary>A bounded array of the given element type, filled from the values in order.</summary>
+	[Serializable]
+	public class PBBoundedArray<T> : PBBoundedArray
+	{
+		public PBBoundedArray(ArrayBounds bounds, params T[] values) : base(typeof(T), bounds, values) { }
 	}
 
 	[Serializable]

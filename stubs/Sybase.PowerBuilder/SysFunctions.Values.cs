@@ -83,7 +83,7 @@ namespace Sybase.PowerBuilder
 		// ---- null ----
 
 		public static PBBoolean IsNull(PBAny value) => new PBBoolean(value is null || value.IsNull);
-		public static PBBoolean IsNull(object value) => new PBBoolean(value == null || value is IPBValue v && v.IsNull);
+		public static PBBoolean IsNull(object value) => new PBBoolean(value == null || value is IPBData v && v.IsNull);
 
 		/// <summary>Passes an object reference on (an any gives what it holds).</summary>
 		public static object PBCheckNull(object value) => value is PBAny a ? a.Value : value;

@@ -6,7 +6,7 @@ using System.Globalization;
 namespace Sybase.PowerBuilder
 {
 	[Serializable]
-	public partial class PBAny : IPBValue
+	public partial class PBAny : IPBData
 	{
 		readonly object value;
 		/// <summary>A new any holds null.</summary>
@@ -15,8 +15,8 @@ namespace Sybase.PowerBuilder
 		public PBAny(object value) { this.value = Normalize(value); }
 		/// <summary>What it holds: a PowerBuilder value, an object, or null.</summary>
 		public object Value => value;
-		public bool IsNull => value == null || value is IPBValue v && v.IsNull;
-		object IPBValue.Value => Plain(value);
+		public bool IsNull => value == null || value is IPBData v && v.IsNull;
+		object IPBData.Value => Plain(value);
 		public static PBAny From(object o) => o as PBAny ?? new PBAny(o);
 		public override string ToString() => IsNull ? null : value.ToString();
 		public override bool Equals(object o) => o is PBAny a && (IsNull ? a.IsNull : !a.IsNull && Compare(this, a) == 0);
@@ -48,7 +48,7 @@ namespace Sybase.PowerBuilder
 		}
 
 		/// <summary>The plain .NET value of a held PowerBuilder value (null for a null).</summary>
-		internal static object Plain(object o) => o is PBAny a ? Plain(a.value) : o is IPBValue v ? v.Value : o;
+		internal static object Plain(object o) => o is PBAny a ? Plain(a.value) : o is IPBData v ? v.Value : o;
 
 		// Promotion rank of a held number (-1: not a number).
 		static int Rank(object o)

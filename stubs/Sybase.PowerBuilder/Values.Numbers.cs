@@ -8,7 +8,7 @@ using System;
 namespace Sybase.PowerBuilder
 {
 	[Serializable]
-	public partial struct PBByte : IPBValue, IComparable
+	public partial struct PBByte : IPBData, IComparable
 	{
 		internal readonly byte v; internal readonly bool isNull;
 		public static readonly PBByte DefaultValue = default(PBByte);
@@ -17,8 +17,8 @@ namespace Sybase.PowerBuilder
 		public PBByte(byte value) { v = value; isNull = false; }
 		public PBByte(object value) { this = value is PBByte x ? x : (PBByte)PBAny.From(value); }
 		public byte Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBByte value) { this = value; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
@@ -39,6 +39,88 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBByte a, PBByte b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBByte a, PBByte b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBByte a, PBByte b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBByte a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBByte a, PBNullLiteral b) => new PBBoolean(!a.isNull);
+		public static PBInt operator +(PBByte a, PBInt b) => (PBInt)a + b;
+		public static PBInt operator -(PBByte a, PBInt b) => (PBInt)a - b;
+		public static PBInt operator *(PBByte a, PBInt b) => (PBInt)a * b;
+		public static PBInt operator /(PBByte a, PBInt b) => (PBInt)a / b;
+		public static PBBoolean operator ==(PBByte a, PBInt b) => (PBInt)a == b;
+		public static PBBoolean operator !=(PBByte a, PBInt b) => (PBInt)a != b;
+		public static PBBoolean operator <(PBByte a, PBInt b) => (PBInt)a < b;
+		public static PBBoolean operator >(PBByte a, PBInt b) => (PBInt)a > b;
+		public static PBBoolean operator <=(PBByte a, PBInt b) => (PBInt)a <= b;
+		public static PBBoolean operator >=(PBByte a, PBInt b) => (PBInt)a >= b;
+		public static PBUInt operator +(PBByte a, PBUInt b) => (PBUInt)a + b;
+		public static PBUInt operator -(PBByte a, PBUInt b) => (PBUInt)a - b;
+		public static PBUInt operator *(PBByte a, PBUInt b) => (PBUInt)a * b;
+		public static PBUInt operator /(PBByte a, PBUInt b) => (PBUInt)a / b;
+		public static PBBoolean operator ==(PBByte a, PBUInt b) => (PBUInt)a == b;
+		public static PBBoolean operator !=(PBByte a, PBUInt b) => (PBUInt)a != b;
+		public static PBBoolean operator <(PBByte a, PBUInt b) => (PBUInt)a < b;
+		public static PBBoolean operator >(PBByte a, PBUInt b) => (PBUInt)a > b;
+		public static PBBoolean operator <=(PBByte a, PBUInt b) => (PBUInt)a <= b;
+		public static PBBoolean operator >=(PBByte a, PBUInt b) => (PBUInt)a >= b;
+		public static PBLong operator +(PBByte a, PBLong b) => (PBLong)a + b;
+		public static PBLong operator -(PBByte a, PBLong b) => (PBLong)a - b;
+		public static PBLong operator *(PBByte a, PBLong b) => (PBLong)a * b;
+		public static PBLong operator /(PBByte a, PBLong b) => (PBLong)a / b;
+		public static PBBoolean operator ==(PBByte a, PBLong b) => (PBLong)a == b;
+		public static PBBoolean operator !=(PBByte a, PBLong b) => (PBLong)a != b;
+		public static PBBoolean operator <(PBByte a, PBLong b) => (PBLong)a < b;
+		public static PBBoolean operator >(PBByte a, PBLong b) => (PBLong)a > b;
+		public static PBBoolean operator <=(PBByte a, PBLong b) => (PBLong)a <= b;
+		public static PBBoolean operator >=(PBByte a, PBLong b) => (PBLong)a >= b;
+		public static PBULong operator +(PBByte a, PBULong b) => (PBULong)a + b;
+		public static PBULong operator -(PBByte a, PBULong b) => (PBULong)a - b;
+		public static PBULong operator *(PBByte a, PBULong b) => (PBULong)a * b;
+		public static PBULong operator /(PBByte a, PBULong b) => (PBULong)a / b;
+		public static PBBoolean operator ==(PBByte a, PBULong b) => (PBULong)a == b;
+		public static PBBoolean operator !=(PBByte a, PBULong b) => (PBULong)a != b;
+		public static PBBoolean operator <(PBByte a, PBULong b) => (PBULong)a < b;
+		public static PBBoolean operator >(PBByte a, PBULong b) => (PBULong)a > b;
+		public static PBBoolean operator <=(PBByte a, PBULong b) => (PBULong)a <= b;
+		public static PBBoolean operator >=(PBByte a, PBULong b) => (PBULong)a >= b;
+		public static PBLongLong operator +(PBByte a, PBLongLong b) => (PBLongLong)a + b;
+		public static PBLongLong operator -(PBByte a, PBLongLong b) => (PBLongLong)a - b;
+		public static PBLongLong operator *(PBByte a, PBLongLong b) => (PBLongLong)a * b;
+		public static PBLongLong operator /(PBByte a, PBLongLong b) => (PBLongLong)a / b;
+		public static PBBoolean operator ==(PBByte a, PBLongLong b) => (PBLongLong)a == b;
+		public static PBBoolean operator !=(PBByte a, PBLongLong b) => (PBLongLong)a != b;
+		public static PBBoolean operator <(PBByte a, PBLongLong b) => (PBLongLong)a < b;
+		public static PBBoolean operator >(PBByte a, PBLongLong b) => (PBLongLong)a > b;
+		public static PBBoolean operator <=(PBByte a, PBLongLong b) => (PBLongLong)a <= b;
+		public static PBBoolean operator >=(PBByte a, PBLongLong b) => (PBLongLong)a >= b;
+		public static PBDecimal operator +(PBByte a, PBDecimal b) => (PBDecimal)a + b;
+		public static PBDecimal operator -(PBByte a, PBDecimal b) => (PBDecimal)a - b;
+		public static PBDecimal operator *(PBByte a, PBDecimal b) => (PBDecimal)a * b;
+		public static PBDecimal operator /(PBByte a, PBDecimal b) => (PBDecimal)a / b;
+		public static PBBoolean operator ==(PBByte a, PBDecimal b) => (PBDecimal)a == b;
+		public static PBBoolean operator !=(PBByte a, PBDecimal b) => (PBDecimal)a != b;
+		public static PBBoolean operator <(PBByte a, PBDecimal b) => (PBDecimal)a < b;
+		public static PBBoolean operator >(PBByte a, PBDecimal b) => (PBDecimal)a > b;
+		public static PBBoolean operator <=(PBByte a, PBDecimal b) => (PBDecimal)a <= b;
+		public static PBBoolean operator >=(PBByte a, PBDecimal b) => (PBDecimal)a >= b;
+		public static PBReal operator +(PBByte a, PBReal b) => (PBReal)a + b;
+		public static PBReal operator -(PBByte a, PBReal b) => (PBReal)a - b;
+		public static PBReal operator *(PBByte a, PBReal b) => (PBReal)a * b;
+		public static PBReal operator /(PBByte a, PBReal b) => (PBReal)a / b;
+		public static PBBoolean operator ==(PBByte a, PBReal b) => (PBReal)a == b;
+		public static PBBoolean operator !=(PBByte a, PBReal b) => (PBReal)a != b;
+		public static PBBoolean operator <(PBByte a, PBReal b) => (PBReal)a < b;
+		public static PBBoolean operator >(PBByte a, PBReal b) => (PBReal)a > b;
+		public static PBBoolean operator <=(PBByte a, PBReal b) => (PBReal)a <= b;
+		public static PBBoolean operator >=(PBByte a, PBReal b) => (PBReal)a >= b;
+		public static PBDouble operator +(PBByte a, PBDouble b) => (PBDouble)a + b;
+		public static PBDouble operator -(PBByte a, PBDouble b) => (PBDouble)a - b;
+		public static PBDouble operator *(PBByte a, PBDouble b) => (PBDouble)a * b;
+		public static PBDouble operator /(PBByte a, PBDouble b) => (PBDouble)a / b;
+		public static PBBoolean operator ==(PBByte a, PBDouble b) => (PBDouble)a == b;
+		public static PBBoolean operator !=(PBByte a, PBDouble b) => (PBDouble)a != b;
+		public static PBBoolean operator <(PBByte a, PBDouble b) => (PBDouble)a < b;
+		public static PBBoolean operator >(PBByte a, PBDouble b) => (PBDouble)a > b;
+		public static PBBoolean operator <=(PBByte a, PBDouble b) => (PBDouble)a <= b;
+		public static PBBoolean operator >=(PBByte a, PBDouble b) => (PBDouble)a >= b;
 		public static explicit operator PBByte(PBInt a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
 		public static explicit operator PBByte(PBUInt a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
 		public static explicit operator PBByte(PBLong a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
@@ -73,7 +155,7 @@ namespace Sybase.PowerBuilder
 		public static explicit operator bool(PBByte a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBInt : IPBValue, IComparable
+	public partial struct PBInt : IPBData, IComparable
 	{
 		internal readonly short v; internal readonly bool isNull;
 		public static readonly PBInt DefaultValue = default(PBInt);
@@ -83,8 +165,8 @@ namespace Sybase.PowerBuilder
 		public PBInt(short value) { v = value; isNull = false; }
 		public PBInt(object value) { this = value is PBInt x ? x : (PBInt)PBAny.From(value); }
 		public short Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBInt value) { this = value; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
@@ -106,6 +188,58 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBInt a, PBInt b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBInt a, PBInt b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBInt a, PBInt b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBInt a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBInt a, PBNullLiteral b) => new PBBoolean(!a.isNull);
+		public static PBLong operator +(PBInt a, PBLong b) => (PBLong)a + b;
+		public static PBLong operator -(PBInt a, PBLong b) => (PBLong)a - b;
+		public static PBLong operator *(PBInt a, PBLong b) => (PBLong)a * b;
+		public static PBLong operator /(PBInt a, PBLong b) => (PBLong)a / b;
+		public static PBBoolean operator ==(PBInt a, PBLong b) => (PBLong)a == b;
+		public static PBBoolean operator !=(PBInt a, PBLong b) => (PBLong)a != b;
+		public static PBBoolean operator <(PBInt a, PBLong b) => (PBLong)a < b;
+		public static PBBoolean operator >(PBInt a, PBLong b) => (PBLong)a > b;
+		public static PBBoolean operator <=(PBInt a, PBLong b) => (PBLong)a <= b;
+		public static PBBoolean operator >=(PBInt a, PBLong b) => (PBLong)a >= b;
+		public static PBLongLong operator +(PBInt a, PBLongLong b) => (PBLongLong)a + b;
+		public static PBLongLong operator -(PBInt a, PBLongLong b) => (PBLongLong)a - b;
+		public static PBLongLong operator *(PBInt a, PBLongLong b) => (PBLongLong)a * b;
+		public static PBLongLong operator /(PBInt a, PBLongLong b) => (PBLongLong)a / b;
+		public static PBBoolean operator ==(PBInt a, PBLongLong b) => (PBLongLong)a == b;
+		public static PBBoolean operator !=(PBInt a, PBLongLong b) => (PBLongLong)a != b;
+		public static PBBoolean operator <(PBInt a, PBLongLong b) => (PBLongLong)a < b;
+		public static PBBoolean operator >(PBInt a, PBLongLong b) => (PBLongLong)a > b;
+		public static PBBoolean operator <=(PBInt a, PBLongLong b) => (PBLongLong)a <= b;
+		public static PBBoolean operator >=(PBInt a, PBLongLong b) => (PBLongLong)a >= b;
+		public static PBDecimal operator +(PBInt a, PBDecimal b) => (PBDecimal)a + b;
+		public static PBDecimal operator -(PBInt a, PBDecimal b) => (PBDecimal)a - b;
+		public static PBDecimal operator *(PBInt a, PBDecimal b) => (PBDecimal)a * b;
+		public static PBDecimal operator /(PBInt a, PBDecimal b) => (PBDecimal)a / b;
+		public static PBBoolean operator ==(PBInt a, PBDecimal b) => (PBDecimal)a == b;
+		public static PBBoolean operator !=(PBInt a, PBDecimal b) => (PBDecimal)a != b;
+		public static PBBoolean operator <(PBInt a, PBDecimal b) => (PBDecimal)a < b;
+		public static PBBoolean operator >(PBInt a, PBDecimal b) => (PBDecimal)a > b;
+		public static PBBoolean operator <=(PBInt a, PBDecimal b) => (PBDecimal)a <= b;
+		public static PBBoolean operator >=(PBInt a, PBDecimal b) => (PBDecimal)a >= b;
+		public static PBReal operator +(PBInt a, PBReal b) => (PBReal)a + b;
+		public static PBReal operator -(PBInt a, PBReal b) => (PBReal)a - b;
+		public static PBReal operator *(PBInt a, PBReal b) => (PBReal)a * b;
+		public static PBReal operator /(PBInt a, PBReal b) => (PBReal)a / b;
+		public static PBBoolean operator ==(PBInt a, PBReal b) => (PBReal)a == b;
+		public static PBBoolean operator !=(PBInt a, PBReal b) => (PBReal)a != b;
+		public static PBBoolean operator <(PBInt a, PBReal b) => (PBReal)a < b;
+		public static PBBoolean operator >(PBInt a, PBReal b) => (PBReal)a > b;
+		public static PBBoolean operator <=(PBInt a, PBReal b) => (PBReal)a <= b;
+		public static PBBoolean operator >=(PBInt a, PBReal b) => (PBReal)a >= b;
+		public static PBDouble operator +(PBInt a, PBDouble b) => (PBDouble)a + b;
+		public static PBDouble operator -(PBInt a, PBDouble b) => (PBDouble)a - b;
+		public static PBDouble operator *(PBInt a, PBDouble b) => (PBDouble)a * b;
+		public static PBDouble operator /(PBInt a, PBDouble b) => (PBDouble)a / b;
+		public static PBBoolean operator ==(PBInt a, PBDouble b) => (PBDouble)a == b;
+		public static PBBoolean operator !=(PBInt a, PBDouble b) => (PBDouble)a != b;
+		public static PBBoolean operator <(PBInt a, PBDouble b) => (PBDouble)a < b;
+		public static PBBoolean operator >(PBInt a, PBDouble b) => (PBDouble)a > b;
+		public static PBBoolean operator <=(PBInt a, PBDouble b) => (PBDouble)a <= b;
+		public static PBBoolean operator >=(PBInt a, PBDouble b) => (PBDouble)a >= b;
 		public static implicit operator PBInt(PBByte a) => a.isNull ? NullValue : new PBInt((short)a.v);
 		public static explicit operator PBInt(PBUInt a) => a.isNull ? NullValue : new PBInt(unchecked((short)a.v));
 		public static explicit operator PBInt(PBLong a) => a.isNull ? NullValue : new PBInt(unchecked((short)a.v));
@@ -140,7 +274,7 @@ namespace Sybase.PowerBuilder
 		public static explicit operator bool(PBInt a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBUInt : IPBValue, IComparable
+	public partial struct PBUInt : IPBData, IComparable
 	{
 		internal readonly ushort v; internal readonly bool isNull;
 		public static readonly PBUInt DefaultValue = default(PBUInt);
@@ -149,8 +283,8 @@ namespace Sybase.PowerBuilder
 		public PBUInt(ushort value) { v = value; isNull = false; }
 		public PBUInt(object value) { this = value is PBUInt x ? x : (PBUInt)PBAny.From(value); }
 		public ushort Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBUInt value) { this = value; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
@@ -171,6 +305,68 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBUInt a, PBUInt b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBUInt a, PBUInt b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBUInt a, PBUInt b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBUInt a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBUInt a, PBNullLiteral b) => new PBBoolean(!a.isNull);
+		public static PBLong operator +(PBUInt a, PBLong b) => (PBLong)a + b;
+		public static PBLong operator -(PBUInt a, PBLong b) => (PBLong)a - b;
+		public static PBLong operator *(PBUInt a, PBLong b) => (PBLong)a * b;
+		public static PBLong operator /(PBUInt a, PBLong b) => (PBLong)a / b;
+		public static PBBoolean operator ==(PBUInt a, PBLong b) => (PBLong)a == b;
+		public static PBBoolean operator !=(PBUInt a, PBLong b) => (PBLong)a != b;
+		public static PBBoolean operator <(PBUInt a, PBLong b) => (PBLong)a < b;
+		public static PBBoolean operator >(PBUInt a, PBLong b) => (PBLong)a > b;
+		public static PBBoolean operator <=(PBUInt a, PBLong b) => (PBLong)a <= b;
+		public static PBBoolean operator >=(PBUInt a, PBLong b) => (PBLong)a >= b;
+		public static PBULong operator +(PBUInt a, PBULong b) => (PBULong)a + b;
+		public static PBULong operator -(PBUInt a, PBULong b) => (PBULong)a - b;
+		public static PBULong operator *(PBUInt a, PBULong b) => (PBULong)a * b;
+		public static PBULong operator /(PBUInt a, PBULong b) => (PBULong)a / b;
+		public static PBBoolean operator ==(PBUInt a, PBULong b) => (PBULong)a == b;
+		public static PBBoolean operator !=(PBUInt a, PBULong b) => (PBULong)a != b;
+		public static PBBoolean operator <(PBUInt a, PBULong b) => (PBULong)a < b;
+		public static PBBoolean operator >(PBUInt a, PBULong b) => (PBULong)a > b;
+		public static PBBoolean operator <=(PBUInt a, PBULong b) => (PBULong)a <= b;
+		public static PBBoolean operator >=(PBUInt a, PBULong b) => (PBULong)a >= b;
+		public static PBLongLong operator +(PBUInt a, PBLongLong b) => (PBLongLong)a + b;
+		public static PBLongLong operator -(PBUInt a, PBLongLong b) => (PBLongLong)a - b;
+		public static PBLongLong operator *(PBUInt a, PBLongLong b) => (PBLongLong)a * b;
+		public static PBLongLong operator /(PBUInt a, PBLongLong b) => (PBLongLong)a / b;
+		public static PBBoolean operator ==(PBUInt a, PBLongLong b) => (PBLongLong)a == b;
+		public static PBBoolean operator !=(PBUInt a, PBLongLong b) => (PBLongLong)a != b;
+		public static PBBoolean operator <(PBUInt a, PBLongLong b) => (PBLongLong)a < b;
+		public static PBBoolean operator >(PBUInt a, PBLongLong b) => (PBLongLong)a > b;
+		public static PBBoolean operator <=(PBUInt a, PBLongLong b) => (PBLongLong)a <= b;
+		public static PBBoolean operator >=(PBUInt a, PBLongLong b) => (PBLongLong)a >= b;
+		public static PBDecimal operator +(PBUInt a, PBDecimal b) => (PBDecimal)a + b;
+		public static PBDecimal operator -(PBUInt a, PBDecimal b) => (PBDecimal)a - b;
+		public static PBDecimal operator *(PBUInt a, PBDecimal b) => (PBDecimal)a * b;
+		public static PBDecimal operator /(PBUInt a, PBDecimal b) => (PBDecimal)a / b;
+		public static PBBoolean operator ==(PBUInt a, PBDecimal b) => (PBDecimal)a == b;
+		public static PBBoolean operator !=(PBUInt a, PBDecimal b) => (PBDecimal)a != b;
+		public static PBBoolean operator <(PBUInt a, PBDecimal b) => (PBDecimal)a < b;
+		public static PBBoolean operator >(PBUInt a, PBDecimal b) => (PBDecimal)a > b;
+		public static PBBoolean operator <=(PBUInt a, PBDecimal b) => (PBDecimal)a <= b;
+		public static PBBoolean operator >=(PBUInt a, PBDecimal b) => (PBDecimal)a >= b;
+		public static PBReal operator +(PBUInt a, PBReal b) => (PBReal)a + b;
+		public static PBReal operator -(PBUInt a, PBReal b) => (PBReal)a - b;
+		public static PBReal operator *(PBUInt a, PBReal b) => (PBReal)a * b;
+		public static PBReal operator /(PBUInt a, PBReal b) => (PBReal)a / b;
+		public static PBBoolean operator ==(PBUInt a, PBReal b) => (PBReal)a == b;
+		public static PBBoolean operator !=(PBUInt a, PBReal b) => (PBReal)a != b;
+		public static PBBoolean operator <(PBUInt a, PBReal b) => (PBReal)a < b;
+		public static PBBoolean operator >(PBUInt a, PBReal b) => (PBReal)a > b;
+		public static PBBoolean operator <=(PBUInt a, PBReal b) => (PBReal)a <= b;
+		public static PBBoolean operator >=(PBUInt a, PBReal b) => (PBReal)a >= b;
+		public static PBDouble operator +(PBUInt a, PBDouble b) => (PBDouble)a + b;
+		public static PBDouble operator -(PBUInt a, PBDouble b) => (PBDouble)a - b;
+		public static PBDouble operator *(PBUInt a, PBDouble b) => (PBDouble)a * b;
+		public static PBDouble operator /(PBUInt a, PBDouble b) => (PBDouble)a / b;
+		public static PBBoolean operator ==(PBUInt a, PBDouble b) => (PBDouble)a == b;
+		public static PBBoolean operator !=(PBUInt a, PBDouble b) => (PBDouble)a != b;
+		public static PBBoolean operator <(PBUInt a, PBDouble b) => (PBDouble)a < b;
+		public static PBBoolean operator >(PBUInt a, PBDouble b) => (PBDouble)a > b;
+		public static PBBoolean operator <=(PBUInt a, PBDouble b) => (PBDouble)a <= b;
+		public static PBBoolean operator >=(PBUInt a, PBDouble b) => (PBDouble)a >= b;
 		public static implicit operator PBUInt(PBByte a) => a.isNull ? NullValue : new PBUInt((ushort)a.v);
 		public static explicit operator PBUInt(PBInt a) => a.isNull ? NullValue : new PBUInt(unchecked((ushort)a.v));
 		public static explicit operator PBUInt(PBLong a) => a.isNull ? NullValue : new PBUInt(unchecked((ushort)a.v));
@@ -205,7 +401,7 @@ namespace Sybase.PowerBuilder
 		public static explicit operator bool(PBUInt a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBLong : IPBValue, IComparable
+	public partial struct PBLong : IPBData, IComparable
 	{
 		internal readonly int v; internal readonly bool isNull;
 		public static readonly PBLong DefaultValue = default(PBLong);
@@ -215,8 +411,8 @@ namespace Sybase.PowerBuilder
 		public PBLong(int value) { v = value; isNull = false; }
 		public PBLong(object value) { this = value is PBLong x ? x : (PBLong)PBAny.From(value); }
 		public int Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBLong value) { this = value; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
@@ -238,6 +434,48 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBLong a, PBLong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBLong a, PBLong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBLong a, PBLong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBLong a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBLong a, PBNullLiteral b) => new PBBoolean(!a.isNull);
+		public static PBLongLong operator +(PBLong a, PBLongLong b) => (PBLongLong)a + b;
+		public static PBLongLong operator -(PBLong a, PBLongLong b) => (PBLongLong)a - b;
+		public static PBLongLong operator *(PBLong a, PBLongLong b) => (PBLongLong)a * b;
+		public static PBLongLong operator /(PBLong a, PBLongLong b) => (PBLongLong)a / b;
+		public static PBBoolean operator ==(PBLong a, PBLongLong b) => (PBLongLong)a == b;
+		public static PBBoolean operator !=(PBLong a, PBLongLong b) => (PBLongLong)a != b;
+		public static PBBoolean operator <(PBLong a, PBLongLong b) => (PBLongLong)a < b;
+		public static PBBoolean operator >(PBLong a, PBLongLong b) => (PBLongLong)a > b;
+		public static PBBoolean operator <=(PBLong a, PBLongLong b) => (PBLongLong)a <= b;
+		public static PBBoolean operator >=(PBLong a, PBLongLong b) => (PBLongLong)a >= b;
+		public static PBDecimal operator +(PBLong a, PBDecimal b) => (PBDecimal)a + b;
+		public static PBDecimal operator -(PBLong a, PBDecimal b) => (PBDecimal)a - b;
+		public static PBDecimal operator *(PBLong a, PBDecimal b) => (PBDecimal)a * b;
+		public static PBDecimal operator /(PBLong a, PBDecimal b) => (PBDecimal)a / b;
+		public static PBBoolean operator ==(PBLong a, PBDecimal b) => (PBDecimal)a == b;
+		public static PBBoolean operator !=(PBLong a, PBDecimal b) => (PBDecimal)a != b;
+		public static PBBoolean operator <(PBLong a, PBDecimal b) => (PBDecimal)a < b;
+		public static PBBoolean operator >(PBLong a, PBDecimal b) => (PBDecimal)a > b;
+		public static PBBoolean operator <=(PBLong a, PBDecimal b) => (PBDecimal)a <= b;
+		public static PBBoolean operator >=(PBLong a, PBDecimal b) => (PBDecimal)a >= b;
+		public static PBReal operator +(PBLong a, PBReal b) => (PBReal)a + b;
+		public static PBReal operator -(PBLong a, PBReal b) => (PBReal)a - b;
+		public static PBReal operator *(PBLong a, PBReal b) => (PBReal)a * b;
+		public static PBReal operator /(PBLong a, PBReal b) => (PBReal)a / b;
+		public static PBBoolean operator ==(PBLong a, PBReal b) => (PBReal)a == b;
+		public static PBBoolean operator !=(PBLong a, PBReal b) => (PBReal)a != b;
+		public static PBBoolean operator <(PBLong a, PBReal b) => (PBReal)a < b;
+		public static PBBoolean operator >(PBLong a, PBReal b) => (PBReal)a > b;
+		public static PBBoolean operator <=(PBLong a, PBReal b) => (PBReal)a <= b;
+		public static PBBoolean operator >=(PBLong a, PBReal b) => (PBReal)a >= b;
+		public static PBDouble operator +(PBLong a, PBDouble b) => (PBDouble)a + b;
+		public static PBDouble operator -(PBLong a, PBDouble b) => (PBDouble)a - b;
+		public static PBDouble operator *(PBLong a, PBDouble b) => (PBDouble)a * b;
+		public static PBDouble operator /(PBLong a, PBDouble b) => (PBDouble)a / b;
+		public static PBBoolean operator ==(PBLong a, PBDouble b) => (PBDouble)a == b;
+		public static PBBoolean operator !=(PBLong a, PBDouble b) => (PBDouble)a != b;
+		public static PBBoolean operator <(PBLong a, PBDouble b) => (PBDouble)a < b;
+		public static PBBoolean operator >(PBLong a, PBDouble b) => (PBDouble)a > b;
+		public static PBBoolean operator <=(PBLong a, PBDouble b) => (PBDouble)a <= b;
+		public static PBBoolean operator >=(PBLong a, PBDouble b) => (PBDouble)a >= b;
 		public static implicit operator PBLong(PBByte a) => a.isNull ? NullValue : new PBLong((int)a.v);
 		public static implicit operator PBLong(PBInt a) => a.isNull ? NullValue : new PBLong((int)a.v);
 		public static implicit operator PBLong(PBUInt a) => a.isNull ? NullValue : new PBLong((int)a.v);
@@ -272,7 +510,7 @@ namespace Sybase.PowerBuilder
 		public static explicit operator bool(PBLong a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBULong : IPBValue, IComparable
+	public partial struct PBULong : IPBData, IComparable
 	{
 		internal readonly uint v; internal readonly bool isNull;
 		public static readonly PBULong DefaultValue = default(PBULong);
@@ -281,8 +519,8 @@ namespace Sybase.PowerBuilder
 		public PBULong(uint value) { v = value; isNull = false; }
 		public PBULong(object value) { this = value is PBULong x ? x : (PBULong)PBAny.From(value); }
 		public uint Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBULong value) { this = value; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
@@ -303,6 +541,48 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBULong a, PBULong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBULong a, PBULong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBULong a, PBULong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBULong a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBULong a, PBNullLiteral b) => new PBBoolean(!a.isNull);
+		public static PBLongLong operator +(PBULong a, PBLongLong b) => (PBLongLong)a + b;
+		public static PBLongLong operator -(PBULong a, PBLongLong b) => (PBLongLong)a - b;
+		public static PBLongLong operator *(PBULong a, PBLongLong b) => (PBLongLong)a * b;
+		public static PBLongLong operator /(PBULong a, PBLongLong b) => (PBLongLong)a / b;
+		public static PBBoolean operator ==(PBULong a, PBLongLong b) => (PBLongLong)a == b;
+		public static PBBoolean operator !=(PBULong a, PBLongLong b) => (PBLongLong)a != b;
+		public static PBBoolean operator <(PBULong a, PBLongLong b) => (PBLongLong)a < b;
+		public static PBBoolean operator >(PBULong a, PBLongLong b) => (PBLongLong)a > b;
+		public static PBBoolean operator <=(PBULong a, PBLongLong b) => (PBLongLong)a <= b;
+		public static PBBoolean operator >=(PBULong a, PBLongLong b) => (PBLongLong)a >= b;
+		public static PBDecimal operator +(PBULong a, PBDecimal b) => (PBDecimal)a + b;
+		public static PBDecimal operator -(PBULong a, PBDecimal b) => (PBDecimal)a - b;
+		public static PBDecimal operator *(PBULong a, PBDecimal b) => (PBDecimal)a * b;
+		public static PBDecimal operator /(PBULong a, PBDecimal b) => (PBDecimal)a / b;
+		public static PBBoolean operator ==(PBULong a, PBDecimal b) => (PBDecimal)a == b;
+		public static PBBoolean operator !=(PBULong a, PBDecimal b) => (PBDecimal)a != b;
+		public static PBBoolean operator <(PBULong a, PBDecimal b) => (PBDecimal)a < b;
+		public static PBBoolean operator >(PBULong a, PBDecimal b) => (PBDecimal)a > b;
+		public static PBBoolean operator <=(PBULong a, PBDecimal b) => (PBDecimal)a <= b;
+		public static PBBoolean operator >=(PBULong a, PBDecimal b) => (PBDecimal)a >= b;
+		public static PBReal operator +(PBULong a, PBReal b) => (PBReal)a + b;
+		public static PBReal operator -(PBULong a, PBReal b) => (PBReal)a - b;
+		public static PBReal operator *(PBULong a, PBReal b) => (PBReal)a * b;
+		public static PBReal operator /(PBULong a, PBReal b) => (PBReal)a / b;
+		public static PBBoolean operator ==(PBULong a, PBReal b) => (PBReal)a == b;
+		public static PBBoolean operator !=(PBULong a, PBReal b) => (PBReal)a != b;
+		public static PBBoolean operator <(PBULong a, PBReal b) => (PBReal)a < b;
+		public static PBBoolean operator >(PBULong a, PBReal b) => (PBReal)a > b;
+		public static PBBoolean operator <=(PBULong a, PBReal b) => (PBReal)a <= b;
+		public static PBBoolean operator >=(PBULong a, PBReal b) => (PBReal)a >= b;
+		public static PBDouble operator +(PBULong a, PBDouble b) => (PBDouble)a + b;
+		public static PBDouble operator -(PBULong a, PBDouble b) => (PBDouble)a - b;
+		public static PBDouble operator *(PBULong a, PBDouble b) => (PBDouble)a * b;
+		public static PBDouble operator /(PBULong a, PBDouble b) => (PBDouble)a / b;
+		public static PBBoolean operator ==(PBULong a, PBDouble b) => (PBDouble)a == b;
+		public static PBBoolean operator !=(PBULong a, PBDouble b) => (PBDouble)a != b;
+		public static PBBoolean operator <(PBULong a, PBDouble b) => (PBDouble)a < b;
+		public static PBBoolean operator >(PBULong a, PBDouble b) => (PBDouble)a > b;
+		public static PBBoolean operator <=(PBULong a, PBDouble b) => (PBDouble)a <= b;
+		public static PBBoolean operator >=(PBULong a, PBDouble b) => (PBDouble)a >= b;
 		public static implicit operator PBULong(PBByte a) => a.isNull ? NullValue : new PBULong((uint)a.v);
 		public static explicit operator PBULong(PBInt a) => a.isNull ? NullValue : new PBULong(unchecked((uint)a.v));
 		public static implicit operator PBULong(PBUInt a) => a.isNull ? NullValue : new PBULong((uint)a.v);
@@ -337,7 +617,7 @@ namespace Sybase.PowerBuilder
 		public static explicit operator bool(PBULong a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBLongLong : IPBValue, IComparable
+	public partial struct PBLongLong : IPBData, IComparable
 	{
 		internal readonly long v; internal readonly bool isNull;
 		public static readonly PBLongLong DefaultValue = default(PBLongLong);
@@ -346,8 +626,8 @@ namespace Sybase.PowerBuilder
 		public PBLongLong(long value) { v = value; isNull = false; }
 		public PBLongLong(object value) { this = value is PBLongLong x ? x : (PBLongLong)PBAny.From(value); }
 		public long Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBLongLong value) { this = value; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
@@ -369,6 +649,38 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBLongLong a, PBLongLong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBLongLong a, PBLongLong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBLongLong a, PBLongLong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBLongLong a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBLongLong a, PBNullLiteral b) => new PBBoolean(!a.isNull);
+		public static PBDecimal operator +(PBLongLong a, PBDecimal b) => (PBDecimal)a + b;
+		public static PBDecimal operator -(PBLongLong a, PBDecimal b) => (PBDecimal)a - b;
+		public static PBDecimal operator *(PBLongLong a, PBDecimal b) => (PBDecimal)a * b;
+		public static PBDecimal operator /(PBLongLong a, PBDecimal b) => (PBDecimal)a / b;
+		public static PBBoolean operator ==(PBLongLong a, PBDecimal b) => (PBDecimal)a == b;
+		public static PBBoolean operator !=(PBLongLong a, PBDecimal b) => (PBDecimal)a != b;
+		public static PBBoolean operator <(PBLongLong a, PBDecimal b) => (PBDecimal)a < b;
+		public static PBBoolean operator >(PBLongLong a, PBDecimal b) => (PBDecimal)a > b;
+		public static PBBoolean operator <=(PBLongLong a, PBDecimal b) => (PBDecimal)a <= b;
+		public static PBBoolean operator >=(PBLongLong a, PBDecimal b) => (PBDecimal)a >= b;
+		public static PBReal operator +(PBLongLong a, PBReal b) => (PBReal)a + b;
+		public static PBReal operator -(PBLongLong a, PBReal b) => (PBReal)a - b;
+		public static PBReal operator *(PBLongLong a, PBReal b) => (PBReal)a * b;
+		public static PBReal operator /(PBLongLong a, PBReal b) => (PBReal)a / b;
+		public static PBBoolean operator ==(PBLongLong a, PBReal b) => (PBReal)a == b;
+		public static PBBoolean operator !=(PBLongLong a, PBReal b) => (PBReal)a != b;
+		public static PBBoolean operator <(PBLongLong a, PBReal b) => (PBReal)a < b;
+		public static PBBoolean operator >(PBLongLong a, PBReal b) => (PBReal)a > b;
+		public static PBBoolean operator <=(PBLongLong a, PBReal b) => (PBReal)a <= b;
+		public static PBBoolean operator >=(PBLongLong a, PBReal b) => (PBReal)a >= b;
+		public static PBDouble operator +(PBLongLong a, PBDouble b) => (PBDouble)a + b;
+		public static PBDouble operator -(PBLongLong a, PBDouble b) => (PBDouble)a - b;
+		public static PBDouble operator *(PBLongLong a, PBDouble b) => (PBDouble)a * b;
+		public static PBDouble operator /(PBLongLong a, PBDouble b) => (PBDouble)a / b;
+		public static PBBoolean operator ==(PBLongLong a, PBDouble b) => (PBDouble)a == b;
+		public static PBBoolean operator !=(PBLongLong a, PBDouble b) => (PBDouble)a != b;
+		public static PBBoolean operator <(PBLongLong a, PBDouble b) => (PBDouble)a < b;
+		public static PBBoolean operator >(PBLongLong a, PBDouble b) => (PBDouble)a > b;
+		public static PBBoolean operator <=(PBLongLong a, PBDouble b) => (PBDouble)a <= b;
+		public static PBBoolean operator >=(PBLongLong a, PBDouble b) => (PBDouble)a >= b;
 		public static implicit operator PBLongLong(PBByte a) => a.isNull ? NullValue : new PBLongLong((long)a.v);
 		public static implicit operator PBLongLong(PBInt a) => a.isNull ? NullValue : new PBLongLong((long)a.v);
 		public static implicit operator PBLongLong(PBUInt a) => a.isNull ? NullValue : new PBLongLong((long)a.v);
@@ -403,15 +715,15 @@ namespace Sybase.PowerBuilder
 		public static explicit operator bool(PBLongLong a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBDecimal : IPBValue, IComparable
+	public partial struct PBDecimal : IPBData, IComparable
 	{
 		internal readonly decimal v; internal readonly bool isNull; readonly int scalePlus1; // 0: no fixed scale, else decimal places + 1
 		public static readonly PBDecimal DefaultValue = default(PBDecimal);
 		public static readonly PBDecimal NullValue = new PBDecimal(default(decimal), true);
 		internal PBDecimal(decimal value, bool isnull) { v = value; isNull = isnull; scalePlus1 = 0; }
 		public decimal Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
 		public override bool Equals(object o) => o is PBDecimal x && x.isNull == isNull && x.v == v;
@@ -432,6 +744,28 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBDecimal a, PBDecimal b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBDecimal a, PBDecimal b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBDecimal a, PBDecimal b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBDecimal a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBDecimal a, PBNullLiteral b) => new PBBoolean(!a.isNull);
+		public static PBReal operator +(PBDecimal a, PBReal b) => (PBReal)a + b;
+		public static PBReal operator -(PBDecimal a, PBReal b) => (PBReal)a - b;
+		public static PBReal operator *(PBDecimal a, PBReal b) => (PBReal)a * b;
+		public static PBReal operator /(PBDecimal a, PBReal b) => (PBReal)a / b;
+		public static PBBoolean operator ==(PBDecimal a, PBReal b) => (PBReal)a == b;
+		public static PBBoolean operator !=(PBDecimal a, PBReal b) => (PBReal)a != b;
+		public static PBBoolean operator <(PBDecimal a, PBReal b) => (PBReal)a < b;
+		public static PBBoolean operator >(PBDecimal a, PBReal b) => (PBReal)a > b;
+		public static PBBoolean operator <=(PBDecimal a, PBReal b) => (PBReal)a <= b;
+		public static PBBoolean operator >=(PBDecimal a, PBReal b) => (PBReal)a >= b;
+		public static PBDouble operator +(PBDecimal a, PBDouble b) => (PBDouble)a + b;
+		public static PBDouble operator -(PBDecimal a, PBDouble b) => (PBDouble)a - b;
+		public static PBDouble operator *(PBDecimal a, PBDouble b) => (PBDouble)a * b;
+		public static PBDouble operator /(PBDecimal a, PBDouble b) => (PBDouble)a / b;
+		public static PBBoolean operator ==(PBDecimal a, PBDouble b) => (PBDouble)a == b;
+		public static PBBoolean operator !=(PBDecimal a, PBDouble b) => (PBDouble)a != b;
+		public static PBBoolean operator <(PBDecimal a, PBDouble b) => (PBDouble)a < b;
+		public static PBBoolean operator >(PBDecimal a, PBDouble b) => (PBDouble)a > b;
+		public static PBBoolean operator <=(PBDecimal a, PBDouble b) => (PBDouble)a <= b;
+		public static PBBoolean operator >=(PBDecimal a, PBDouble b) => (PBDouble)a >= b;
 		public static implicit operator PBDecimal(PBByte a) => a.isNull ? NullValue : new PBDecimal((decimal)a.v);
 		public static implicit operator PBDecimal(PBInt a) => a.isNull ? NullValue : new PBDecimal((decimal)a.v);
 		public static implicit operator PBDecimal(PBUInt a) => a.isNull ? NullValue : new PBDecimal((decimal)a.v);
@@ -466,7 +800,7 @@ namespace Sybase.PowerBuilder
 		public static explicit operator bool(PBDecimal a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBReal : IPBValue, IComparable
+	public partial struct PBReal : IPBData, IComparable
 	{
 		internal readonly float v; internal readonly bool isNull;
 		public static readonly PBReal DefaultValue = default(PBReal);
@@ -475,8 +809,8 @@ namespace Sybase.PowerBuilder
 		public PBReal(float value) { v = value; isNull = false; }
 		public PBReal(object value) { this = value is PBReal x ? x : (PBReal)PBAny.From(value); }
 		public float Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBReal value) { this = value; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
@@ -498,6 +832,18 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBReal a, PBReal b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBReal a, PBReal b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBReal a, PBReal b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBReal a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBReal a, PBNullLiteral b) => new PBBoolean(!a.isNull);
+		public static PBDouble operator +(PBReal a, PBDouble b) => (PBDouble)a + b;
+		public static PBDouble operator -(PBReal a, PBDouble b) => (PBDouble)a - b;
+		public static PBDouble operator *(PBReal a, PBDouble b) => (PBDouble)a * b;
+		public static PBDouble operator /(PBReal a, PBDouble b) => (PBDouble)a / b;
+		public static PBBoolean operator ==(PBReal a, PBDouble b) => (PBDouble)a == b;
+		public static PBBoolean operator !=(PBReal a, PBDouble b) => (PBDouble)a != b;
+		public static PBBoolean operator <(PBReal a, PBDouble b) => (PBDouble)a < b;
+		public static PBBoolean operator >(PBReal a, PBDouble b) => (PBDouble)a > b;
+		public static PBBoolean operator <=(PBReal a, PBDouble b) => (PBDouble)a <= b;
+		public static PBBoolean operator >=(PBReal a, PBDouble b) => (PBDouble)a >= b;
 		public static implicit operator PBReal(PBByte a) => a.isNull ? NullValue : new PBReal((float)a.v);
 		public static implicit operator PBReal(PBInt a) => a.isNull ? NullValue : new PBReal((float)a.v);
 		public static implicit operator PBReal(PBUInt a) => a.isNull ? NullValue : new PBReal((float)a.v);
@@ -522,7 +868,7 @@ namespace Sybase.PowerBuilder
 		public static explicit operator ulong(PBReal a) => unchecked((ulong)a.v);
 		public static implicit operator PBReal(float a) => new PBReal(unchecked((float)a));
 		public static explicit operator float(PBReal a) => unchecked((float)a.v);
-		public static implicit operator PBReal(double a) => new PBReal(unchecked((float)a));
+		public static explicit operator PBReal(double a) => new PBReal(unchecked((float)a));
 		public static explicit operator double(PBReal a) => unchecked((double)a.v);
 		public static explicit operator PBReal(decimal a) => new PBReal(unchecked((float)a));
 		public static explicit operator decimal(PBReal a) => unchecked((decimal)a.v);
@@ -532,7 +878,7 @@ namespace Sybase.PowerBuilder
 		public static explicit operator bool(PBReal a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBDouble : IPBValue, IComparable
+	public partial struct PBDouble : IPBData, IComparable
 	{
 		internal readonly double v; internal readonly bool isNull;
 		public static readonly PBDouble DefaultValue = default(PBDouble);
@@ -541,8 +887,8 @@ namespace Sybase.PowerBuilder
 		public PBDouble(double value) { v = value; isNull = false; }
 		public PBDouble(object value) { this = value is PBDouble x ? x : (PBDouble)PBAny.From(value); }
 		public double Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBDouble value) { this = value; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
@@ -564,6 +910,8 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBDouble a, PBDouble b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBDouble a, PBDouble b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBDouble a, PBDouble b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBDouble a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBDouble a, PBNullLiteral b) => new PBBoolean(!a.isNull);
 		public static implicit operator PBDouble(PBByte a) => a.isNull ? NullValue : new PBDouble((double)a.v);
 		public static implicit operator PBDouble(PBInt a) => a.isNull ? NullValue : new PBDouble((double)a.v);
 		public static implicit operator PBDouble(PBUInt a) => a.isNull ? NullValue : new PBDouble((double)a.v);

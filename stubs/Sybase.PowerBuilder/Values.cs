@@ -6,12 +6,18 @@ using System.Text;
 
 namespace Sybase.PowerBuilder
 {
+	/// <summary>Anything that can be passed as a PowerBuilder value (values, structures, objects, arrays).</summary>
+	public interface IPBValue { }
+
 	/// <summary>What every PowerBuilder value answers: its null flag and its plain .NET value.</summary>
-	public interface IPBValue
+	internal interface IPBData : IPBValue
 	{
 		bool IsNull { get; }
 		object Value { get; }
 	}
+
+	/// <summary>The type of a bare null compared with a value (x == null asks whether x is null).</summary>
+	public sealed class PBNullLiteral { PBNullLiteral() { } }
 
 	public partial struct PBDecimal
 	{
@@ -31,7 +37,7 @@ namespace Sybase.PowerBuilder
 	}
 
 	[Serializable]
-	public partial struct PBBoolean : IPBValue
+	public partial struct PBBoolean : IPBData
 	{
 		internal readonly bool v; internal readonly bool isNull;
 		public static readonly PBBoolean DefaultValue = default(PBBoolean);
@@ -42,8 +48,8 @@ namespace Sybase.PowerBuilder
 		internal PBBoolean(bool value, bool isnull) { v = value; isNull = isnull; }
 		public PBBoolean(object value) { this = value is PBBoolean x ? x : (PBBoolean)PBAny.From(value); }
 		public bool Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBBoolean value) { this = value; }
 		public override string ToString() => isNull ? null : v ? "true" : "false";
@@ -78,7 +84,7 @@ namespace Sybase.PowerBuilder
 	}
 
 	[Serializable]
-	public partial struct PBString : IPBValue, IComparable
+	public partial struct PBString : IPBData, IComparable
 	{
 		readonly string v; internal readonly bool isNull;
 		public static readonly PBString DefaultValue = default(PBString);
@@ -90,8 +96,9 @@ namespace Sybase.PowerBuilder
 		/// <summary>The text ("" for a null).</summary>
 		public string Value => v ?? "";
 		public int Length => isNull ? 0 : Value.Length;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : Value;
+		public bool Null => isNull;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : Value;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBString value) { this = value; }
 		public override string ToString() => isNull ? null : Value;
@@ -119,7 +126,7 @@ namespace Sybase.PowerBuilder
 	}
 
 	[Serializable]
-	public partial struct PBChar : IPBValue
+	public partial struct PBChar : IPBData
 	{
 		internal readonly char v; internal readonly bool isNull;
 		public static readonly PBChar DefaultValue = default(PBChar);
@@ -127,8 +134,8 @@ namespace Sybase.PowerBuilder
 		public PBChar(char value) { v = value; isNull = false; }
 		internal PBChar(char value, bool isnull) { v = value; isNull = isnull; }
 		public char Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public override string ToString() => isNull ? null : v.ToString();
 		public override bool Equals(object o) => o is PBChar x && x.isNull == isNull && x.v == v;
@@ -143,7 +150,7 @@ namespace Sybase.PowerBuilder
 	}
 
 	[Serializable]
-	public partial struct PBDate : IPBValue, IComparable
+	public partial struct PBDate : IPBData, IComparable
 	{
 		// default(DateTime) stands for PowerBuilder's initial date 1900-01-01.
 		readonly DateTime d; internal readonly bool isNull;
@@ -154,8 +161,8 @@ namespace Sybase.PowerBuilder
 		internal PBDate(DateTime value, bool isnull) { d = value.Date; isNull = isnull; }
 		public PBDate(int year, int month, int day) : this(new DateTime(year, month, day)) { }
 		public DateTime Value => d == default(DateTime) ? Initial : d;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)Value;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)Value;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBDate value) { this = value; }
 		public override string ToString() => isNull ? null : Value.ToString("yyyy-MM-dd");
@@ -175,7 +182,7 @@ namespace Sybase.PowerBuilder
 	}
 
 	[Serializable]
-	public partial struct PBTime : IPBValue, IComparable
+	public partial struct PBTime : IPBData, IComparable
 	{
 		readonly TimeSpan t; internal readonly bool isNull;
 		public static readonly PBTime DefaultValue = default(PBTime);
@@ -184,8 +191,8 @@ namespace Sybase.PowerBuilder
 		internal PBTime(TimeSpan value, bool isnull) { t = value; isNull = isnull; }
 		public PBTime(int hour, int minute, int second) : this(new TimeSpan(hour, minute, second)) { }
 		public TimeSpan Value => t;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)t;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)t;
 		public void SetNull() { this = NullValue; }
 		public override string ToString() => isNull ? null : new DateTime(t.Ticks).ToString("HH:mm:ss");
 		public override bool Equals(object o) => o is PBTime x && x.isNull == isNull && x.t == t;
@@ -201,7 +208,7 @@ namespace Sybase.PowerBuilder
 	}
 
 	[Serializable]
-	public partial struct PBDateTime : IPBValue, IComparable
+	public partial struct PBDateTime : IPBData, IComparable
 	{
 		readonly DateTime d; internal readonly bool isNull;
 		static readonly DateTime Initial = new DateTime(1900, 1, 1);
@@ -211,8 +218,8 @@ namespace Sybase.PowerBuilder
 		internal PBDateTime(DateTime value, bool isnull) { d = value; isNull = isnull; }
 		public PBDateTime(PBDate date, PBTime time) { isNull = date.isNull || time.isNull; d = date.Value + time.Value; }
 		public DateTime Value => d == default(DateTime) ? Initial : d;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)Value;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)Value;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBDateTime value) { this = value; }
 		public override string ToString() => isNull ? null : Value.ToString("yyyy-MM-dd HH:mm:ss");
@@ -232,21 +239,23 @@ namespace Sybase.PowerBuilder
 	}
 
 	[Serializable]
-	public partial struct PBBlob : IPBValue
+	public partial struct PBBlob : IPBData
 	{
 		readonly byte[] b; internal readonly bool isNull;
 		public static readonly PBBlob DefaultValue = default(PBBlob);
 		public static readonly PBBlob NullValue = new PBBlob(null, true);
 		public PBBlob(byte[] value) { b = value; isNull = false; }
+		/// <summary>A blob of the given size in zero bytes (-1: empty).</summary>
+		public PBBlob(int size) { b = new byte[Math.Max(0, size)]; isNull = false; }
 		internal PBBlob(byte[] value, bool isnull) { b = value; isNull = isnull; }
 		public byte[] Value => b ?? new byte[0];
 		public int Length => b == null ? 0 : b.Length;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : Value;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : Value;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBBlob value) { this = value; }
 		/// <summary>The blob itself (a fixed size, when given, pads or cuts it).</summary>
-		public PBBlob ToPBBlob(int size)
+		public PBBlob ToPBBlob(int size = -1)
 		{
 			if (isNull || size < 0 || size == Length) return this;
 			byte[] r = new byte[size];
