@@ -24,6 +24,8 @@ namespace Sybase.PowerBuilder
 		protected List<object> items = new List<object>();
 		protected int lower = 1;
 		protected bool bounded;
+		// A bounded array of more than one dimension: each dimension's lower bound and size.
+		int[] dimLow, dimSize;
 
 		public PBArray(Type elementType) { this.elementType = elementType ?? typeof(PBAny); }
 		public PBArray(Type elementType, Array values) : this(elementType) { if (values != null) foreach (object o in values) items.Add(Coerce(o)); }
@@ -32,6 +34,19 @@ namespace Sybase.PowerBuilder
 			bounded = true;
 			lower = bounds.Lower;
 			int n = Math.Max(0, bounds.Upper - bounds.Lower + 1);
+			if (bounds.Bounds.Length > 2)
+			{
+				int dims = bounds.Bounds.Length / 2;
+				dimLow = new int[dims];
+				dimSize = new int[dims];
+				for (int d = 0; d < dims; d++)
+				{
+					dimLow[d] = bounds.Bounds[2 * d];
+					dimSize[d] = Math.Max(0, bounds.Bounds[2 * d + 1] - dimLow[d] + 1);
+					if (d > 0) n *= dimSize[d];
+				}
+				lower = 1;
+			}
 			for (int i = 0; i < n; i++) items.Add(values != null && i < values.Length ? Coerce(values.GetValue(i)) : Initial());
 		}
 
@@ -79,6 +94,21 @@ namespace Sybase.PowerBuilder
 		}
 		public object this[PBLong index] { get => this[(int)index]; set => this[(int)index] = value; }
 
+		/// <summary>Element of a two-dimensional array.</summary>
+		public object this[PBLong row, PBLong column]
+		{
+			get => items[Slot2((int)row, (int)column)];
+			set => items[Slot2((int)row, (int)column)] = Coerce(value);
+		}
+
+		int Slot2(int row, int column)
+		{
+			if (dimLow == null || dimLow.Length != 2) throw new IndexOutOfRangeException("Array is not two-dimensional");
+			int r = row - dimLow[0], c = column - dimLow[1];
+			if (r < 0 || r >= dimSize[0] || c < 0 || c >= dimSize[1]) throw new IndexOutOfRangeException("Array boundary exceeded: " + row + "," + column);
+			return r * dimSize[1] + c;
+		}
+
 		/// <summary>Makes room for the index (an unbounded array grows) and gives it back.</summary>
 		public int Extend(int index)
 		{
@@ -94,8 +124,10 @@ namespace Sybase.PowerBuilder
 			items.Add(Coerce(value));
 		}
 
-		public PBLong UpperBound(int dimension = 1) => new PBLong(UpperBoundValue);
-		public PBLong LowerBound(int dimension = 1) => new PBLong(lower);
+		public PBLong UpperBound(int dimension = 1) =>
+			new PBLong(dimLow != null && dimension >= 1 && dimension <= dimLow.Length ? dimLow[dimension - 1] + dimSize[dimension - 1] - 1 : UpperBoundValue);
+		public PBLong LowerBound(int dimension = 1) =>
+			new PBLong(dimLow != null && dimension >= 1 && dimension <= dimLow.Length ? dimLow[dimension - 1] : lower);
 
 		/// <summary>Array assignment: an unbounded array takes all elements, a bounded one as many as fit.</summary>
 		public void AssignFrom(PBArray other)
@@ -243,6 +275,7 @@ namespace Sybase.PowerBuilder
 		public PBBoundedRealArray(ArrayBounds bounds, PBReal[] values) : base(typeof(PBReal), bounds, values) { }
 		public new PBReal this[int i] { get => (PBReal)base[i]; set => base[i] = value; }
 		public new PBReal this[PBLong i] { get => (PBReal)base[i]; set => base[i] = value; }
+		public new PBReal this[PBLong row, PBLong column] { get => (PBReal)base[row, column]; set => base[row, column] = value; }
 	}
 
 	[Serializable]

@@ -58,6 +58,9 @@ namespace Sybase.PowerBuilder
 		}
 
 		public static PBLong Long(PBAny value) => PBAny.ToLong(value);
+		/// <summary>A long from its low and high words.</summary>
+		public static PBLong Long(PBLong low, PBLong high) =>
+			low.isNull || high.isNull ? PBLong.NullValue : new PBLong(unchecked((low.v & 0xFFFF) | (high.v << 16)));
 		public static PBInt Integer(PBAny value) => PBAny.ToInt(value);
 		public static PBDecimal Dec(PBAny value) => PBAny.ToDecimal(value);
 		public static PBDouble Double(PBAny value) => PBAny.ToDouble(value);
