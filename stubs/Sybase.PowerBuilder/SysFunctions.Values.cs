@@ -47,11 +47,19 @@ namespace Sybase.PowerBuilder
 		public static PBBlob Blob(PBString value, PBEncodingValue encoding) =>
 			value.isNull ? PBBlob.NullValue : new PBBlob(TextEncoding(encoding).GetBytes(value.Value));
 
+		// The program's ANSI code page is the simplified Chinese one.
+		static readonly Encoding Ansi = GetAnsi();
+		static Encoding GetAnsi()
+		{
+			try { return Encoding.GetEncoding(936); }
+			catch (Exception) { return Encoding.Default; }
+		}
+
 		static Encoding TextEncoding(PBEncodingValue e)
 		{
 			switch (e == null ? PBEncoding.EncodingUTF16LE : e.PBValue)
 			{
-				case PBEncoding.EncodingANSI: return Encoding.GetEncoding(936);
+				case PBEncoding.EncodingANSI: return Ansi;
 				case PBEncoding.EncodingUTF8: return new UTF8Encoding(false);
 				default: return Encoding.Unicode;
 			}
