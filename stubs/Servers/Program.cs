@@ -22,7 +22,6 @@ namespace Servers
         public string Host, Path, Method;
         public byte[] Body;
         public Dictionary<string, string> Params = new Dictionary<string, string>();
-        public List<string> Order = new List<string>();   // parameter names in arrival order
         public string this[string name] => Params.TryGetValue(name, out var v) ? v : null;
     }
 
@@ -66,11 +65,15 @@ namespace Servers
                 try { reply = Handle(ctx.Request); }
                 catch (Exception e) { reply = Reply.Text("server error: " + e.Message, "text/plain; charset=utf-8", null, 500); Console.WriteLine(e); }
                 if (Dirty) { Save(); Dirty = false; }
-                ctx.Response.StatusCode = reply.Status;
-                ctx.Response.ContentType = reply.Type;
-                ctx.Response.ContentLength64 = reply.Bytes.Length;
-                ctx.Response.OutputStream.Write(reply.Bytes, 0, reply.Bytes.Length);
-                ctx.Response.Close();
+                try
+                {
+                    ctx.Response.StatusCode = reply.Status;
+                    ctx.Response.ContentType = reply.Type;
+                    ctx.Response.ContentLength64 = reply.Bytes.Length;
+                    ctx.Response.OutputStream.Write(reply.Bytes, 0, reply.Bytes.Length);
+                    ctx.Response.Close();
+                }
+                catch (Exception e) { Console.WriteLine("reply not sent: " + e.Message); }
             }
         }
 
@@ -156,7 +159,7 @@ namespace Servers
                 {
                     string name = DecodeBytes(body, start, (eq < 0 ? i : eq) - start);
                     string value = eq < 0 ? "" : DecodeBytes(body, eq + 1, i - eq - 1);
-                    if (name.Length > 0 && !req.Params.ContainsKey(name)) { req.Params[name] = value; req.Order.Add(name); }
+                    if (name.Length > 0 && !req.Params.ContainsKey(name)) req.Params[name] = value;
                 }
                 start = i + 1;
             }

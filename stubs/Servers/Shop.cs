@@ -25,10 +25,10 @@ namespace Servers
 
         class ApiError : Exception
         {
-            public int Code; public string Msg, Sub;
-            public ApiError(int code, string msg, string sub = null) { Code = code; Msg = msg; Sub = sub; }
+            public int Code; public string Msg, Sub, SubMsg;
+            public ApiError(int code, string msg, string sub = null, string subMsg = null) { Code = code; Msg = msg; Sub = sub; SubMsg = subMsg; }
         }
-        static ApiError Service(string sub, string msg) => new ApiError(15, "Remote service error", sub) { Data = { ["m"] = msg } };
+        static ApiError Service(string sub, string msg) => new ApiError(15, "Remote service error", sub, msg);
 
         public static Reply Rest(Req req)
         {
@@ -36,7 +36,7 @@ namespace Servers
             catch (ApiError e)
             {
                 var x = new XElement("error_response", new XElement("code", e.Code), new XElement("msg", e.Msg));
-                if (e.Sub != null) x.Add(new XElement("sub_code", e.Sub), new XElement("sub_msg", e.Data["m"] ?? e.Sub));
+                if (e.Sub != null) x.Add(new XElement("sub_code", e.Sub), new XElement("sub_msg", e.SubMsg));
                 return Reply.Xml(x);
             }
         }
@@ -54,7 +54,7 @@ namespace Servers
             Dirty = true;
             long limit = (long?)app.Attribute("limit") ?? long.MaxValue;
             if (calls > limit)
-                throw new ApiError(7, "App Call Limited") { Data = { ["m"] = "daily limit " + limit + " calls" } };
+                throw new ApiError(7, "App Call Limited", "accesscontrol.limited-by-app-access-count", "daily limit of " + limit + " calls reached");
             if (string.IsNullOrEmpty(req["timestamp"])) throw new ApiError(30, "Missing timestamp");
             if (!DateTime.TryParseExact(req["timestamp"], "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out var ts)
                 || Math.Abs((ts - DateTime.Now).TotalMinutes) > ((double?)S.Attribute("timestamp_minutes") ?? 10))
