@@ -1,5 +1,5 @@
 // Stand-ins for outside code the program names but does not ship: TaobaoAPI_BasicModule (its
-// security helper: percent-encoded UTF-8 and MD5) and the converter helpers CS.PowerBuilderConversion
+// security helper: GB text to UTF-8 and MD5) and the converter helpers CS.PowerBuilderConversion
 // and UnaryOperationHelpers that the code converter left behind.
 using System;
 using System.Security.Cryptography;
@@ -10,10 +10,13 @@ namespace TaobaoAPI_BasicModule
 {
 	public class BasicClass
 	{
-		/// <summary>The text's UTF-8 bytes, percent-encoded for a form post.</summary>
+		/// <summary>
+		/// GB text to UTF-8. A .NET string already holds the text as Unicode, so the text stays as it
+		/// is; its bytes become UTF-8 where the caller turns the request into a blob.
+		/// </summary>
 		public string GB2UTF8(string text)
 		{
-			return Uri.EscapeDataString(text ?? "");
+			return Encoding.UTF8.GetString(Encoding.UTF8.GetBytes(text ?? ""));
 		}
 
 		/// <summary>MD5 of the text's UTF-8 bytes as lower-case hex.</summary>
