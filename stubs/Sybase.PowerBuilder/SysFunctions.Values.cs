@@ -65,6 +65,14 @@ namespace Sybase.PowerBuilder
 			}
 		}
 
+		// Values that reach these functions as plain objects (an object's property, a dynamic call).
+		public static PBString String(object value) => String(PBAny.From(value));
+		public static PBString String(object value, PBString format) => String(PBAny.From(value), format);
+		public static PBLong Long(object value) => PBAny.ToLong(PBAny.From(value));
+		public static PBInt Integer(object value) => PBAny.ToInt(PBAny.From(value));
+		public static PBDecimal Dec(object value) => PBAny.ToDecimal(PBAny.From(value));
+		public static PBDate Date(object value) => PBAny.ToDate(PBAny.From(value));
+
 		public static PBLong Long(PBAny value) => PBAny.ToLong(value);
 		/// <summary>A long from its low and high words.</summary>
 		public static PBLong Long(PBLong low, PBLong high) =>
