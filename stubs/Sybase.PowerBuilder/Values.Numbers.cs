@@ -8,7 +8,7 @@ using System;
 namespace Sybase.PowerBuilder
 {
 	[Serializable]
-	public partial struct PBByte : IPBData, IComparable
+	public partial struct PBByte : IPBData, IComparable, IConvertible
 	{
 		internal readonly byte v; internal readonly bool isNull;
 		public static readonly PBByte DefaultValue = default(PBByte);
@@ -149,13 +149,31 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBByte a) => unchecked((double)a.v);
 		public static explicit operator PBByte(decimal a) => new PBByte(unchecked((byte)a));
 		public static explicit operator decimal(PBByte a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBByte(PBAny a) => PBAny.ToByte(a);
 		public static explicit operator PBByte(PBString a) => PBAny.ToByte(new PBAny(a));
 		public static explicit operator PBByte(PBBoolean a) => a.isNull ? NullValue : new PBByte((byte)(a.v ? 1 : 0));
 		public static explicit operator bool(PBByte a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBInt : IPBData, IComparable
+	public partial struct PBInt : IPBData, IComparable, IConvertible
 	{
 		internal readonly short v; internal readonly bool isNull;
 		public static readonly PBInt DefaultValue = default(PBInt);
@@ -268,13 +286,31 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBInt a) => unchecked((double)a.v);
 		public static explicit operator PBInt(decimal a) => new PBInt(unchecked((short)a));
 		public static explicit operator decimal(PBInt a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBInt(PBAny a) => PBAny.ToInt(a);
 		public static explicit operator PBInt(PBString a) => PBAny.ToInt(new PBAny(a));
 		public static explicit operator PBInt(PBBoolean a) => a.isNull ? NullValue : new PBInt((short)(a.v ? 1 : 0));
 		public static explicit operator bool(PBInt a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBUInt : IPBData, IComparable
+	public partial struct PBUInt : IPBData, IComparable, IConvertible
 	{
 		internal readonly ushort v; internal readonly bool isNull;
 		public static readonly PBUInt DefaultValue = default(PBUInt);
@@ -395,13 +431,31 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBUInt a) => unchecked((double)a.v);
 		public static explicit operator PBUInt(decimal a) => new PBUInt(unchecked((ushort)a));
 		public static explicit operator decimal(PBUInt a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBUInt(PBAny a) => PBAny.ToUInt(a);
 		public static explicit operator PBUInt(PBString a) => PBAny.ToUInt(new PBAny(a));
 		public static explicit operator PBUInt(PBBoolean a) => a.isNull ? NullValue : new PBUInt((ushort)(a.v ? 1 : 0));
 		public static explicit operator bool(PBUInt a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBLong : IPBData, IComparable
+	public partial struct PBLong : IPBData, IComparable, IConvertible
 	{
 		internal readonly int v; internal readonly bool isNull;
 		public static readonly PBLong DefaultValue = default(PBLong);
@@ -504,13 +558,31 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBLong a) => unchecked((double)a.v);
 		public static explicit operator PBLong(decimal a) => new PBLong(unchecked((int)a));
 		public static explicit operator decimal(PBLong a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBLong(PBAny a) => PBAny.ToLong(a);
 		public static explicit operator PBLong(PBString a) => PBAny.ToLong(new PBAny(a));
 		public static explicit operator PBLong(PBBoolean a) => a.isNull ? NullValue : new PBLong((int)(a.v ? 1 : 0));
 		public static explicit operator bool(PBLong a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBULong : IPBData, IComparable
+	public partial struct PBULong : IPBData, IComparable, IConvertible
 	{
 		internal readonly uint v; internal readonly bool isNull;
 		public static readonly PBULong DefaultValue = default(PBULong);
@@ -611,13 +683,31 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBULong a) => unchecked((double)a.v);
 		public static explicit operator PBULong(decimal a) => new PBULong(unchecked((uint)a));
 		public static explicit operator decimal(PBULong a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBULong(PBAny a) => PBAny.ToULong(a);
 		public static explicit operator PBULong(PBString a) => PBAny.ToULong(new PBAny(a));
 		public static explicit operator PBULong(PBBoolean a) => a.isNull ? NullValue : new PBULong((uint)(a.v ? 1 : 0));
 		public static explicit operator bool(PBULong a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBLongLong : IPBData, IComparable
+	public partial struct PBLongLong : IPBData, IComparable, IConvertible
 	{
 		internal readonly long v; internal readonly bool isNull;
 		public static readonly PBLongLong DefaultValue = default(PBLongLong);
@@ -709,13 +799,31 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBLongLong a) => unchecked((double)a.v);
 		public static explicit operator PBLongLong(decimal a) => new PBLongLong(unchecked((long)a));
 		public static explicit operator decimal(PBLongLong a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBLongLong(PBAny a) => PBAny.ToLongLong(a);
 		public static explicit operator PBLongLong(PBString a) => PBAny.ToLongLong(new PBAny(a));
 		public static explicit operator PBLongLong(PBBoolean a) => a.isNull ? NullValue : new PBLongLong((long)(a.v ? 1 : 0));
 		public static explicit operator bool(PBLongLong a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBDecimal : IPBData, IComparable
+	public partial struct PBDecimal : IPBData, IComparable, IConvertible
 	{
 		internal readonly decimal v; internal readonly bool isNull; readonly int scalePlus1; // 0: no fixed scale, else decimal places + 1
 		public static readonly PBDecimal DefaultValue = default(PBDecimal);
@@ -794,13 +902,31 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBDecimal a) => unchecked((double)a.v);
 		public static implicit operator PBDecimal(decimal a) => new PBDecimal(unchecked((decimal)a));
 		public static explicit operator decimal(PBDecimal a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBDecimal(PBAny a) => PBAny.ToDecimal(a);
 		public static explicit operator PBDecimal(PBString a) => PBAny.ToDecimal(new PBAny(a));
 		public static explicit operator PBDecimal(PBBoolean a) => a.isNull ? NullValue : new PBDecimal((decimal)(a.v ? 1 : 0));
 		public static explicit operator bool(PBDecimal a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBReal : IPBData, IComparable
+	public partial struct PBReal : IPBData, IComparable, IConvertible
 	{
 		internal readonly float v; internal readonly bool isNull;
 		public static readonly PBReal DefaultValue = default(PBReal);
@@ -872,13 +998,31 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBReal a) => unchecked((double)a.v);
 		public static explicit operator PBReal(decimal a) => new PBReal(unchecked((float)a));
 		public static explicit operator decimal(PBReal a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBReal(PBAny a) => PBAny.ToReal(a);
 		public static explicit operator PBReal(PBString a) => PBAny.ToReal(new PBAny(a));
 		public static explicit operator PBReal(PBBoolean a) => a.isNull ? NullValue : new PBReal((float)(a.v ? 1 : 0));
 		public static explicit operator bool(PBReal a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBDouble : IPBData, IComparable
+	public partial struct PBDouble : IPBData, IComparable, IConvertible
 	{
 		internal readonly double v; internal readonly bool isNull;
 		public static readonly PBDouble DefaultValue = default(PBDouble);
@@ -940,6 +1084,24 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBDouble a) => unchecked((double)a.v);
 		public static explicit operator PBDouble(decimal a) => new PBDouble(unchecked((double)a));
 		public static explicit operator decimal(PBDouble a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBDouble(PBAny a) => PBAny.ToDouble(a);
 		public static explicit operator PBDouble(PBString a) => PBAny.ToDouble(new PBAny(a));
 		public static explicit operator PBDouble(PBBoolean a) => a.isNull ? NullValue : new PBDouble((double)(a.v ? 1 : 0));
