@@ -240,7 +240,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				{
 					char c = Peek;
 					if (c == '(') depth++;
-					else if (c == ')') { if (depth == 0) break; depth--; }
+					else if (c == ')') { if (depth == 0) break; if (--depth == 0) { Pos++; break; } }
 					else if (depth == 0 && (char.IsWhiteSpace(c) || c == '"' || c == '\'')) break;
 					else if (c == '"' || c == '\'') { Quoted(); continue; }
 					Pos++;
