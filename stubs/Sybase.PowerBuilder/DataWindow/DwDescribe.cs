@@ -332,6 +332,18 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			return null;
 		}
 
+		/// <summary>SetPosition: moves an object to a band ("" keeps it) and to the front or back of the drawing order; 1 or -1.</summary>
+		public int SetPosition(string name, string band, bool bringToFront)
+		{
+			var o = Syntax.FindObject(name);
+			if (o == null) return -1;
+			if (!string.IsNullOrEmpty(band)) o.Set("band", band.ToLowerInvariant(), false);
+			Syntax.Nodes.Remove(o);
+			if (bringToFront) Syntax.Nodes.Add(o);
+			else { int i = Syntax.Nodes.FindIndex(n => DwSyntax.IsObjectKind(n.Kind)); Syntax.Nodes.Insert(i < 0 ? Syntax.Nodes.Count : i, o); }
+			return 1;
+		}
+
 		/// <summary>The value of an object property for a row: a "default~texpr" property is evaluated.</summary>
 		public string PropertyFor(DwNode o, string prop, DwEvalContext c, string def = null)
 		{

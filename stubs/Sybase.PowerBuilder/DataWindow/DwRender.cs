@@ -149,6 +149,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			float left = Margin("left"), top = Margin("top");
 			float hh = BandHeightPx("header");
 			float fullW = paper.Width * 96;
+			bandFill = fullW - left - Margin("right");
 			DrawBackground(g, ctx, p.FirstRow, new RectangleF(0, 0, fullW, paper.Height * 96), left, top);
 			DrawBand(g, ctx, "header", Math.Max(1, p.FirstRow), left, top, false);
 			foreach (var s in p.Slots) DrawBand(g, ctx, s.Band, s.Row, left, top + hh + s.Top, false);
@@ -201,6 +202,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 		/// <summary>Draws the window view: rows from firstRow, scrolled left by scrollX pixels; selected rows highlighted.</summary>
 		public void RenderView(Graphics g, SizeF client, int firstRow, float scrollX = 0)
 		{
+			bandFill = client.Width;
 			var bg = PbColor(Syntax.DataWindow.Get("color"), Color.White);
 			g.Clear(bg.A == 0 ? Color.White : bg);
 			var ctx = new DwEvalContext { Engine = this, Rows = Data.Primary, PageFirstRow = firstRow };
@@ -255,6 +257,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 		}
 		void DrawBackground(Graphics g, DwEvalContext ctx, int row, RectangleF area, float left, float top) => DrawBand(g, ctx, "background", Math.Max(1, row), left, top, false);
 
+		float bandFill = 10000;
 		void DrawBand(Graphics g, DwEvalContext ctx, string band, int row, float left, float top, bool selected)
 		{
 			var n = band.Contains(".") ? null : Syntax.Section(band);
@@ -265,7 +268,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				if (n != null && h > 0 && !selected)
 				{
 					var c = PbColor(PropertyFor(n, "color", ctx, "536870912"), Color.Transparent);
-					if (c.A > 0) using (var b = new SolidBrush(c)) g.FillRectangle(b, left, top, 10000, h);
+					if (c.A > 0) using (var b = new SolidBrush(c)) g.FillRectangle(b, Math.Max(left, 0), top, bandFill, h);
 				}
 				foreach (var o in ObjectsOf(band).ToList())
 				{

@@ -128,9 +128,13 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			var names = Columns.Select(c => c.Name).ToList();
 			var dbn = Columns.Select(c => { var d = c.DbName; int i = d.LastIndexOf('.'); return i >= 0 ? d.Substring(i + 1) : d; }).ToList();
 			int Match(string el) { for (int i = 0; i < names.Count; i++) if (string.Equals(names[i], el, StringComparison.OrdinalIgnoreCase) || string.Equals(dbn[i], el, StringComparison.OrdinalIgnoreCase)) return i; return -1; }
-			// score each tag by the distinct columns its direct children name
-			var score = new Dictionary<string, int>(); var count = new Dictionary<string, int>();
 			var all = doc.DocumentElement == null ? new List<XmlElement>() : doc.DocumentElement.SelectNodes("descendant-or-self::*").Cast<XmlElement>().ToList();
+			var rows = new List<string[]>();
+			// the object's import template names the record element and maps element names to columns
+			var map = TemplateMap(out string tag);
+			if (map != null && all.Any(x => x.LocalName == tag)) return Extract(all, tag, names.Count, map);
+			// otherwise: score each tag by the distinct columns its direct children name
+			var score = new Dictionary<string, int>(); var count = new Dictionary<string, int>();
 			foreach (var e in all)
 			{
 				int s = e.ChildNodes.OfType<XmlElement>().Select(ch => Match(ch.LocalName)).Where(i => i >= 0).Distinct().Count();
@@ -138,25 +142,57 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				score[e.LocalName] = Math.Max(score.TryGetValue(e.LocalName, out int o) ? o : 0, s);
 				count[e.LocalName] = (count.TryGetValue(e.LocalName, out int k) ? k : 0) + 1;
 			}
-			var rows = new List<string[]>();
 			if (score.Count == 0) return rows;
-			var tag = score.OrderByDescending(kv => kv.Value).ThenByDescending(kv => count[kv.Key]).First().Key;
+			tag = score.OrderByDescending(kv => kv.Value).ThenByDescending(kv => count[kv.Key]).First().Key;
+			map = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+			for (int i = 0; i < names.Count; i++) { map[names[i]] = i; if (!map.ContainsKey(dbn[i])) map[dbn[i]] = i; }
+			return Extract(all, tag, names.Count, map);
+		}
+		/// <summary>Rows from the record elements: direct children first, then the first nested leaf of a mapped name, then attributes.</summary>
+		static List<string[]> Extract(List<XmlElement> all, string tag, int ncol, Dictionary<string, int> map)
+		{
+			var rows = new List<string[]>();
 			foreach (var e in all.Where(x => x.LocalName == tag))
 			{
 				if (e.ParentNode is XmlElement pe && HasAncestor(pe, tag)) continue;
-				var f = new string[names.Count];
-				foreach (var ch in e.ChildNodes.OfType<XmlElement>()) { int i = Match(ch.LocalName); if (i >= 0 && f[i] == null) f[i] = ch.InnerText; }
-				// columns not named by a direct child take the first nested element of that name
-				for (int i = 0; i < f.Length; i++)
-				{
-					if (f[i] != null) continue;
-					var nested = e.SelectNodes(".//*").Cast<XmlElement>().FirstOrDefault(x => Match(x.LocalName) == i && !x.ChildNodes.OfType<XmlElement>().Any());
-					if (nested != null) f[i] = nested.InnerText;
-					else if (e.HasAttribute(names[i])) f[i] = e.GetAttribute(names[i]);
-				}
+				var f = new string[ncol];
+				foreach (var ch in e.ChildNodes.OfType<XmlElement>())
+					if (map.TryGetValue(ch.LocalName, out int i) && f[i] == null) f[i] = ch.InnerText;
+				foreach (var x in e.SelectNodes(".//*").Cast<XmlElement>())
+					if (!x.ChildNodes.OfType<XmlElement>().Any() && map.TryGetValue(x.LocalName, out int i) && f[i] == null) f[i] = x.InnerText;
+				foreach (XmlAttribute at in e.Attributes)
+					if (map.TryGetValue(at.LocalName, out int i) && f[i] == null) f[i] = at.Value;
 				rows.Add(f);
 			}
 			return rows;
+		}
+		/// <summary>From import.xml(usetemplate=..) and the export.xml template of that name: the record
+		/// element (the one marked __pbband="detail") and element name -> column for the leaves whose
+		/// text names a column. Null when the object has no import template.</summary>
+		Dictionary<string, int> TemplateMap(out string tag)
+		{
+			tag = null;
+			var use = Syntax.Section("import.xml")?.Get("usetemplate");
+			if (string.IsNullOrEmpty(use)) return null;
+			var t = Syntax.Nodes.Where(n => n.Is("export.xml")).SelectMany(n => n.Subs("template"))
+				.FirstOrDefault(n => string.Equals(n.Get("name"), use, StringComparison.OrdinalIgnoreCase));
+			var xml = t?.Get("xml");
+			if (string.IsNullOrEmpty(xml)) return null;
+			var doc = new XmlDocument();
+			try { int d = xml.IndexOf("?>", StringComparison.Ordinal); doc.LoadXml(xml.TrimStart().StartsWith("<?xml") && d > 0 ? xml.Substring(d + 2) : xml); }
+			catch (XmlException) { return null; }
+			var rec = doc.SelectSingleNode("//*[@__pbband='detail']") as XmlElement ?? doc.DocumentElement?.FirstChild as XmlElement;
+			if (rec == null) return null;
+			tag = rec.LocalName;
+			var map = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+			foreach (var x in rec.SelectNodes(".//*").Cast<XmlElement>())
+			{
+				if (x.ChildNodes.OfType<XmlElement>().Any()) continue;
+				int i = ColumnIndex(x.InnerText.Trim());
+				if (i > 0 && !map.ContainsKey(x.LocalName)) map[x.LocalName] = i - 1;
+			}
+			foreach (XmlAttribute at in rec.Attributes) { int i = ColumnIndex(at.Value.Trim()); if (i > 0) map[at.LocalName] = i - 1; }
+			return map.Count > 0 ? map : null;
 		}
 		static bool HasAncestor(XmlElement e, string tag) { for (var x = e; x != null; x = x.ParentNode as XmlElement) if (x.LocalName == tag) return true; return false; }
 
