@@ -346,7 +346,8 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				(ok ? keep : drop).Add(all[i]);
 			}
 			// rows that stay keep their order; rows that come back go to the end
-			var prim = Data.Primary.Where(keep.Contains).Concat(Data.Filter.Where(keep.Contains)).ToList();
+			var kept = new HashSet<DwRow>(keep);
+			var prim = Data.Primary.Where(kept.Contains).Concat(Data.Filter.Where(kept.Contains)).ToList();
 			Data.Primary.Clear(); Data.Primary.AddRange(prim);
 			Data.Filter.Clear(); Data.Filter.AddRange(drop);
 			if (CurrentRow > Data.Primary.Count) CurrentRow = Data.Primary.Count;

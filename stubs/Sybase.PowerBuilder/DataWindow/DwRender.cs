@@ -244,6 +244,32 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			return hit;
 		}
 
+		/// <summary>The designer's drag: moves (and resizes when resize is set) an object by pixel deltas
+		/// if its moveable/resizeable flags allow it; 1 or -1.</summary>
+		public int MoveResize(string name, float dxPx, float dyPx, float dwPx = 0, float dhPx = 0)
+		{
+			var o = Syntax.FindObject(name);
+			if (o == null) return -1;
+			bool move = (o.Get("moveable") ?? "0") == "1", size = (o.Get("resizeable") ?? "0") == "1";
+			if (!move && !size) return -1;
+			long U(double px, bool v) => (long)Math.Round(FromPx(px, v));
+			void Add(string k, long d) { if (d != 0) o.Set(k, ((long)Num(o.Get(k)) + d).ToString(CultureInfo.InvariantCulture)); }
+			if (o.Is("line"))
+			{
+				if (move) { Add("x1", U(dxPx, false)); Add("x2", U(dxPx, false)); Add("y1", U(dyPx, true)); Add("y2", U(dyPx, true)); }
+				if (size) { Add("x2", U(dwPx, false)); Add("y2", U(dhPx, true)); }
+				return 1;
+			}
+			if (move) { Add("x", U(dxPx, false)); Add("y", U(dyPx, true)); }
+			if (size)
+			{
+				Add("width", U(dwPx, false)); Add("height", U(dhPx, true));
+				if (Num(o.Get("width")) < 0) o.Set("width", "0");
+				if (Num(o.Get("height")) < 0) o.Set("height", "0");
+			}
+			return 1;
+		}
+
 		// ---------------------------------------------------------------- drawing
 		IEnumerable<DwNode> ObjectsOf(string band) => Syntax.Objects.Where(o => string.Equals(o.Get("band") ?? "detail", band, StringComparison.OrdinalIgnoreCase));
 		RectangleF Bounds(DwNode o, float left, float top)
