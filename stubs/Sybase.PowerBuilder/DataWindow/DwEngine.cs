@@ -72,7 +72,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			foreach (var t in shareTargets.ToList()) t.ShareDataOff();
 			Syntax = s; cols = null; children.Clear();
 			Data = new DwData(); CurrentRow = 0; CurrentColumn = 0; FilterText = ""; SortText = "";
-			var f = s.DataWindow.Get("filter"); if (!string.IsNullOrEmpty(f)) FilterText = f;
+			var f = s.Table.Get("filter") ?? s.DataWindow.Get("filter"); if (!string.IsNullOrEmpty(f)) FilterText = f;
 			var so = s.Table.Get("sort"); if (!string.IsNullOrEmpty(so)) SortText = so;
 		}
 		internal void Invalidate() { cols = null; }

@@ -390,7 +390,16 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 		public static string Format(object v, string fmt)
 		{
 			if (v == null) return "";
-			if (string.IsNullOrEmpty(fmt) || fmt.Equals("[general]", StringComparison.OrdinalIgnoreCase) || fmt == "?") return ToStr(v);
+			if (string.IsNullOrEmpty(fmt) || fmt == "?") return ToStr(v);
+			// named formats ([general], [shortdate], [time] ...) show the plain value; colour tags ([red]) are dropped
+			while (fmt.StartsWith("["))
+			{
+				int close = fmt.IndexOf(']'); if (close < 0) break;
+				var tagName = fmt.Substring(1, close - 1).ToLowerInvariant();
+				if (tagName == "general" || tagName.Contains("date") || tagName == "time" || tagName == "currency") return ToStr(v);
+				fmt = fmt.Substring(close + 1);
+			}
+			if (fmt.Length == 0) return ToStr(v);
 			int semi = fmt.IndexOf(';');
 			if (v is DateTime d || (v is string && fmt.IndexOfAny(new[] { 'y', 'd', 'h' }) >= 0 && TryDate(v, out d)))
 			{
