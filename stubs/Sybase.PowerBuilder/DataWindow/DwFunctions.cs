@@ -137,7 +137,9 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				case "daysafter": return DwValue.TryDate(x, out var a1) && DwValue.TryDate(args[1], out var a2) ? (object)(decimal)(a2.Date - a1.Date).TotalDays : null;
 				case "rgb": return N(f, c, 0) + N(f, c, 1) * 256 + N(f, c, 2) * 65536;
 			}
-			var res = GlobalFunctionResolver?.Invoke(f.Name, args) ?? Unknown;
+			object res;
+			try { res = GlobalFunctionResolver?.Invoke(f.Name, args) ?? Unknown; }
+			catch (Exception e) when (!(e is DwExprException)) { throw new DwExprException(f.Name + ": " + e.Message); }
 			if (ReferenceEquals(res, Unknown)) throw new DwExprException("Undefined function: " + f.Name);
 			return Normalize(res);
 		}
