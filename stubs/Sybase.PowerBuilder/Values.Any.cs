@@ -187,7 +187,9 @@ namespace Sybase.PowerBuilder
 		public static implicit operator PBAny(DateTime a) => new PBAny(a);
 		public static implicit operator PBAny(PBPowerObject a) => new PBAny(a);
 		public static implicit operator PBAny(PBArray a) => new PBAny(a);
+		public static implicit operator PBAny(PBExtObject a) => new PBAny(a);
 		public static explicit operator PBPowerObject(PBAny a) => (PBPowerObject)a?.value;
+		public static explicit operator PBExtObject(PBAny a) => (PBExtObject)a?.value;
 		public static explicit operator PBArray(PBAny a) => (PBArray)a?.value;
 		public static explicit operator string(PBAny a) => ToPBString(a);
 		public static explicit operator bool(PBAny a) => ToBoolean(a);
