@@ -48,7 +48,7 @@ namespace Sybase.PowerBuilder
 		}
 
 		/// <summary>The plain .NET value of a held PowerBuilder value (null for a null).</summary>
-		internal static object Plain(object o) => o is PBAny a ? Plain(a.value) : o is IPBData v ? v.Value : o;
+		public static object Plain(object o) => o is PBAny a ? Plain(a.value) : o is IPBData v ? v.Value : o;
 
 		// Promotion rank of a held number (-1: not a number).
 		static int Rank(object o)
