@@ -20,7 +20,7 @@ namespace Sybase.PowerBuilder
 			if (value is null || value.IsNull) return PBString.NullValue;
 			object held = value.Value;
 			string fmt = format.isNull ? null : format.Value;
-			object plain = PBAny.Plain(held);
+			object plain = held is PBDate pd ? pd.Stamp : PBAny.Plain(held);
 			if (string.IsNullOrEmpty(fmt))
 			{
 				switch (held)
@@ -244,7 +244,7 @@ namespace Sybase.PowerBuilder
 
 		// ---- dates and times ----
 
-		public static PBDate Today() => new PBDate(System.DateTime.Today);
+		public static PBDate Today() => new PBDate(System.DateTime.Now, false);
 		public static PBTime Now() => new PBTime(System.DateTime.Now.TimeOfDay);
 
 		public static PBDate Date(PBAny value) => PBAny.ToDate(value);

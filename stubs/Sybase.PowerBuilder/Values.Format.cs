@@ -44,7 +44,7 @@ namespace Sybase.PowerBuilder
 			{
 				case null: return null;
 				case bool b: return b ? "true" : "false";
-				case DateTime d: return d.TimeOfDay == TimeSpan.Zero && d.Kind == DateTimeKind.Unspecified ? d.ToString("yyyy-MM-dd HH:mm:ss", Inv) : d.ToString("yyyy-MM-dd HH:mm:ss", Inv);
+				case DateTime d: return d.ToString("yyyy-MM-dd HH:mm:ss", Inv);
 				case TimeSpan t: return new DateTime(t.Ticks).ToString("HH:mm:ss", Inv);
 				case double d: return Number(d);
 				case float f: return Number(f);
@@ -150,8 +150,8 @@ namespace Sybase.PowerBuilder
 		}
 
 		static readonly string[] DateForms = {
-			"yyyy-M-d", "yyyy/M/d", "yyyy.M.d", "yyyyMMdd", "yyyy-M-d H:m:s", "yyyy/M/d H:m:s", "yyyy-M-d H:m",
-			"yyyy/M/d H:m", "yyyy-M-d H:m:s.FFFFFFF", "yyyy-M-d'T'H:m:s", "yyyy-M-d H:m:s.FFFFFFF", "yyyyMMddHHmmss",
+			"yyyy-M-d", "yyyy/M/d", "yyyy.M.d", "yyyy-M-d H:m:s", "yyyy/M/d H:m:s", "yyyy-M-d H:m",
+			"yyyy/M/d H:m", "yyyy-M-d H:m:s.FFFFFFF", "yyyy-M-d'T'H:m:s",
 			"M/d/yyyy", "M/d/yyyy H:m:s", "yyyy年M月d日", "yy-M-d", "yy/M/d" };
 
 		/// <summary>Reads a date or date and time written in the usual forms.</summary>

@@ -158,9 +158,11 @@ namespace Sybase.PowerBuilder
 		public static readonly PBDate DefaultValue = default(PBDate);
 		public static readonly PBDate NullValue = new PBDate(default(DateTime), true);
 		public PBDate(DateTime value) { d = value.Date; isNull = false; }
-		internal PBDate(DateTime value, bool isnull) { d = value.Date; isNull = isnull; }
+		// Today() keeps the time of day too: String(Today(), "... hh:mm:ss") shows the current time.
+		internal PBDate(DateTime value, bool isnull) { d = value; isNull = isnull; }
 		public PBDate(int year, int month, int day) : this(new DateTime(year, month, day)) { }
-		public DateTime Value => d == default(DateTime) ? Initial : d;
+		public DateTime Value => d == default(DateTime) ? Initial : d.Date;
+		internal DateTime Stamp => d == default(DateTime) ? Initial : d;
 		bool IPBData.IsNull => isNull;
 		object IPBData.Value => isNull ? null : (object)Value;
 		public void SetNull() { this = NullValue; }
