@@ -20,7 +20,7 @@ namespace Sybase.PowerBuilder
 			if (value is null || value.IsNull) return PBString.NullValue;
 			object held = value.Value;
 			string fmt = format.isNull ? null : format.Value;
-			object plain = PBAny.Plain(held);
+			object plain = held is PBDate pd ? pd.Stamp : PBAny.Plain(held);
 			if (string.IsNullOrEmpty(fmt))
 			{
 				switch (held)
@@ -47,17 +47,36 @@ namespace Sybase.PowerBuilder
 		public static PBBlob Blob(PBString value, PBEncodingValue encoding) =>
 			value.isNull ? PBBlob.NullValue : new PBBlob(TextEncoding(encoding).GetBytes(value.Value));
 
+		// The program's ANSI code page is the simplified Chinese one.
+		static readonly Encoding Ansi = GetAnsi();
+		static Encoding GetAnsi()
+		{
+			try { return Encoding.GetEncoding(936); }
+			catch (Exception) { return Encoding.Default; }
+		}
+
 		static Encoding TextEncoding(PBEncodingValue e)
 		{
 			switch (e == null ? PBEncoding.EncodingUTF16LE : e.PBValue)
 			{
-				case PBEncoding.EncodingANSI: return Encoding.GetEncoding(936);
+				case PBEncoding.EncodingANSI: return Ansi;
 				case PBEncoding.EncodingUTF8: return new UTF8Encoding(false);
 				default: return Encoding.Unicode;
 			}
 		}
 
+		// Values that reach these functions as plain objects (an object's property, a dynamic call).
+		public static PBString String(object value) => String(PBAny.From(value));
+		public static PBString String(object value, PBString format) => String(PBAny.From(value), format);
+		public static PBLong Long(object value) => PBAny.ToLong(PBAny.From(value));
+		public static PBInt Integer(object value) => PBAny.ToInt(PBAny.From(value));
+		public static PBDecimal Dec(object value) => PBAny.ToDecimal(PBAny.From(value));
+		public static PBDate Date(object value) => PBAny.ToDate(PBAny.From(value));
+
 		public static PBLong Long(PBAny value) => PBAny.ToLong(value);
+		/// <summary>A long from its low and high words.</summary>
+		public static PBLong Long(PBLong low, PBLong high) =>
+			low.isNull || high.isNull ? PBLong.NullValue : new PBLong(unchecked((low.v & 0xFFFF) | (high.v << 16)));
 		public static PBInt Integer(PBAny value) => PBAny.ToInt(value);
 		public static PBDecimal Dec(PBAny value) => PBAny.ToDecimal(value);
 		public static PBDouble Double(PBAny value) => PBAny.ToDouble(value);
@@ -83,7 +102,7 @@ namespace Sybase.PowerBuilder
 		// ---- null ----
 
 		public static PBBoolean IsNull(PBAny value) => new PBBoolean(value is null || value.IsNull);
-		public static PBBoolean IsNull(object value) => new PBBoolean(value == null || value is IPBValue v && v.IsNull);
+		public static PBBoolean IsNull(object value) => new PBBoolean(value == null || value is IPBData v && v.IsNull);
 
 		/// <summary>Passes an object reference on (an any gives what it holds).</summary>
 		public static object PBCheckNull(object value) => value is PBAny a ? a.Value : value;
@@ -225,7 +244,7 @@ namespace Sybase.PowerBuilder
 
 		// ---- dates and times ----
 
-		public static PBDate Today() => new PBDate(System.DateTime.Today);
+		public static PBDate Today() => new PBDate(System.DateTime.Now, false);
 		public static PBTime Now() => new PBTime(System.DateTime.Now.TimeOfDay);
 
 		public static PBDate Date(PBAny value) => PBAny.ToDate(value);

@@ -8,7 +8,7 @@ using System;
 namespace Sybase.PowerBuilder
 {
 	[Serializable]
-	public partial struct PBByte : IPBValue, IComparable
+	public partial struct PBByte : IPBData, IComparable, IConvertible
 	{
 		internal readonly byte v; internal readonly bool isNull;
 		public static readonly PBByte DefaultValue = default(PBByte);
@@ -17,8 +17,8 @@ namespace Sybase.PowerBuilder
 		public PBByte(byte value) { v = value; isNull = false; }
 		public PBByte(object value) { this = value is PBByte x ? x : (PBByte)PBAny.From(value); }
 		public byte Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBByte value) { this = value; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
@@ -39,6 +39,88 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBByte a, PBByte b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBByte a, PBByte b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBByte a, PBByte b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBByte a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBByte a, PBNullLiteral b) => new PBBoolean(!a.isNull);
+		public static PBInt operator +(PBByte a, PBInt b) => (PBInt)a + b;
+		public static PBInt operator -(PBByte a, PBInt b) => (PBInt)a - b;
+		public static PBInt operator *(PBByte a, PBInt b) => (PBInt)a * b;
+		public static PBInt operator /(PBByte a, PBInt b) => (PBInt)a / b;
+		public static PBBoolean operator ==(PBByte a, PBInt b) => (PBInt)a == b;
+		public static PBBoolean operator !=(PBByte a, PBInt b) => (PBInt)a != b;
+		public static PBBoolean operator <(PBByte a, PBInt b) => (PBInt)a < b;
+		public static PBBoolean operator >(PBByte a, PBInt b) => (PBInt)a > b;
+		public static PBBoolean operator <=(PBByte a, PBInt b) => (PBInt)a <= b;
+		public static PBBoolean operator >=(PBByte a, PBInt b) => (PBInt)a >= b;
+		public static PBUInt operator +(PBByte a, PBUInt b) => (PBUInt)a + b;
+		public static PBUInt operator -(PBByte a, PBUInt b) => (PBUInt)a - b;
+		public static PBUInt operator *(PBByte a, PBUInt b) => (PBUInt)a * b;
+		public static PBUInt operator /(PBByte a, PBUInt b) => (PBUInt)a / b;
+		public static PBBoolean operator ==(PBByte a, PBUInt b) => (PBUInt)a == b;
+		public static PBBoolean operator !=(PBByte a, PBUInt b) => (PBUInt)a != b;
+		public static PBBoolean operator <(PBByte a, PBUInt b) => (PBUInt)a < b;
+		public static PBBoolean operator >(PBByte a, PBUInt b) => (PBUInt)a > b;
+		public static PBBoolean operator <=(PBByte a, PBUInt b) => (PBUInt)a <= b;
+		public static PBBoolean operator >=(PBByte a, PBUInt b) => (PBUInt)a >= b;
+		public static PBLong operator +(PBByte a, PBLong b) => (PBLong)a + b;
+		public static PBLong operator -(PBByte a, PBLong b) => (PBLong)a - b;
+		public static PBLong operator *(PBByte a, PBLong b) => (PBLong)a * b;
+		public static PBLong operator /(PBByte a, PBLong b) => (PBLong)a / b;
+		public static PBBoolean operator ==(PBByte a, PBLong b) => (PBLong)a == b;
+		public static PBBoolean operator !=(PBByte a, PBLong b) => (PBLong)a != b;
+		public static PBBoolean operator <(PBByte a, PBLong b) => (PBLong)a < b;
+		public static PBBoolean operator >(PBByte a, PBLong b) => (PBLong)a > b;
+		public static PBBoolean operator <=(PBByte a, PBLong b) => (PBLong)a <= b;
+		public static PBBoolean operator >=(PBByte a, PBLong b) => (PBLong)a >= b;
+		public static PBULong operator +(PBByte a, PBULong b) => (PBULong)a + b;
+		public static PBULong operator -(PBByte a, PBULong b) => (PBULong)a - b;
+		public static PBULong operator *(PBByte a, PBULong b) => (PBULong)a * b;
+		public static PBULong operator /(PBByte a, PBULong b) => (PBULong)a / b;
+		public static PBBoolean operator ==(PBByte a, PBULong b) => (PBULong)a == b;
+		public static PBBoolean operator !=(PBByte a, PBULong b) => (PBULong)a != b;
+		public static PBBoolean operator <(PBByte a, PBULong b) => (PBULong)a < b;
+		public static PBBoolean operator >(PBByte a, PBULong b) => (PBULong)a > b;
+		public static PBBoolean operator <=(PBByte a, PBULong b) => (PBULong)a <= b;
+		public static PBBoolean operator >=(PBByte a, PBULong b) => (PBULong)a >= b;
+		public static PBLongLong operator +(PBByte a, PBLongLong b) => (PBLongLong)a + b;
+		public static PBLongLong operator -(PBByte a, PBLongLong b) => (PBLongLong)a - b;
+		public static PBLongLong operator *(PBByte a, PBLongLong b) => (PBLongLong)a * b;
+		public static PBLongLong operator /(PBByte a, PBLongLong b) => (PBLongLong)a / b;
+		public static PBBoolean operator ==(PBByte a, PBLongLong b) => (PBLongLong)a == b;
+		public static PBBoolean operator !=(PBByte a, PBLongLong b) => (PBLongLong)a != b;
+		public static PBBoolean operator <(PBByte a, PBLongLong b) => (PBLongLong)a < b;
+		public static PBBoolean operator >(PBByte a, PBLongLong b) => (PBLongLong)a > b;
+		public static PBBoolean operator <=(PBByte a, PBLongLong b) => (PBLongLong)a <= b;
+		public static PBBoolean operator >=(PBByte a, PBLongLong b) => (PBLongLong)a >= b;
+		public static PBDecimal operator +(PBByte a, PBDecimal b) => (PBDecimal)a + b;
+		public static PBDecimal operator -(PBByte a, PBDecimal b) => (PBDecimal)a - b;
+		public static PBDecimal operator *(PBByte a, PBDecimal b) => (PBDecimal)a * b;
+		public static PBDecimal operator /(PBByte a, PBDecimal b) => (PBDecimal)a / b;
+		public static PBBoolean operator ==(PBByte a, PBDecimal b) => (PBDecimal)a == b;
+		public static PBBoolean operator !=(PBByte a, PBDecimal b) => (PBDecimal)a != b;
+		public static PBBoolean operator <(PBByte a, PBDecimal b) => (PBDecimal)a < b;
+		public static PBBoolean operator >(PBByte a, PBDecimal b) => (PBDecimal)a > b;
+		public static PBBoolean operator <=(PBByte a, PBDecimal b) => (PBDecimal)a <= b;
+		public static PBBoolean operator >=(PBByte a, PBDecimal b) => (PBDecimal)a >= b;
+		public static PBReal operator +(PBByte a, PBReal b) => (PBReal)a + b;
+		public static PBReal operator -(PBByte a, PBReal b) => (PBReal)a - b;
+		public static PBReal operator *(PBByte a, PBReal b) => (PBReal)a * b;
+		public static PBReal operator /(PBByte a, PBReal b) => (PBReal)a / b;
+		public static PBBoolean operator ==(PBByte a, PBReal b) => (PBReal)a == b;
+		public static PBBoolean operator !=(PBByte a, PBReal b) => (PBReal)a != b;
+		public static PBBoolean operator <(PBByte a, PBReal b) => (PBReal)a < b;
+		public static PBBoolean operator >(PBByte a, PBReal b) => (PBReal)a > b;
+		public static PBBoolean operator <=(PBByte a, PBReal b) => (PBReal)a <= b;
+		public static PBBoolean operator >=(PBByte a, PBReal b) => (PBReal)a >= b;
+		public static PBDouble operator +(PBByte a, PBDouble b) => (PBDouble)a + b;
+		public static PBDouble operator -(PBByte a, PBDouble b) => (PBDouble)a - b;
+		public static PBDouble operator *(PBByte a, PBDouble b) => (PBDouble)a * b;
+		public static PBDouble operator /(PBByte a, PBDouble b) => (PBDouble)a / b;
+		public static PBBoolean operator ==(PBByte a, PBDouble b) => (PBDouble)a == b;
+		public static PBBoolean operator !=(PBByte a, PBDouble b) => (PBDouble)a != b;
+		public static PBBoolean operator <(PBByte a, PBDouble b) => (PBDouble)a < b;
+		public static PBBoolean operator >(PBByte a, PBDouble b) => (PBDouble)a > b;
+		public static PBBoolean operator <=(PBByte a, PBDouble b) => (PBDouble)a <= b;
+		public static PBBoolean operator >=(PBByte a, PBDouble b) => (PBDouble)a >= b;
 		public static explicit operator PBByte(PBInt a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
 		public static explicit operator PBByte(PBUInt a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
 		public static explicit operator PBByte(PBLong a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
@@ -67,13 +149,31 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBByte a) => unchecked((double)a.v);
 		public static explicit operator PBByte(decimal a) => new PBByte(unchecked((byte)a));
 		public static explicit operator decimal(PBByte a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBByte(PBAny a) => PBAny.ToByte(a);
 		public static explicit operator PBByte(PBString a) => PBAny.ToByte(new PBAny(a));
 		public static explicit operator PBByte(PBBoolean a) => a.isNull ? NullValue : new PBByte((byte)(a.v ? 1 : 0));
 		public static explicit operator bool(PBByte a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBInt : IPBValue, IComparable
+	public partial struct PBInt : IPBData, IComparable, IConvertible
 	{
 		internal readonly short v; internal readonly bool isNull;
 		public static readonly PBInt DefaultValue = default(PBInt);
@@ -83,8 +183,8 @@ namespace Sybase.PowerBuilder
 		public PBInt(short value) { v = value; isNull = false; }
 		public PBInt(object value) { this = value is PBInt x ? x : (PBInt)PBAny.From(value); }
 		public short Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBInt value) { this = value; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
@@ -106,6 +206,58 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBInt a, PBInt b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBInt a, PBInt b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBInt a, PBInt b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBInt a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBInt a, PBNullLiteral b) => new PBBoolean(!a.isNull);
+		public static PBLong operator +(PBInt a, PBLong b) => (PBLong)a + b;
+		public static PBLong operator -(PBInt a, PBLong b) => (PBLong)a - b;
+		public static PBLong operator *(PBInt a, PBLong b) => (PBLong)a * b;
+		public static PBLong operator /(PBInt a, PBLong b) => (PBLong)a / b;
+		public static PBBoolean operator ==(PBInt a, PBLong b) => (PBLong)a == b;
+		public static PBBoolean operator !=(PBInt a, PBLong b) => (PBLong)a != b;
+		public static PBBoolean operator <(PBInt a, PBLong b) => (PBLong)a < b;
+		public static PBBoolean operator >(PBInt a, PBLong b) => (PBLong)a > b;
+		public static PBBoolean operator <=(PBInt a, PBLong b) => (PBLong)a <= b;
+		public static PBBoolean operator >=(PBInt a, PBLong b) => (PBLong)a >= b;
+		public static PBLongLong operator +(PBInt a, PBLongLong b) => (PBLongLong)a + b;
+		public static PBLongLong operator -(PBInt a, PBLongLong b) => (PBLongLong)a - b;
+		public static PBLongLong operator *(PBInt a, PBLongLong b) => (PBLongLong)a * b;
+		public static PBLongLong operator /(PBInt a, PBLongLong b) => (PBLongLong)a / b;
+		public static PBBoolean operator ==(PBInt a, PBLongLong b) => (PBLongLong)a == b;
+		public static PBBoolean operator !=(PBInt a, PBLongLong b) => (PBLongLong)a != b;
+		public static PBBoolean operator <(PBInt a, PBLongLong b) => (PBLongLong)a < b;
+		public static PBBoolean operator >(PBInt a, PBLongLong b) => (PBLongLong)a > b;
+		public static PBBoolean operator <=(PBInt a, PBLongLong b) => (PBLongLong)a <= b;
+		public static PBBoolean operator >=(PBInt a, PBLongLong b) => (PBLongLong)a >= b;
+		public static PBDecimal operator +(PBInt a, PBDecimal b) => (PBDecimal)a + b;
+		public static PBDecimal operator -(PBInt a, PBDecimal b) => (PBDecimal)a - b;
+		public static PBDecimal operator *(PBInt a, PBDecimal b) => (PBDecimal)a * b;
+		public static PBDecimal operator /(PBInt a, PBDecimal b) => (PBDecimal)a / b;
+		public static PBBoolean operator ==(PBInt a, PBDecimal b) => (PBDecimal)a == b;
+		public static PBBoolean operator !=(PBInt a, PBDecimal b) => (PBDecimal)a != b;
+		public static PBBoolean operator <(PBInt a, PBDecimal b) => (PBDecimal)a < b;
+		public static PBBoolean operator >(PBInt a, PBDecimal b) => (PBDecimal)a > b;
+		public static PBBoolean operator <=(PBInt a, PBDecimal b) => (PBDecimal)a <= b;
+		public static PBBoolean operator >=(PBInt a, PBDecimal b) => (PBDecimal)a >= b;
+		public static PBReal operator +(PBInt a, PBReal b) => (PBReal)a + b;
+		public static PBReal operator -(PBInt a, PBReal b) => (PBReal)a - b;
+		public static PBReal operator *(PBInt a, PBReal b) => (PBReal)a * b;
+		public static PBReal operator /(PBInt a, PBReal b) => (PBReal)a / b;
+		public static PBBoolean operator ==(PBInt a, PBReal b) => (PBReal)a == b;
+		public static PBBoolean operator !=(PBInt a, PBReal b) => (PBReal)a != b;
+		public static PBBoolean operator <(PBInt a, PBReal b) => (PBReal)a < b;
+		public static PBBoolean operator >(PBInt a, PBReal b) => (PBReal)a > b;
+		public static PBBoolean operator <=(PBInt a, PBReal b) => (PBReal)a <= b;
+		public static PBBoolean operator >=(PBInt a, PBReal b) => (PBReal)a >= b;
+		public static PBDouble operator +(PBInt a, PBDouble b) => (PBDouble)a + b;
+		public static PBDouble operator -(PBInt a, PBDouble b) => (PBDouble)a - b;
+		public static PBDouble operator *(PBInt a, PBDouble b) => (PBDouble)a * b;
+		public static PBDouble operator /(PBInt a, PBDouble b) => (PBDouble)a / b;
+		public static PBBoolean operator ==(PBInt a, PBDouble b) => (PBDouble)a == b;
+		public static PBBoolean operator !=(PBInt a, PBDouble b) => (PBDouble)a != b;
+		public static PBBoolean operator <(PBInt a, PBDouble b) => (PBDouble)a < b;
+		public static PBBoolean operator >(PBInt a, PBDouble b) => (PBDouble)a > b;
+		public static PBBoolean operator <=(PBInt a, PBDouble b) => (PBDouble)a <= b;
+		public static PBBoolean operator >=(PBInt a, PBDouble b) => (PBDouble)a >= b;
 		public static implicit operator PBInt(PBByte a) => a.isNull ? NullValue : new PBInt((short)a.v);
 		public static explicit operator PBInt(PBUInt a) => a.isNull ? NullValue : new PBInt(unchecked((short)a.v));
 		public static explicit operator PBInt(PBLong a) => a.isNull ? NullValue : new PBInt(unchecked((short)a.v));
@@ -134,13 +286,31 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBInt a) => unchecked((double)a.v);
 		public static explicit operator PBInt(decimal a) => new PBInt(unchecked((short)a));
 		public static explicit operator decimal(PBInt a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBInt(PBAny a) => PBAny.ToInt(a);
 		public static explicit operator PBInt(PBString a) => PBAny.ToInt(new PBAny(a));
 		public static explicit operator PBInt(PBBoolean a) => a.isNull ? NullValue : new PBInt((short)(a.v ? 1 : 0));
 		public static explicit operator bool(PBInt a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBUInt : IPBValue, IComparable
+	public partial struct PBUInt : IPBData, IComparable, IConvertible
 	{
 		internal readonly ushort v; internal readonly bool isNull;
 		public static readonly PBUInt DefaultValue = default(PBUInt);
@@ -149,8 +319,8 @@ namespace Sybase.PowerBuilder
 		public PBUInt(ushort value) { v = value; isNull = false; }
 		public PBUInt(object value) { this = value is PBUInt x ? x : (PBUInt)PBAny.From(value); }
 		public ushort Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBUInt value) { this = value; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
@@ -171,6 +341,68 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBUInt a, PBUInt b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBUInt a, PBUInt b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBUInt a, PBUInt b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBUInt a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBUInt a, PBNullLiteral b) => new PBBoolean(!a.isNull);
+		public static PBLong operator +(PBUInt a, PBLong b) => (PBLong)a + b;
+		public static PBLong operator -(PBUInt a, PBLong b) => (PBLong)a - b;
+		public static PBLong operator *(PBUInt a, PBLong b) => (PBLong)a * b;
+		public static PBLong operator /(PBUInt a, PBLong b) => (PBLong)a / b;
+		public static PBBoolean operator ==(PBUInt a, PBLong b) => (PBLong)a == b;
+		public static PBBoolean operator !=(PBUInt a, PBLong b) => (PBLong)a != b;
+		public static PBBoolean operator <(PBUInt a, PBLong b) => (PBLong)a < b;
+		public static PBBoolean operator >(PBUInt a, PBLong b) => (PBLong)a > b;
+		public static PBBoolean operator <=(PBUInt a, PBLong b) => (PBLong)a <= b;
+		public static PBBoolean operator >=(PBUInt a, PBLong b) => (PBLong)a >= b;
+		public static PBULong operator +(PBUInt a, PBULong b) => (PBULong)a + b;
+		public static PBULong operator -(PBUInt a, PBULong b) => (PBULong)a - b;
+		public static PBULong operator *(PBUInt a, PBULong b) => (PBULong)a * b;
+		public static PBULong operator /(PBUInt a, PBULong b) => (PBULong)a / b;
+		public static PBBoolean operator ==(PBUInt a, PBULong b) => (PBULong)a == b;
+		public static PBBoolean operator !=(PBUInt a, PBULong b) => (PBULong)a != b;
+		public static PBBoolean operator <(PBUInt a, PBULong b) => (PBULong)a < b;
+		public static PBBoolean operator >(PBUInt a, PBULong b) => (PBULong)a > b;
+		public static PBBoolean operator <=(PBUInt a, PBULong b) => (PBULong)a <= b;
+		public static PBBoolean operator >=(PBUInt a, PBULong b) => (PBULong)a >= b;
+		public static PBLongLong operator +(PBUInt a, PBLongLong b) => (PBLongLong)a + b;
+		public static PBLongLong operator -(PBUInt a, PBLongLong b) => (PBLongLong)a - b;
+		public static PBLongLong operator *(PBUInt a, PBLongLong b) => (PBLongLong)a * b;
+		public static PBLongLong operator /(PBUInt a, PBLongLong b) => (PBLongLong)a / b;
+		public static PBBoolean operator ==(PBUInt a, PBLongLong b) => (PBLongLong)a == b;
+		public static PBBoolean operator !=(PBUInt a, PBLongLong b) => (PBLongLong)a != b;
+		public static PBBoolean operator <(PBUInt a, PBLongLong b) => (PBLongLong)a < b;
+		public static PBBoolean operator >(PBUInt a, PBLongLong b) => (PBLongLong)a > b;
+		public static PBBoolean operator <=(PBUInt a, PBLongLong b) => (PBLongLong)a <= b;
+		public static PBBoolean operator >=(PBUInt a, PBLongLong b) => (PBLongLong)a >= b;
+		public static PBDecimal operator +(PBUInt a, PBDecimal b) => (PBDecimal)a + b;
+		public static PBDecimal operator -(PBUInt a, PBDecimal b) => (PBDecimal)a - b;
+		public static PBDecimal operator *(PBUInt a, PBDecimal b) => (PBDecimal)a * b;
+		public static PBDecimal operator /(PBUInt a, PBDecimal b) => (PBDecimal)a / b;
+		public static PBBoolean operator ==(PBUInt a, PBDecimal b) => (PBDecimal)a == b;
+		public static PBBoolean operator !=(PBUInt a, PBDecimal b) => (PBDecimal)a != b;
+		public static PBBoolean operator <(PBUInt a, PBDecimal b) => (PBDecimal)a < b;
+		public static PBBoolean operator >(PBUInt a, PBDecimal b) => (PBDecimal)a > b;
+		public static PBBoolean operator <=(PBUInt a, PBDecimal b) => (PBDecimal)a <= b;
+		public static PBBoolean operator >=(PBUInt a, PBDecimal b) => (PBDecimal)a >= b;
+		public static PBReal operator +(PBUInt a, PBReal b) => (PBReal)a + b;
+		public static PBReal operator -(PBUInt a, PBReal b) => (PBReal)a - b;
+		public static PBReal operator *(PBUInt a, PBReal b) => (PBReal)a * b;
+		public static PBReal operator /(PBUInt a, PBReal b) => (PBReal)a / b;
+		public static PBBoolean operator ==(PBUInt a, PBReal b) => (PBReal)a == b;
+		public static PBBoolean operator !=(PBUInt a, PBReal b) => (PBReal)a != b;
+		public static PBBoolean operator <(PBUInt a, PBReal b) => (PBReal)a < b;
+		public static PBBoolean operator >(PBUInt a, PBReal b) => (PBReal)a > b;
+		public static PBBoolean operator <=(PBUInt a, PBReal b) => (PBReal)a <= b;
+		public static PBBoolean operator >=(PBUInt a, PBReal b) => (PBReal)a >= b;
+		public static PBDouble operator +(PBUInt a, PBDouble b) => (PBDouble)a + b;
+		public static PBDouble operator -(PBUInt a, PBDouble b) => (PBDouble)a - b;
+		public static PBDouble operator *(PBUInt a, PBDouble b) => (PBDouble)a * b;
+		public static PBDouble operator /(PBUInt a, PBDouble b) => (PBDouble)a / b;
+		public static PBBoolean operator ==(PBUInt a, PBDouble b) => (PBDouble)a == b;
+		public static PBBoolean operator !=(PBUInt a, PBDouble b) => (PBDouble)a != b;
+		public static PBBoolean operator <(PBUInt a, PBDouble b) => (PBDouble)a < b;
+		public static PBBoolean operator >(PBUInt a, PBDouble b) => (PBDouble)a > b;
+		public static PBBoolean operator <=(PBUInt a, PBDouble b) => (PBDouble)a <= b;
+		public static PBBoolean operator >=(PBUInt a, PBDouble b) => (PBDouble)a >= b;
 		public static implicit operator PBUInt(PBByte a) => a.isNull ? NullValue : new PBUInt((ushort)a.v);
 		public static explicit operator PBUInt(PBInt a) => a.isNull ? NullValue : new PBUInt(unchecked((ushort)a.v));
 		public static explicit operator PBUInt(PBLong a) => a.isNull ? NullValue : new PBUInt(unchecked((ushort)a.v));
@@ -199,13 +431,31 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBUInt a) => unchecked((double)a.v);
 		public static explicit operator PBUInt(decimal a) => new PBUInt(unchecked((ushort)a));
 		public static explicit operator decimal(PBUInt a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBUInt(PBAny a) => PBAny.ToUInt(a);
 		public static explicit operator PBUInt(PBString a) => PBAny.ToUInt(new PBAny(a));
 		public static explicit operator PBUInt(PBBoolean a) => a.isNull ? NullValue : new PBUInt((ushort)(a.v ? 1 : 0));
 		public static explicit operator bool(PBUInt a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBLong : IPBValue, IComparable
+	public partial struct PBLong : IPBData, IComparable, IConvertible
 	{
 		internal readonly int v; internal readonly bool isNull;
 		public static readonly PBLong DefaultValue = default(PBLong);
@@ -215,8 +465,8 @@ namespace Sybase.PowerBuilder
 		public PBLong(int value) { v = value; isNull = false; }
 		public PBLong(object value) { this = value is PBLong x ? x : (PBLong)PBAny.From(value); }
 		public int Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBLong value) { this = value; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
@@ -238,6 +488,48 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBLong a, PBLong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBLong a, PBLong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBLong a, PBLong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBLong a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBLong a, PBNullLiteral b) => new PBBoolean(!a.isNull);
+		public static PBLongLong operator +(PBLong a, PBLongLong b) => (PBLongLong)a + b;
+		public static PBLongLong operator -(PBLong a, PBLongLong b) => (PBLongLong)a - b;
+		public static PBLongLong operator *(PBLong a, PBLongLong b) => (PBLongLong)a * b;
+		public static PBLongLong operator /(PBLong a, PBLongLong b) => (PBLongLong)a / b;
+		public static PBBoolean operator ==(PBLong a, PBLongLong b) => (PBLongLong)a == b;
+		public static PBBoolean operator !=(PBLong a, PBLongLong b) => (PBLongLong)a != b;
+		public static PBBoolean operator <(PBLong a, PBLongLong b) => (PBLongLong)a < b;
+		public static PBBoolean operator >(PBLong a, PBLongLong b) => (PBLongLong)a > b;
+		public static PBBoolean operator <=(PBLong a, PBLongLong b) => (PBLongLong)a <= b;
+		public static PBBoolean operator >=(PBLong a, PBLongLong b) => (PBLongLong)a >= b;
+		public static PBDecimal operator +(PBLong a, PBDecimal b) => (PBDecimal)a + b;
+		public static PBDecimal operator -(PBLong a, PBDecimal b) => (PBDecimal)a - b;
+		public static PBDecimal operator *(PBLong a, PBDecimal b) => (PBDecimal)a * b;
+		public static PBDecimal operator /(PBLong a, PBDecimal b) => (PBDecimal)a / b;
+		public static PBBoolean operator ==(PBLong a, PBDecimal b) => (PBDecimal)a == b;
+		public static PBBoolean operator !=(PBLong a, PBDecimal b) => (PBDecimal)a != b;
+		public static PBBoolean operator <(PBLong a, PBDecimal b) => (PBDecimal)a < b;
+		public static PBBoolean operator >(PBLong a, PBDecimal b) => (PBDecimal)a > b;
+		public static PBBoolean operator <=(PBLong a, PBDecimal b) => (PBDecimal)a <= b;
+		public static PBBoolean operator >=(PBLong a, PBDecimal b) => (PBDecimal)a >= b;
+		public static PBReal operator +(PBLong a, PBReal b) => (PBReal)a + b;
+		public static PBReal operator -(PBLong a, PBReal b) => (PBReal)a - b;
+		public static PBReal operator *(PBLong a, PBReal b) => (PBReal)a * b;
+		public static PBReal operator /(PBLong a, PBReal b) => (PBReal)a / b;
+		public static PBBoolean operator ==(PBLong a, PBReal b) => (PBReal)a == b;
+		public static PBBoolean operator !=(PBLong a, PBReal b) => (PBReal)a != b;
+		public static PBBoolean operator <(PBLong a, PBReal b) => (PBReal)a < b;
+		public static PBBoolean operator >(PBLong a, PBReal b) => (PBReal)a > b;
+		public static PBBoolean operator <=(PBLong a, PBReal b) => (PBReal)a <= b;
+		public static PBBoolean operator >=(PBLong a, PBReal b) => (PBReal)a >= b;
+		public static PBDouble operator +(PBLong a, PBDouble b) => (PBDouble)a + b;
+		public static PBDouble operator -(PBLong a, PBDouble b) => (PBDouble)a - b;
+		public static PBDouble operator *(PBLong a, PBDouble b) => (PBDouble)a * b;
+		public static PBDouble operator /(PBLong a, PBDouble b) => (PBDouble)a / b;
+		public static PBBoolean operator ==(PBLong a, PBDouble b) => (PBDouble)a == b;
+		public static PBBoolean operator !=(PBLong a, PBDouble b) => (PBDouble)a != b;
+		public static PBBoolean operator <(PBLong a, PBDouble b) => (PBDouble)a < b;
+		public static PBBoolean operator >(PBLong a, PBDouble b) => (PBDouble)a > b;
+		public static PBBoolean operator <=(PBLong a, PBDouble b) => (PBDouble)a <= b;
+		public static PBBoolean operator >=(PBLong a, PBDouble b) => (PBDouble)a >= b;
 		public static implicit operator PBLong(PBByte a) => a.isNull ? NullValue : new PBLong((int)a.v);
 		public static implicit operator PBLong(PBInt a) => a.isNull ? NullValue : new PBLong((int)a.v);
 		public static implicit operator PBLong(PBUInt a) => a.isNull ? NullValue : new PBLong((int)a.v);
@@ -266,13 +558,31 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBLong a) => unchecked((double)a.v);
 		public static explicit operator PBLong(decimal a) => new PBLong(unchecked((int)a));
 		public static explicit operator decimal(PBLong a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBLong(PBAny a) => PBAny.ToLong(a);
 		public static explicit operator PBLong(PBString a) => PBAny.ToLong(new PBAny(a));
 		public static explicit operator PBLong(PBBoolean a) => a.isNull ? NullValue : new PBLong((int)(a.v ? 1 : 0));
 		public static explicit operator bool(PBLong a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBULong : IPBValue, IComparable
+	public partial struct PBULong : IPBData, IComparable, IConvertible
 	{
 		internal readonly uint v; internal readonly bool isNull;
 		public static readonly PBULong DefaultValue = default(PBULong);
@@ -281,8 +591,8 @@ namespace Sybase.PowerBuilder
 		public PBULong(uint value) { v = value; isNull = false; }
 		public PBULong(object value) { this = value is PBULong x ? x : (PBULong)PBAny.From(value); }
 		public uint Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBULong value) { this = value; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
@@ -303,6 +613,48 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBULong a, PBULong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBULong a, PBULong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBULong a, PBULong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBULong a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBULong a, PBNullLiteral b) => new PBBoolean(!a.isNull);
+		public static PBLongLong operator +(PBULong a, PBLongLong b) => (PBLongLong)a + b;
+		public static PBLongLong operator -(PBULong a, PBLongLong b) => (PBLongLong)a - b;
+		public static PBLongLong operator *(PBULong a, PBLongLong b) => (PBLongLong)a * b;
+		public static PBLongLong operator /(PBULong a, PBLongLong b) => (PBLongLong)a / b;
+		public static PBBoolean operator ==(PBULong a, PBLongLong b) => (PBLongLong)a == b;
+		public static PBBoolean operator !=(PBULong a, PBLongLong b) => (PBLongLong)a != b;
+		public static PBBoolean operator <(PBULong a, PBLongLong b) => (PBLongLong)a < b;
+		public static PBBoolean operator >(PBULong a, PBLongLong b) => (PBLongLong)a > b;
+		public static PBBoolean operator <=(PBULong a, PBLongLong b) => (PBLongLong)a <= b;
+		public static PBBoolean operator >=(PBULong a, PBLongLong b) => (PBLongLong)a >= b;
+		public static PBDecimal operator +(PBULong a, PBDecimal b) => (PBDecimal)a + b;
+		public static PBDecimal operator -(PBULong a, PBDecimal b) => (PBDecimal)a - b;
+		public static PBDecimal operator *(PBULong a, PBDecimal b) => (PBDecimal)a * b;
+		public static PBDecimal operator /(PBULong a, PBDecimal b) => (PBDecimal)a / b;
+		public static PBBoolean operator ==(PBULong a, PBDecimal b) => (PBDecimal)a == b;
+		public static PBBoolean operator !=(PBULong a, PBDecimal b) => (PBDecimal)a != b;
+		public static PBBoolean operator <(PBULong a, PBDecimal b) => (PBDecimal)a < b;
+		public static PBBoolean operator >(PBULong a, PBDecimal b) => (PBDecimal)a > b;
+		public static PBBoolean operator <=(PBULong a, PBDecimal b) => (PBDecimal)a <= b;
+		public static PBBoolean operator >=(PBULong a, PBDecimal b) => (PBDecimal)a >= b;
+		public static PBReal operator +(PBULong a, PBReal b) => (PBReal)a + b;
+		public static PBReal operator -(PBULong a, PBReal b) => (PBReal)a - b;
+		public static PBReal operator *(PBULong a, PBReal b) => (PBReal)a * b;
+		public static PBReal operator /(PBULong a, PBReal b) => (PBReal)a / b;
+		public static PBBoolean operator ==(PBULong a, PBReal b) => (PBReal)a == b;
+		public static PBBoolean operator !=(PBULong a, PBReal b) => (PBReal)a != b;
+		public static PBBoolean operator <(PBULong a, PBReal b) => (PBReal)a < b;
+		public static PBBoolean operator >(PBULong a, PBReal b) => (PBReal)a > b;
+		public static PBBoolean operator <=(PBULong a, PBReal b) => (PBReal)a <= b;
+		public static PBBoolean operator >=(PBULong a, PBReal b) => (PBReal)a >= b;
+		public static PBDouble operator +(PBULong a, PBDouble b) => (PBDouble)a + b;
+		public static PBDouble operator -(PBULong a, PBDouble b) => (PBDouble)a - b;
+		public static PBDouble operator *(PBULong a, PBDouble b) => (PBDouble)a * b;
+		public static PBDouble operator /(PBULong a, PBDouble b) => (PBDouble)a / b;
+		public static PBBoolean operator ==(PBULong a, PBDouble b) => (PBDouble)a == b;
+		public static PBBoolean operator !=(PBULong a, PBDouble b) => (PBDouble)a != b;
+		public static PBBoolean operator <(PBULong a, PBDouble b) => (PBDouble)a < b;
+		public static PBBoolean operator >(PBULong a, PBDouble b) => (PBDouble)a > b;
+		public static PBBoolean operator <=(PBULong a, PBDouble b) => (PBDouble)a <= b;
+		public static PBBoolean operator >=(PBULong a, PBDouble b) => (PBDouble)a >= b;
 		public static implicit operator PBULong(PBByte a) => a.isNull ? NullValue : new PBULong((uint)a.v);
 		public static explicit operator PBULong(PBInt a) => a.isNull ? NullValue : new PBULong(unchecked((uint)a.v));
 		public static implicit operator PBULong(PBUInt a) => a.isNull ? NullValue : new PBULong((uint)a.v);
@@ -331,13 +683,31 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBULong a) => unchecked((double)a.v);
 		public static explicit operator PBULong(decimal a) => new PBULong(unchecked((uint)a));
 		public static explicit operator decimal(PBULong a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBULong(PBAny a) => PBAny.ToULong(a);
 		public static explicit operator PBULong(PBString a) => PBAny.ToULong(new PBAny(a));
 		public static explicit operator PBULong(PBBoolean a) => a.isNull ? NullValue : new PBULong((uint)(a.v ? 1 : 0));
 		public static explicit operator bool(PBULong a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBLongLong : IPBValue, IComparable
+	public partial struct PBLongLong : IPBData, IComparable, IConvertible
 	{
 		internal readonly long v; internal readonly bool isNull;
 		public static readonly PBLongLong DefaultValue = default(PBLongLong);
@@ -346,8 +716,8 @@ namespace Sybase.PowerBuilder
 		public PBLongLong(long value) { v = value; isNull = false; }
 		public PBLongLong(object value) { this = value is PBLongLong x ? x : (PBLongLong)PBAny.From(value); }
 		public long Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBLongLong value) { this = value; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
@@ -369,6 +739,38 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBLongLong a, PBLongLong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBLongLong a, PBLongLong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBLongLong a, PBLongLong b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBLongLong a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBLongLong a, PBNullLiteral b) => new PBBoolean(!a.isNull);
+		public static PBDecimal operator +(PBLongLong a, PBDecimal b) => (PBDecimal)a + b;
+		public static PBDecimal operator -(PBLongLong a, PBDecimal b) => (PBDecimal)a - b;
+		public static PBDecimal operator *(PBLongLong a, PBDecimal b) => (PBDecimal)a * b;
+		public static PBDecimal operator /(PBLongLong a, PBDecimal b) => (PBDecimal)a / b;
+		public static PBBoolean operator ==(PBLongLong a, PBDecimal b) => (PBDecimal)a == b;
+		public static PBBoolean operator !=(PBLongLong a, PBDecimal b) => (PBDecimal)a != b;
+		public static PBBoolean operator <(PBLongLong a, PBDecimal b) => (PBDecimal)a < b;
+		public static PBBoolean operator >(PBLongLong a, PBDecimal b) => (PBDecimal)a > b;
+		public static PBBoolean operator <=(PBLongLong a, PBDecimal b) => (PBDecimal)a <= b;
+		public static PBBoolean operator >=(PBLongLong a, PBDecimal b) => (PBDecimal)a >= b;
+		public static PBReal operator +(PBLongLong a, PBReal b) => (PBReal)a + b;
+		public static PBReal operator -(PBLongLong a, PBReal b) => (PBReal)a - b;
+		public static PBReal operator *(PBLongLong a, PBReal b) => (PBReal)a * b;
+		public static PBReal operator /(PBLongLong a, PBReal b) => (PBReal)a / b;
+		public static PBBoolean operator ==(PBLongLong a, PBReal b) => (PBReal)a == b;
+		public static PBBoolean operator !=(PBLongLong a, PBReal b) => (PBReal)a != b;
+		public static PBBoolean operator <(PBLongLong a, PBReal b) => (PBReal)a < b;
+		public static PBBoolean operator >(PBLongLong a, PBReal b) => (PBReal)a > b;
+		public static PBBoolean operator <=(PBLongLong a, PBReal b) => (PBReal)a <= b;
+		public static PBBoolean operator >=(PBLongLong a, PBReal b) => (PBReal)a >= b;
+		public static PBDouble operator +(PBLongLong a, PBDouble b) => (PBDouble)a + b;
+		public static PBDouble operator -(PBLongLong a, PBDouble b) => (PBDouble)a - b;
+		public static PBDouble operator *(PBLongLong a, PBDouble b) => (PBDouble)a * b;
+		public static PBDouble operator /(PBLongLong a, PBDouble b) => (PBDouble)a / b;
+		public static PBBoolean operator ==(PBLongLong a, PBDouble b) => (PBDouble)a == b;
+		public static PBBoolean operator !=(PBLongLong a, PBDouble b) => (PBDouble)a != b;
+		public static PBBoolean operator <(PBLongLong a, PBDouble b) => (PBDouble)a < b;
+		public static PBBoolean operator >(PBLongLong a, PBDouble b) => (PBDouble)a > b;
+		public static PBBoolean operator <=(PBLongLong a, PBDouble b) => (PBDouble)a <= b;
+		public static PBBoolean operator >=(PBLongLong a, PBDouble b) => (PBDouble)a >= b;
 		public static implicit operator PBLongLong(PBByte a) => a.isNull ? NullValue : new PBLongLong((long)a.v);
 		public static implicit operator PBLongLong(PBInt a) => a.isNull ? NullValue : new PBLongLong((long)a.v);
 		public static implicit operator PBLongLong(PBUInt a) => a.isNull ? NullValue : new PBLongLong((long)a.v);
@@ -397,21 +799,39 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBLongLong a) => unchecked((double)a.v);
 		public static explicit operator PBLongLong(decimal a) => new PBLongLong(unchecked((long)a));
 		public static explicit operator decimal(PBLongLong a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBLongLong(PBAny a) => PBAny.ToLongLong(a);
 		public static explicit operator PBLongLong(PBString a) => PBAny.ToLongLong(new PBAny(a));
 		public static explicit operator PBLongLong(PBBoolean a) => a.isNull ? NullValue : new PBLongLong((long)(a.v ? 1 : 0));
 		public static explicit operator bool(PBLongLong a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBDecimal : IPBValue, IComparable
+	public partial struct PBDecimal : IPBData, IComparable, IConvertible
 	{
 		internal readonly decimal v; internal readonly bool isNull; readonly int scalePlus1; // 0: no fixed scale, else decimal places + 1
 		public static readonly PBDecimal DefaultValue = default(PBDecimal);
 		public static readonly PBDecimal NullValue = new PBDecimal(default(decimal), true);
 		internal PBDecimal(decimal value, bool isnull) { v = value; isNull = isnull; scalePlus1 = 0; }
 		public decimal Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
 		public override bool Equals(object o) => o is PBDecimal x && x.isNull == isNull && x.v == v;
@@ -432,6 +852,28 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBDecimal a, PBDecimal b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBDecimal a, PBDecimal b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBDecimal a, PBDecimal b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBDecimal a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBDecimal a, PBNullLiteral b) => new PBBoolean(!a.isNull);
+		public static PBReal operator +(PBDecimal a, PBReal b) => (PBReal)a + b;
+		public static PBReal operator -(PBDecimal a, PBReal b) => (PBReal)a - b;
+		public static PBReal operator *(PBDecimal a, PBReal b) => (PBReal)a * b;
+		public static PBReal operator /(PBDecimal a, PBReal b) => (PBReal)a / b;
+		public static PBBoolean operator ==(PBDecimal a, PBReal b) => (PBReal)a == b;
+		public static PBBoolean operator !=(PBDecimal a, PBReal b) => (PBReal)a != b;
+		public static PBBoolean operator <(PBDecimal a, PBReal b) => (PBReal)a < b;
+		public static PBBoolean operator >(PBDecimal a, PBReal b) => (PBReal)a > b;
+		public static PBBoolean operator <=(PBDecimal a, PBReal b) => (PBReal)a <= b;
+		public static PBBoolean operator >=(PBDecimal a, PBReal b) => (PBReal)a >= b;
+		public static PBDouble operator +(PBDecimal a, PBDouble b) => (PBDouble)a + b;
+		public static PBDouble operator -(PBDecimal a, PBDouble b) => (PBDouble)a - b;
+		public static PBDouble operator *(PBDecimal a, PBDouble b) => (PBDouble)a * b;
+		public static PBDouble operator /(PBDecimal a, PBDouble b) => (PBDouble)a / b;
+		public static PBBoolean operator ==(PBDecimal a, PBDouble b) => (PBDouble)a == b;
+		public static PBBoolean operator !=(PBDecimal a, PBDouble b) => (PBDouble)a != b;
+		public static PBBoolean operator <(PBDecimal a, PBDouble b) => (PBDouble)a < b;
+		public static PBBoolean operator >(PBDecimal a, PBDouble b) => (PBDouble)a > b;
+		public static PBBoolean operator <=(PBDecimal a, PBDouble b) => (PBDouble)a <= b;
+		public static PBBoolean operator >=(PBDecimal a, PBDouble b) => (PBDouble)a >= b;
 		public static implicit operator PBDecimal(PBByte a) => a.isNull ? NullValue : new PBDecimal((decimal)a.v);
 		public static implicit operator PBDecimal(PBInt a) => a.isNull ? NullValue : new PBDecimal((decimal)a.v);
 		public static implicit operator PBDecimal(PBUInt a) => a.isNull ? NullValue : new PBDecimal((decimal)a.v);
@@ -460,13 +902,31 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBDecimal a) => unchecked((double)a.v);
 		public static implicit operator PBDecimal(decimal a) => new PBDecimal(unchecked((decimal)a));
 		public static explicit operator decimal(PBDecimal a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBDecimal(PBAny a) => PBAny.ToDecimal(a);
 		public static explicit operator PBDecimal(PBString a) => PBAny.ToDecimal(new PBAny(a));
 		public static explicit operator PBDecimal(PBBoolean a) => a.isNull ? NullValue : new PBDecimal((decimal)(a.v ? 1 : 0));
 		public static explicit operator bool(PBDecimal a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBReal : IPBValue, IComparable
+	public partial struct PBReal : IPBData, IComparable, IConvertible
 	{
 		internal readonly float v; internal readonly bool isNull;
 		public static readonly PBReal DefaultValue = default(PBReal);
@@ -475,8 +935,8 @@ namespace Sybase.PowerBuilder
 		public PBReal(float value) { v = value; isNull = false; }
 		public PBReal(object value) { this = value is PBReal x ? x : (PBReal)PBAny.From(value); }
 		public float Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBReal value) { this = value; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
@@ -498,6 +958,18 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBReal a, PBReal b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBReal a, PBReal b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBReal a, PBReal b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBReal a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBReal a, PBNullLiteral b) => new PBBoolean(!a.isNull);
+		public static PBDouble operator +(PBReal a, PBDouble b) => (PBDouble)a + b;
+		public static PBDouble operator -(PBReal a, PBDouble b) => (PBDouble)a - b;
+		public static PBDouble operator *(PBReal a, PBDouble b) => (PBDouble)a * b;
+		public static PBDouble operator /(PBReal a, PBDouble b) => (PBDouble)a / b;
+		public static PBBoolean operator ==(PBReal a, PBDouble b) => (PBDouble)a == b;
+		public static PBBoolean operator !=(PBReal a, PBDouble b) => (PBDouble)a != b;
+		public static PBBoolean operator <(PBReal a, PBDouble b) => (PBDouble)a < b;
+		public static PBBoolean operator >(PBReal a, PBDouble b) => (PBDouble)a > b;
+		public static PBBoolean operator <=(PBReal a, PBDouble b) => (PBDouble)a <= b;
+		public static PBBoolean operator >=(PBReal a, PBDouble b) => (PBDouble)a >= b;
 		public static implicit operator PBReal(PBByte a) => a.isNull ? NullValue : new PBReal((float)a.v);
 		public static implicit operator PBReal(PBInt a) => a.isNull ? NullValue : new PBReal((float)a.v);
 		public static implicit operator PBReal(PBUInt a) => a.isNull ? NullValue : new PBReal((float)a.v);
@@ -522,17 +994,35 @@ namespace Sybase.PowerBuilder
 		public static explicit operator ulong(PBReal a) => unchecked((ulong)a.v);
 		public static implicit operator PBReal(float a) => new PBReal(unchecked((float)a));
 		public static explicit operator float(PBReal a) => unchecked((float)a.v);
-		public static implicit operator PBReal(double a) => new PBReal(unchecked((float)a));
+		public static explicit operator PBReal(double a) => new PBReal(unchecked((float)a));
 		public static explicit operator double(PBReal a) => unchecked((double)a.v);
 		public static explicit operator PBReal(decimal a) => new PBReal(unchecked((float)a));
 		public static explicit operator decimal(PBReal a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBReal(PBAny a) => PBAny.ToReal(a);
 		public static explicit operator PBReal(PBString a) => PBAny.ToReal(new PBAny(a));
 		public static explicit operator PBReal(PBBoolean a) => a.isNull ? NullValue : new PBReal((float)(a.v ? 1 : 0));
 		public static explicit operator bool(PBReal a) => !a.isNull && a.v != 0;
 	}
 	[Serializable]
-	public partial struct PBDouble : IPBValue, IComparable
+	public partial struct PBDouble : IPBData, IComparable, IConvertible
 	{
 		internal readonly double v; internal readonly bool isNull;
 		public static readonly PBDouble DefaultValue = default(PBDouble);
@@ -541,8 +1031,8 @@ namespace Sybase.PowerBuilder
 		public PBDouble(double value) { v = value; isNull = false; }
 		public PBDouble(object value) { this = value is PBDouble x ? x : (PBDouble)PBAny.From(value); }
 		public double Value => v;
-		bool IPBValue.IsNull => isNull;
-		object IPBValue.Value => isNull ? null : (object)v;
+		bool IPBData.IsNull => isNull;
+		object IPBData.Value => isNull ? null : (object)v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBDouble value) { this = value; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
@@ -564,6 +1054,8 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator >(PBDouble a, PBDouble b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v > b.v);
 		public static PBBoolean operator <=(PBDouble a, PBDouble b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v <= b.v);
 		public static PBBoolean operator >=(PBDouble a, PBDouble b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.v >= b.v);
+		public static PBBoolean operator ==(PBDouble a, PBNullLiteral b) => new PBBoolean(a.isNull);
+		public static PBBoolean operator !=(PBDouble a, PBNullLiteral b) => new PBBoolean(!a.isNull);
 		public static implicit operator PBDouble(PBByte a) => a.isNull ? NullValue : new PBDouble((double)a.v);
 		public static implicit operator PBDouble(PBInt a) => a.isNull ? NullValue : new PBDouble((double)a.v);
 		public static implicit operator PBDouble(PBUInt a) => a.isNull ? NullValue : new PBDouble((double)a.v);
@@ -592,6 +1084,24 @@ namespace Sybase.PowerBuilder
 		public static explicit operator double(PBDouble a) => unchecked((double)a.v);
 		public static explicit operator PBDouble(decimal a) => new PBDouble(unchecked((double)a));
 		public static explicit operator decimal(PBDouble a) => unchecked((decimal)a.v);
+		IConvertible C => v;
+		public TypeCode GetTypeCode() => C.GetTypeCode();
+		bool IConvertible.ToBoolean(IFormatProvider p) => C.ToBoolean(p);
+		char IConvertible.ToChar(IFormatProvider p) => C.ToChar(p);
+		sbyte IConvertible.ToSByte(IFormatProvider p) => C.ToSByte(p);
+		byte IConvertible.ToByte(IFormatProvider p) => C.ToByte(p);
+		short IConvertible.ToInt16(IFormatProvider p) => C.ToInt16(p);
+		ushort IConvertible.ToUInt16(IFormatProvider p) => C.ToUInt16(p);
+		int IConvertible.ToInt32(IFormatProvider p) => C.ToInt32(p);
+		uint IConvertible.ToUInt32(IFormatProvider p) => C.ToUInt32(p);
+		long IConvertible.ToInt64(IFormatProvider p) => C.ToInt64(p);
+		ulong IConvertible.ToUInt64(IFormatProvider p) => C.ToUInt64(p);
+		float IConvertible.ToSingle(IFormatProvider p) => C.ToSingle(p);
+		double IConvertible.ToDouble(IFormatProvider p) => C.ToDouble(p);
+		decimal IConvertible.ToDecimal(IFormatProvider p) => C.ToDecimal(p);
+		DateTime IConvertible.ToDateTime(IFormatProvider p) => C.ToDateTime(p);
+		string IConvertible.ToString(IFormatProvider p) => C.ToString(p);
+		object IConvertible.ToType(Type t, IFormatProvider p) => C.ToType(t, p);
 		public static explicit operator PBDouble(PBAny a) => PBAny.ToDouble(a);
 		public static explicit operator PBDouble(PBString a) => PBAny.ToDouble(new PBAny(a));
 		public static explicit operator PBDouble(PBBoolean a) => a.isNull ? NullValue : new PBDouble((double)(a.v ? 1 : 0));
