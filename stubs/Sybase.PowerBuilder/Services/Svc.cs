@@ -2,6 +2,7 @@
 // .NET values that the services (SOAP, database, OLE) share.
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 
 namespace Sybase.PowerBuilder
@@ -35,9 +36,12 @@ namespace Sybase.PowerBuilder
 			}
 			if (t.IsInstanceOfType(plain)) return plain;
 			// Every value type takes any value through its (object) constructor, by PowerBuilder's rules.
-			ConstructorInfo c = t.GetConstructor(new[] { typeof(object) });
+			ConstructorInfo c = t.GetConstructor(new[] { plain.GetType() });
+			if (c != null) return c.Invoke(new object[] { plain });
+			c = t.GetConstructor(new[] { typeof(object) });
 			if (c != null) return c.Invoke(new object[] { PBAny.From(plain) });
-			return plain;
+			MethodInfo conv = t.GetMethods(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(m => m.Name == "op_Explicit" && m.ReturnType == t && m.GetParameters()[0].ParameterType == typeof(PBAny));
+			return conv != null ? conv.Invoke(null, new object[] { PBAny.From(plain) }) : plain;
 		}
 	}
 }
