@@ -35,6 +35,12 @@ namespace Sybase.PowerBuilder
 			set { SetProperty((string)name, Plain(args), value); }
 		}
 
+		public virtual PBAny this[PBString name, PBUInt kind, PBUnboundedLongArray args]
+		{
+			get { return GetProperty((string)name, Plain(args)); }
+			set { SetProperty((string)name, Plain(args), value); }
+		}
+
 		/// <summary>obj.name(args) called as a method.</summary>
 		public virtual PBAny __invoke_method(PBString name, PBUInt kind, PBUnboundedAnyArray args, PBBoolean last)
 		{
