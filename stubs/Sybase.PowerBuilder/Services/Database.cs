@@ -39,9 +39,12 @@ namespace Sybase.PowerBuilder
 		internal void Connect()
 		{
 			Disconnect();
-			string file = (string)ServerName;
-			if (string.IsNullOrWhiteSpace(file)) { Fail(-1, 0, "No database file: ServerName is empty"); return; }
-			file = Path.GetFullPath(file.Trim());
+			string file = ((string)ServerName ?? "").Trim();
+			if (file.Length == 0) { Fail(-1, 0, "No database: ServerName is empty"); return; }
+			// A server name that is no file name (localhost) stands for the database Database.db here.
+			if (!Regex.IsMatch(file, @"[\\/]|\.(db|sqlite3?)$", RegexOptions.IgnoreCase))
+				file = (string.IsNullOrWhiteSpace((string)Database) ? "eprint" : ((string)Database).Trim()) + ".db";
+			file = Path.GetFullPath(file);
 			bool isNew = !File.Exists(file);
 			try
 			{
@@ -52,7 +55,17 @@ namespace Sybase.PowerBuilder
 				Run("CREATE TEMP VIEW sysobjects AS SELECT name COLLATE NOCASE AS id, name COLLATE NOCASE AS name, " +
 					"(CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' WHEN 'index' THEN 'K' ELSE 'S' END) COLLATE NOCASE AS type, 1 AS uid " +
 					"FROM main.sqlite_master WHERE name NOT LIKE 'sqlite%'");
-				Run("CREATE TEMP VIEW syscolumns AS SELECT m.name COLLATE NOCASE AS id, c.name COLLATE NOCASE AS name, c.cid + 1 AS colid, c.type AS type " +
+				Run("CREATE TEMP VIEW syscolumns AS SELECT m.name COLLATE NOCASE AS id, c.name COLLATE NOCASE AS name, c.cid + 1 AS colid, " +
+					"(CASE WHEN lower(c.type) LIKE 'varchar%' THEN 167 WHEN lower(c.type) LIKE 'char%' THEN 175 WHEN lower(c.type) LIKE 'smallint%' THEN 52 " +
+					"WHEN lower(c.type) LIKE 'int%' THEN 56 WHEN lower(c.type) LIKE 'numeric%' THEN 108 WHEN lower(c.type) LIKE 'decimal%' THEN 106 " +
+					"WHEN lower(c.type) LIKE 'datetime%' THEN 61 WHEN lower(c.type) LIKE 'text%' THEN 35 WHEN lower(c.type) LIKE 'float%' OR lower(c.type) LIKE 'real%' THEN 62 " +
+					"WHEN lower(c.type) LIKE 'image%' OR lower(c.type) LIKE '%blob%' THEN 34 ELSE 167 END) AS xtype, " +
+					"(CASE WHEN instr(c.type, '(') > 0 THEN CAST(substr(c.type, instr(c.type, '(') + 1) AS INTEGER) WHEN lower(c.type) LIKE 'int%' THEN 10 " +
+					"WHEN lower(c.type) LIKE 'datetime%' THEN 23 ELSE 0 END) AS prec, " +
+					"(CASE WHEN instr(c.type, ',') > 0 THEN CAST(substr(c.type, instr(c.type, ',') + 1) AS INTEGER) ELSE 0 END) AS scale, " +
+					"(CASE WHEN lower(c.type) LIKE '%char%' THEN CAST(substr(c.type, instr(c.type, '(') + 1) AS INTEGER) WHEN lower(c.type) LIKE 'int%' THEN 4 " +
+					"WHEN lower(c.type) LIKE 'datetime%' THEN 8 WHEN lower(c.type) LIKE 'numeric%' OR lower(c.type) LIKE 'decimal%' THEN 9 ELSE 16 END) AS length, " +
+					"(CASE WHEN c.\"notnull\" THEN 0 ELSE 8 END) AS status, c.type AS type " +
 					"FROM main.sqlite_master m JOIN pragma_table_info(m.name) c WHERE m.type = 'table'");
 				if (isNew) Schema.Create(this);
 				Ok(0);
@@ -84,6 +97,16 @@ namespace Sybase.PowerBuilder
 			return c;
 		}
 
+		/// <summary>A command whose :name placeholders take the values of those names.</summary>
+		SqliteCommand Command(string sql, IDictionary<string, object> named)
+		{
+			SqliteCommand c = new SqliteCommand(sql, conn, tran);
+			foreach (KeyValuePair<string, object> a in named)
+				if (Regex.IsMatch(sql, ":" + Regex.Escape(a.Key) + @"\b", RegexOptions.IgnoreCase))
+					c.Parameters.Add(new SqliteParameter(":" + a.Key, DbValue(a.Value)));
+			return c;
+		}
+
 		static object DbValue(object a)
 		{
 			object p = Svc.Plain(a);
@@ -96,13 +119,21 @@ namespace Sybase.PowerBuilder
 		/// <summary>Runs a query (SQL Server forms translated; ? placeholders take args in order) and
 		/// returns its rows of plain values (null for NULL). SQLCode 0, 100 when no row, -1 on error
 		/// (then null is returned).</summary>
-		public static List<object[]> Query(PBTransaction t, string sql, object[] args, out string[] columns)
+		public static List<object[]> Query(PBTransaction t, string sql, object[] args, out string[] columns) =>
+			Query(t, sql, args, null, out columns);
+
+		/// <summary>The same with :name placeholders (DataWindow retrieval arguments) taking named values.</summary>
+		public static List<object[]> QueryNamed(PBTransaction t, string sql, IDictionary<string, object> named, out string[] columns) =>
+			Query(t, sql, null, named ?? new Dictionary<string, object>(), out columns);
+
+		static List<object[]> Query(PBTransaction t, string sql, object[] args, IDictionary<string, object> named, out string[] columns)
 		{
 			columns = new string[0];
 			if (!Ready(t)) return null;
 			try
 			{
-				using (SqliteCommand c = t.Command(SqlText.Translate(sql), args, false))
+				string text = SqlText.Translate(sql);
+				using (SqliteCommand c = named != null ? t.Command(text, named) : t.Command(text, args, false))
 				using (SqliteDataReader r = c.ExecuteReader())
 				{
 					columns = Enumerable.Range(0, r.FieldCount).Select(r.GetName).ToArray();
@@ -229,6 +260,7 @@ namespace Sybase.PowerBuilder
 				"name varchar(60) null, width integer null, height integer null, ico_no integer null)",
 			"CREATE TABLE Tadv (adv_id integer not null primary key, name varchar(60) null, url varchar(255) null, pic blob null)",
 			"CREATE TABLE Tpredata (name varchar(40) not null primary key, dataobject varchar(40) not null)",
+			"CREATE TABLE based_user_right (staff varchar(20) not null, funcname varchar(50) not null, primary key (staff, funcname))",
 		};
 
 		internal static void Create(PBTransaction t)
@@ -245,6 +277,10 @@ namespace Sybase.PowerBuilder
 		static readonly Regex Dbo = new Regex(@"\bdbo\.", RegexOptions.IgnoreCase);
 		static readonly Regex Convert112 = new Regex(@"convert\s*\(\s*char\s*\(\s*8\s*\)\s*,\s*([^,()]+?)\s*,\s*112\s*\)", RegexOptions.IgnoreCase);
 		static readonly Regex Convert120 = new Regex(@"convert\s*\(\s*(?:var)?char\s*\(\s*(10|19)\s*\)\s*,\s*([^,()]+?)\s*,\s*(?:120|121|23)\s*\)", RegexOptions.IgnoreCase);
+		static readonly Regex ConvertText = new Regex(@"convert\s*\(\s*(?:var)?char\s*\(\s*\d+\s*\)\s*,\s*([^,()]+?)\s*\)", RegexOptions.IgnoreCase);
+		// + next to a string (a literal or a conversion to text) joins strings.
+		static readonly Regex ConcatAfter = new Regex(@"(\u0001\d+\u0002|CAST\([^()]*AS TEXT\))\s*\+\s*");
+		static readonly Regex ConcatBefore = new Regex(@"\s*\+\s*(\u0001\d+\u0002|CAST\([^()]*AS TEXT\))");
 		static readonly Regex GetDate = new Regex(@"\bgetdate\s*\(\s*\)", RegexOptions.IgnoreCase);
 		static readonly Regex InsertNoInto = new Regex(@"^(\s*insert)\s+(?!into\b)", RegexOptions.IgnoreCase);
 		static readonly Regex AddPrimaryKey = new Regex(@"^\s*alter\s+table\s+(\S+)\s+add\s+constraint\s+(\S+)\s+primary\s+key\s*(?:clustered\s*|nonclustered\s*)?\(([^)]*)\)\s*$", RegexOptions.IgnoreCase);
@@ -264,6 +300,9 @@ namespace Sybase.PowerBuilder
 			text = Dbo.Replace(text, "");
 			text = Convert112.Replace(text, "strftime('%Y%m%d', $1)");
 			text = Convert120.Replace(text, m => m.Groups[1].Value == "10" ? "date(" + m.Groups[2].Value + ")" : "datetime(" + m.Groups[2].Value + ")");
+			text = ConvertText.Replace(text, "CAST($1 AS TEXT)");
+			text = ConcatAfter.Replace(text, "$1 || ");
+			text = ConcatBefore.Replace(text, " || $1");
 			text = GetDate.Replace(text, "datetime('now', 'localtime')");
 			return Regex.Replace(text, "\u0001(\\d+)\u0002", m => literals[int.Parse(m.Groups[1].Value)]);
 		}

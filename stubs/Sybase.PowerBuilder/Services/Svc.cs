@@ -9,10 +9,10 @@ namespace Sybase.PowerBuilder
 {
 	internal static class Svc
 	{
-		public static bool IsNull(object v) => v == null || v is IPBValue p && p.IsNull;
+		public static bool IsNull(object v) => v == null || v is IPBData p && p.IsNull;
 
 		/// <summary>The plain .NET value (string, short, int, decimal, DateTime, byte[] ...) or null.</summary>
-		public static object Plain(object v) => v is IPBValue p ? (p.IsNull ? null : p.Value) : v;
+		public static object Plain(object v) => v is IPBData p ? (p.IsNull ? null : p.Value) : v;
 
 		public static string Str(object v)
 		{
