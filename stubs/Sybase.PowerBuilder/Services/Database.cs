@@ -71,6 +71,8 @@ namespace Sybase.PowerBuilder
 				Ok(0);
 			}
 			catch (SqliteException e) { conn = null; Fail(-1, (int)e.ErrorCode, e.Message); }
+			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is DllNotFoundException || e is ArgumentException)
+			{ conn = null; Fail(-1, 0, e.Message); }
 		}
 
 		internal void Disconnect()
