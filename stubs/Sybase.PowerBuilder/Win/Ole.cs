@@ -1,20 +1,10 @@
 // Stand-in for the PowerBuilder .NET runtime: the OLE controls that host a web browser. A plain
 // control that shows the page address the code navigates to; its Object answers
-// __invoke_method("navigate", ...) by recording and showing the address.
+// __invoke_method("navigate", ...) (PBExtObject's dot notation) by recording and showing it.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using WF = System.Windows.Forms;
-
-namespace Sybase.PowerBuilder
-{
-	public partial class PBExtObject
-	{
-		/// <summary>Calls a method of the automation object by name; the objects that stand in for
-		/// programs override it.</summary>
-		public virtual PBAny __invoke_method(PBString name, PBUInt callType, PBUnboundedAnyArray args, PBBoolean flag) => new PBAny();
-	}
-}
 
 namespace Sybase.PowerBuilder.Win
 {
@@ -25,20 +15,22 @@ namespace Sybase.PowerBuilder.Win
 		internal Action<string> Shown;
 		public string LocationURL => Visited.Count > 0 ? Visited[Visited.Count - 1] : "";
 
-		public override PBAny __invoke_method(PBString name, PBUInt callType, PBUnboundedAnyArray args, PBBoolean flag)
+		protected override PBAny InvokeMethod(string name, object[] args)
 		{
-			switch (((string)name ?? "").ToLowerInvariant())
+			switch (name.ToLowerInvariant())
 			{
 				case "navigate":
 				case "navigate2":
-					string url = args != null && args.Count > 0 ? WinSupport.Str(args[1]) : "";
+					string url = args.Length > 0 ? WinSupport.Str(args[0]) : "";
 					Visited.Add(url);
 					Shown?.Invoke(url);
 					return new PBAny(new PBLong(0));
-				case "locationurl": return new PBAny(new PBString(LocationURL));
-				default: return new PBAny();
+				default: return base.InvokeMethod(name, args);
 			}
 		}
+
+		protected override PBAny GetProperty(string name, object[] args) =>
+			string.Equals(name, "locationurl", StringComparison.OrdinalIgnoreCase) ? new PBAny(new PBString(LocationURL)) : base.GetProperty(name, args);
 	}
 
 	public partial class PBOleCustomControl

@@ -60,7 +60,7 @@ namespace Sybase.PowerBuilder.Win
 		/// <summary>The plain value of a PowerBuilder value (PBInt, PBString, ...) or enum wrapper.</summary>
 		public static object Plain(object v)
 		{
-			if (v is IPBValue p) return p.IsNull ? null : p.Value;
+			if (v is IPBValue || v is PBAny) return PBAny.Plain(v);
 			if (v != null && v.GetType().GetProperty("IntValue") is PropertyInfo ip) return ip.GetValue(v);
 			return v;
 		}
@@ -109,7 +109,9 @@ namespace Sybase.PowerBuilder.Win
 						x => string.Equals(x.Name, name, StringComparison.OrdinalIgnoreCase) && x.GetIndexParameters().Length == 0);
 				props[key] = p;
 			}
-			if (p != null && p.CanWrite) p.SetValue(o, ConvertTo(value, p.PropertyType));
+			if (p != null && p.CanWrite) { p.SetValue(o, ConvertTo(value, p.PropertyType)); return; }
+			FieldInfo f = t.GetField(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+			if (f != null && !f.IsInitOnly) f.SetValue(o, ConvertTo(value, f.FieldType));
 		}
 
 		/// <summary>The shared _init: applies the name/value/type triples of each PBFieldInfoCollection
