@@ -18,8 +18,11 @@ namespace Sybase.PowerBuilder.Win
 		string text = "";
 		bool isChecked, enabled = true, visible = true;
 
-		public MenuType MenuType { get; set; }
-		public void InitMenu(MenuType type) { MenuType = type; }
+		/// <summary>The kinds of menu; the generated menus name them from inside the menu class.</summary>
+		public enum MenuType { CASCADE = 0, MENUITEM = 1, MainMenu = 2, Menu = 3, MenuBar2 = 4, MenuItem = 5, MenuItemPopup = 6, Normal = 7, Popup = 8, menuBar = 9, menuItem = 10 }
+		internal int kind;
+		public void InitMenu(MenuType type) { kind = (int)type; }
+		public void InitMenu(Sybase.PowerBuilder.MenuType type) { kind = (int)type; }
 
 		internal override void AddChild(PBPowerObject child) { if (child is PBMenu m) items.Add(m); }
 

@@ -21,8 +21,8 @@ namespace Sybase.PowerBuilder
 		public static Assembly MainAssembly;
 		public static PBSession GetCurrentSession() => PBSession.CurrentSession;
 		public static PBApplication GetCurrentApplication() => PBApplication.CurrentApplication;
-		/// <summary>The session as the generated code hands it to the runtime's helpers.</summary>
-		public PBSessionBase rtthis => this;
+		/// <summary>The runtime handle the generated code hands to the database helpers.</summary>
+		public IntPtr rtthis => IntPtr.Zero;
 
 		/// <summary>Creates an object of that class and runs its create and constructor events.</summary>
 		public virtual PBPowerObject CreateInstance(Type type)

@@ -34,6 +34,19 @@ namespace Sybase.PowerBuilder
 		public static PBInt OpenWithParm<T>(ref T w, PBString parm, PBWindow parent) where T : PBWindow => OpenWith(ref w, parm, true, parent);
 		public static PBInt OpenWithParm<T>(ref T w, PBPowerObject parm, PBWindow parent) where T : PBWindow => OpenWith(ref w, parm, true, parent);
 
+		/// <summary>Opens the window of the class named (w_xxx) into w, which may be of an ancestor type.</summary>
+		public static PBInt OpenWithParm<T>(ref T w, PBPowerObject parm, PBString windowName) where T : PBWindow => OpenNamed(ref w, parm, windowName);
+		public static PBInt OpenWithParm<T>(ref T w, PBString parm, PBString windowName) where T : PBWindow => OpenNamed(ref w, parm, windowName);
+		public static PBInt Open<T>(ref T w, PBString windowName) where T : PBWindow => OpenNamed(ref w, null, windowName);
+
+		static PBInt OpenNamed<T>(ref T w, object parm, PBString windowName) where T : PBWindow
+		{
+			Type t = WinSupport.FindClass(typeof(T), "c__" + ((string)windowName ?? "").Trim().ToLowerInvariant());
+			if (t == null || !typeof(T).IsAssignableFrom(t)) return new PBInt(-1);
+			w = (T)Activator.CreateInstance(t, true);
+			return Show(w, parm, parm != null, null);
+		}
+
 		static PBInt OpenWith<T>(ref T w, object parm, bool withParm, PBWindow parent) where T : PBWindow
 		{
 			if (w != null && w.IsOpenWindow)
@@ -42,9 +55,12 @@ namespace Sybase.PowerBuilder
 				w.form.Activate();
 				return new PBInt(1);
 			}
-			Type t = w?.GetType() ?? typeof(T);
-			if (t.IsAbstract) t = typeof(T);
-			w = (T)Activator.CreateInstance(t, true);
+			w = (T)Activator.CreateInstance(typeof(T), true);
+			return Show(w, parm, withParm, parent);
+		}
+
+		static PBInt Show(PBWindow w, object parm, bool withParm, PBWindow parent)
+		{
 			if (withParm) PBApplication.CurrentApplication?.Message?.Take(parm);
 			PBWindow owner = parent ?? (lastActive != null && lastActive.IsOpenWindow ? lastActive : null);
 			lastActive = w;
