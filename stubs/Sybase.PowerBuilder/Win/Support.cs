@@ -72,6 +72,7 @@ namespace Sybase.PowerBuilder.Win
 		public static object ConvertTo(object v, Type t)
 		{
 			if (v != null && t.IsInstanceOfType(v)) return v;
+			if (v is PBAny held && held.Value != null && t.IsInstanceOfType(held.Value)) return held.Value;
 			if (t == typeof(object)) return v;
 			if (t.IsEnum) return Enum.ToObject(t, Int(v));
 			for (Type b = t; b != null; b = b.BaseType)
