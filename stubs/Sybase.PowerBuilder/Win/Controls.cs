@@ -14,9 +14,27 @@ namespace Sybase.PowerBuilder.Win
 	{
 		internal override WF.Control CreateWinControl()
 		{
-			var l = new WF.Label { AutoSize = false, UseMnemonic = false, BackColor = SystemColors.Control };
+			var l = new PBLabel { AutoSize = false, UseMnemonic = false, BackColor = SystemColors.Control };
 			HookCommon(l);
 			return l;
+		}
+	}
+
+	/// <summary>A label that draws its text even where the line is taller than the label (a font
+	/// that stands in for a missing one may be), cut at the label's edge as PowerBuilder does.</summary>
+	internal class PBLabel : WF.Label
+	{
+		protected override void OnPaint(WF.PaintEventArgs e)
+		{
+			using (var f = new StringFormat())
+			using (var b = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+			{
+				int h = (int)TextAlign;
+				f.Alignment = (h & 0x444) != 0 ? StringAlignment.Far : (h & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Near;
+				f.LineAlignment = h >= 0x100 ? StringAlignment.Far : h >= 0x10 ? StringAlignment.Center : StringAlignment.Near;
+				f.HotkeyPrefix = UseMnemonic ? System.Drawing.Text.HotkeyPrefix.Show : System.Drawing.Text.HotkeyPrefix.None;
+				e.Graphics.DrawString(Text, Font, b, new RectangleF(0, 0, Width, Math.Max(Height, Font.GetHeight(e.Graphics) + 2)), f);
+			}
 		}
 	}
 

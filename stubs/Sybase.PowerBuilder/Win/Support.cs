@@ -39,6 +39,11 @@ namespace Sybase.PowerBuilder.Win
 				case 1073741824: return SystemColors.Window;
 				case 268435456: return SystemColors.AppWorkspace;
 				case 536870912: case 553648127: case 276856960: return Color.Transparent;
+				// The hyperlink colours: link, link hover, link active, link visited.
+				case 0x8000080: return Color.Blue;
+				case 0x8000081: return Color.Red;
+				case 0x8000082: return Color.Red;
+				case 0x8000083: return Color.Purple;
 			}
 			if ((c & 0xFF000000) == 0x08000000 && (c & 0xFFFFFF) < sysColors.Length) return Color.FromKnownColor(sysColors[c & 0xFFFFFF]);
 			if ((c & 0xFF000000) == 0) return Color.FromArgb((int)(c & 0xFF), (int)((c >> 8) & 0xFF), (int)((c >> 16) & 0xFF));
