@@ -215,28 +215,24 @@ namespace Sybase.PowerBuilder
 
 		// ---- numbers ----
 
+		// Each takes one numeric type: the numeric types convert to each other implicitly, so a
+		// second overload on another numeric type would make a call ambiguous.
+
 		/// <summary>Rounds half away from zero to the given number of places.</summary>
 		public static PBDecimal Round(PBDecimal value, PBInt places)
 		{
 			if (value.isNull || places.isNull) return PBDecimal.NullValue;
 			return new PBDecimal(Math.Round(value.v, Math.Max(0, Math.Min(28, (int)places.v)), MidpointRounding.AwayFromZero));
 		}
-		public static PBDecimal Round(PBDouble value, PBInt places) => value.isNull ? PBDecimal.NullValue : Round(new PBDecimal(PBAny.Dec(value)), places);
 
-		public static PBLong Mod(PBLong x, PBLong y) => x % y;
-		public static PBLongLong Mod(PBLongLong x, PBLongLong y) => x % y;
-		public static PBDecimal Mod(PBDecimal x, PBDecimal y) => x % y;
-		public static PBDouble Mod(PBDouble x, PBDouble y) => x.isNull || y.isNull ? PBDouble.NullValue : new PBDouble(x.v % y.v);
-
-		public static PBLong Abs(PBLong x) => x.isNull ? x : new PBLong(Math.Abs(x.v));
-		public static PBDecimal Abs(PBDecimal x) => x.isNull ? x : new PBDecimal(Math.Abs(x.v));
-		public static PBDouble Abs(PBDouble x) => x.isNull ? x : new PBDouble(Math.Abs(x.v));
-
-		public static PBDecimal Ceiling(PBDecimal x) => x.isNull ? x : new PBDecimal(Math.Ceiling(x.v));
-		public static PBDouble Ceiling(PBDouble x) => x.isNull ? x : new PBDouble(Math.Ceiling(x.v));
-		public static PBDecimal Truncate(PBDecimal x, PBInt places) =>
-			x.isNull || places.isNull ? PBDecimal.NullValue : new PBDecimal(decimal.Truncate(x.v * Pow10(places.v)) / Pow10(places.v));
+		public static PBDecimal Truncate(PBDecimal value, PBInt places) =>
+			value.isNull || places.isNull ? PBDecimal.NullValue : new PBDecimal(decimal.Truncate(value.v * Pow10(places.v)) / Pow10(places.v));
 		static decimal Pow10(int n) { decimal r = 1m; for (int i = 0; i < n; i++) r *= 10m; return r; }
+
+		/// <summary>The remainder of x / y, with the sign of x.</summary>
+		public static PBDecimal Mod(PBDecimal x, PBDecimal y) => x % y;
+		public static PBDecimal Abs(PBDecimal x) => x.isNull ? x : new PBDecimal(Math.Abs(x.v));
+		public static PBDecimal Ceiling(PBDecimal x) => x.isNull ? x : new PBDecimal(Math.Ceiling(x.v));
 
 		/// <summary>A colour as PowerBuilder keeps it: red + 256 * green + 65536 * blue.</summary>
 		public static PBLong RGB(PBLong red, PBLong green, PBLong blue) =>
