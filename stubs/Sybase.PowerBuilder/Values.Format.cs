@@ -16,7 +16,7 @@ namespace Sybase.PowerBuilder
 		public static string Number(int v) => v.ToString(Inv);
 		public static string Number(uint v) => v.ToString(Inv);
 		public static string Number(long v) => v.ToString(Inv);
-		public static string Number(decimal v) => v.ToString(Inv);
+		public static string Number(decimal v) => v.ToString("0.############################", Inv);
 		public static string Number(float v) => v.ToString("G7", Inv);
 		public static string Number(double v) => v.ToString("G15", Inv);
 

@@ -204,6 +204,8 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator !=(PBTime a, PBTime b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.t != b.t);
 		public static PBBoolean operator <(PBTime a, PBTime b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.t < b.t);
 		public static PBBoolean operator >(PBTime a, PBTime b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.t > b.t);
+		public static PBBoolean operator <=(PBTime a, PBTime b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.t <= b.t);
+		public static PBBoolean operator >=(PBTime a, PBTime b) => a.isNull || b.isNull ? PBBoolean.NullValue : new PBBoolean(a.t >= b.t);
 		public static implicit operator PBTime(TimeSpan a) => new PBTime(a);
 		public static explicit operator PBTime(PBDateTime a) => a.isNull ? NullValue : new PBTime(a.Value.TimeOfDay);
 		public static explicit operator PBTime(PBAny a) => PBAny.ToTime(a);
