@@ -171,7 +171,7 @@ namespace Sybase.PowerBuilder
 		{
 			if (value.isNull || find.isNull || start.isNull) return PBLong.NullValue;
 			int from = Math.Max(start.v, 1) - 1;
-			if (from > value.Value.Length) return new PBLong(0);
+			if (from > value.Value.Length || find.Value.Length == 0) return new PBLong(0);
 			return new PBLong(value.Value.IndexOf(find.Value, from, StringComparison.Ordinal) + 1);
 		}
 

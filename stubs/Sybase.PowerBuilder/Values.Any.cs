@@ -134,8 +134,8 @@ namespace Sybase.PowerBuilder
 			object p = Plain(a.value);
 			if (p is DateTime d) return new PBDateTime(d);
 			if (p is TimeSpan t) return new PBDateTime(new DateTime(1900, 1, 1) + t);
-			if (p is string s && PBFormat.TryParseDateTime(s, out DateTime r)) return new PBDateTime(r);
-			return PBDateTime.NullValue;
+			// Text that is no date gives 1900-01-01, as PowerBuilder's Date() and DateTime() do.
+			return new PBDateTime(p is string s && PBFormat.TryParseDateTime(s, out DateTime r) ? r : new DateTime(1900, 1, 1));
 		}
 
 		public static PBDate ToDate(PBAny a)
@@ -150,8 +150,7 @@ namespace Sybase.PowerBuilder
 			object p = Plain(a.value);
 			if (p is TimeSpan t) return new PBTime(t);
 			if (p is DateTime d) return new PBTime(d.TimeOfDay);
-			if (p is string s && PBFormat.TryParseTime(s, out TimeSpan r)) return new PBTime(r);
-			return PBTime.NullValue;
+			return new PBTime(p is string s && PBFormat.TryParseTime(s, out TimeSpan r) ? r : TimeSpan.Zero);
 		}
 
 		public static PBBlob ToBlob(PBAny a)
