@@ -65,14 +65,7 @@ namespace Sybase.PowerBuilder
 		}
 
 		/// <summary>A value made into the element type (PowerBuilder's assignment conversion).</summary>
-		protected object Coerce(object v)
-		{
-			if (elementType == typeof(PBAny)) return v is PBAny ? v : new PBAny(v);
-			if (v == null || elementType.IsInstanceOfType(v)) return v;
-			if (v is PBAny a && !elementType.IsValueType) return a.Value;
-			var op = elementType.GetMethod("op_Explicit", new[] { typeof(PBAny) }) ?? elementType.GetMethod("op_Implicit", new[] { typeof(PBAny) });
-			return op != null ? op.Invoke(null, new object[] { PBAny.From(v) }) : v;
-		}
+		protected object Coerce(object v) => PBAny.ConvertTo(v, elementType);
 
 		int Slot(int index, bool grow)
 		{

@@ -101,6 +101,17 @@ namespace Sybase.PowerBuilder
 
 		static long Int(object o) => Rank(o) >= 7 || Plain(o) is string ? (long)Math.Truncate(Dbl(o)) : (long)decimal.Truncate(Dec(o));
 
+		/// <summary>A value (plain .NET or PowerBuilder) made into the given PowerBuilder type, as an
+		/// assignment to a variable of that type converts it.</summary>
+		public static object ConvertTo(object value, Type type)
+		{
+			if (type == typeof(PBAny) || type == typeof(object)) return value is PBAny ? value : new PBAny(value);
+			if (value == null || type.IsInstanceOfType(value)) return value;
+			if (value is PBAny a && !type.IsValueType) return a.value;
+			var op = type.GetMethod("op_Explicit", new[] { typeof(PBAny) }) ?? type.GetMethod("op_Implicit", new[] { typeof(PBAny) });
+			return op != null ? op.Invoke(null, new object[] { From(value) }) : value;
+		}
+
 		public static PBByte ToByte(PBAny a) => a is null || a.IsNull ? PBByte.NullValue : new PBByte(unchecked((byte)Int(a.value)));
 		public static PBInt ToInt(PBAny a) => a is null || a.IsNull ? PBInt.NullValue : new PBInt(unchecked((short)Int(a.value)));
 		public static PBUInt ToUInt(PBAny a) => a is null || a.IsNull ? PBUInt.NullValue : new PBUInt(unchecked((ushort)Int(a.value)));
