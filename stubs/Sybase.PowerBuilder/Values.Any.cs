@@ -101,6 +101,17 @@ namespace Sybase.PowerBuilder
 
 		static long Int(object o) => Rank(o) >= 7 || Plain(o) is string ? (long)Math.Truncate(Dbl(o)) : (long)decimal.Truncate(Dec(o));
 
+		/// <summary>A value (plain .NET or PowerBuilder) made into the given PowerBuilder type, as an
+		/// assignment to a variable of that type converts it.</summary>
+		public static object ConvertTo(object value, Type type)
+		{
+			if (type == typeof(PBAny) || type == typeof(object)) return value is PBAny ? value : new PBAny(value);
+			if (value == null || type.IsInstanceOfType(value)) return value;
+			if (value is PBAny a && !type.IsValueType) return a.value;
+			var op = type.GetMethod("op_Explicit", new[] { typeof(PBAny) }) ?? type.GetMethod("op_Implicit", new[] { typeof(PBAny) });
+			return op != null ? op.Invoke(null, new object[] { From(value) }) : value;
+		}
+
 		public static PBByte ToByte(PBAny a) => a is null || a.IsNull ? PBByte.NullValue : new PBByte(unchecked((byte)Int(a.value)));
 		public static PBInt ToInt(PBAny a) => a is null || a.IsNull ? PBInt.NullValue : new PBInt(unchecked((short)Int(a.value)));
 		public static PBUInt ToUInt(PBAny a) => a is null || a.IsNull ? PBUInt.NullValue : new PBUInt(unchecked((ushort)Int(a.value)));
@@ -134,8 +145,8 @@ namespace Sybase.PowerBuilder
 			object p = Plain(a.value);
 			if (p is DateTime d) return new PBDateTime(d);
 			if (p is TimeSpan t) return new PBDateTime(new DateTime(1900, 1, 1) + t);
-			if (p is string s && PBFormat.TryParseDateTime(s, out DateTime r)) return new PBDateTime(r);
-			return PBDateTime.NullValue;
+			// Text that is no date gives 1900-01-01, as PowerBuilder's Date() and DateTime() do.
+			return new PBDateTime(p is string s && PBFormat.TryParseDateTime(s, out DateTime r) ? r : new DateTime(1900, 1, 1));
 		}
 
 		public static PBDate ToDate(PBAny a)
@@ -150,8 +161,7 @@ namespace Sybase.PowerBuilder
 			object p = Plain(a.value);
 			if (p is TimeSpan t) return new PBTime(t);
 			if (p is DateTime d) return new PBTime(d.TimeOfDay);
-			if (p is string s && PBFormat.TryParseTime(s, out TimeSpan r)) return new PBTime(r);
-			return PBTime.NullValue;
+			return new PBTime(p is string s && PBFormat.TryParseTime(s, out TimeSpan r) ? r : TimeSpan.Zero);
 		}
 
 		public static PBBlob ToBlob(PBAny a)
