@@ -51,6 +51,9 @@ namespace Sybase.PowerBuilder
 	{
 		public virtual PBInt InternetData(PBBlob data) { return default(PBInt); }
 	}
+}
+namespace Sybase.PowerBuilder.Win
+{
 	public partial class PBDragObject
 	{
 		public virtual PBLong clicked() { return default(PBLong); }
@@ -73,9 +76,6 @@ namespace Sybase.PowerBuilder
 		public virtual PBLong pageup() { return default(PBLong); }
 		public virtual PBLong pagedown() { return default(PBLong); }
 	}
-}
-namespace Sybase.PowerBuilder.Win
-{
 	public partial class PBWindow
 	{
 		public virtual PBLong open() { return default(PBLong); }

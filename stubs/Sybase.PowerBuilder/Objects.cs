@@ -22,9 +22,6 @@ namespace Sybase.PowerBuilder
 	public partial class PBDWObject : PBExtObject { }
 	public partial class PBCPlusPlus : PBNonVisualObject { }
 	public partial class PBGraphicObject : PBPowerObject { }
-	public partial class PBWindowObject : PBGraphicObject { }
-	public partial class PBDragObject : PBWindowObject { }
-	public partial class PBDrawObject : PBWindowObject { }
 	public partial class PBSystemFunctions { protected PBSystemFunctions() { } }
 	public partial class PBSessionBase { }
 	public partial interface IPBSession { }
@@ -33,6 +30,9 @@ namespace Sybase.PowerBuilder.Win
 {
 	public partial class PBSystemFunctions : Sybase.PowerBuilder.PBSystemFunctions { }
 	public partial class PBSession : PBSessionBase { }
+	public partial class PBWindowObject : PBGraphicObject { }
+	public partial class PBDragObject : PBWindowObject { }
+	public partial class PBDrawObject : PBWindowObject { }
 	public partial class PBInet : PBNonVisualObject { }
 	public partial class PBWindow : PBGraphicObject { }
 	public partial class PBMenu : PBPowerObject { }

@@ -496,7 +496,7 @@ namespace Sybase.PowerBuilder.Win
 	}
 }
 
-namespace Sybase.PowerBuilder
+namespace Sybase.PowerBuilder.Win
 {
 	/// <summary>Lines, rectangles and ovals: painted by a transparent control over their area.</summary>
 	public partial class PBDrawObject
@@ -509,13 +509,13 @@ namespace Sybase.PowerBuilder
 			c.Paint += (s, e) => Draw(e.Graphics, c.ClientRectangle);
 			return c;
 		}
-		public PBLong LineColor { get => new PBLong((int)lineColor); set { lineColor = Win.WinSupport.Int(value); ctl.Invalidate(); } }
-		public PBLong FillColor { get => new PBLong((int)fillColor); set { fillColor = Win.WinSupport.Int(value); ctl.Invalidate(); } }
-		public PBInt LineThickness { get => new PBInt((short)thickness); set { thickness = Win.WinSupport.Int(value); Place(); } }
+		public PBLong LineColor { get => new PBLong((int)lineColor); set { lineColor = WinSupport.Int(value); ctl.Invalidate(); } }
+		public PBLong FillColor { get => new PBLong((int)fillColor); set { fillColor = WinSupport.Int(value); ctl.Invalidate(); } }
+		public PBInt LineThickness { get => new PBInt((short)thickness); set { thickness = WinSupport.Int(value); Place(); } }
 		public PBLineStyleValue LineStyle { get; set; } = new PBLineStyleValue(PBLineStyle.Continuous);
 		public PBInt FillPattern { get; set; } = new PBInt(0);
-		internal int PenPixels => Math.Max(1, Win.WinSupport.XPixels(thickness));
-		internal Pen MakePen() => new Pen(Win.WinSupport.ToColor(lineColor), PenPixels);
+		internal int PenPixels => Math.Max(1, WinSupport.XPixels(thickness));
+		internal Pen MakePen() => new Pen(WinSupport.ToColor(lineColor), PenPixels);
 		internal virtual void Draw(Graphics g, Rectangle r) { }
 	}
 }

@@ -137,6 +137,18 @@ namespace Sybase.PowerBuilder
 		}
 	}
 
+	/// <summary>A panel that paints without flicker and can be transparent.</summary>
+	internal class PBPanel : WF.Panel
+	{
+		public PBPanel()
+		{
+			SetStyle(WF.ControlStyles.SupportsTransparentBackColor | WF.ControlStyles.OptimizedDoubleBuffer | WF.ControlStyles.AllPaintingInWmPaint, true);
+		}
+	}
+}
+
+namespace Sybase.PowerBuilder.Win
+{
 	public partial class PBDragObject
 	{
 		string face = "Arial";
@@ -311,15 +323,6 @@ namespace Sybase.PowerBuilder
 			c.DoubleClick += (s, e) => FireDoubleClicked();
 			c.GotFocus += (s, e) => FireGetFocus();
 			c.LostFocus += (s, e) => FireLoseFocus();
-		}
-	}
-
-	/// <summary>A panel that paints without flicker and can be transparent.</summary>
-	internal class PBPanel : WF.Panel
-	{
-		public PBPanel()
-		{
-			SetStyle(WF.ControlStyles.SupportsTransparentBackColor | WF.ControlStyles.OptimizedDoubleBuffer | WF.ControlStyles.AllPaintingInWmPaint, true);
 		}
 	}
 }
