@@ -40,7 +40,8 @@ namespace Sybase.PowerBuilder
 			ctl?.SetBounds(WinSupport.XPixels(x), WinSupport.YPixels(y), WinSupport.XPixels(width), WinSupport.YPixels(height));
 		}
 
-		public PBBoolean Visible { get => visible; set { visible = value; if (ctl != null) ctl.Visible = visible; } }
+		// A window shows itself when it opens, not when its _init sets Visible.
+		public PBBoolean Visible { get => visible; set { visible = value; if (ctl != null && !(this is PBWindow w && !w.IsOpenWindow)) ctl.Visible = visible; } }
 		public PBBoolean Enabled { get => enabled; set { enabled = value; if (ctl != null) ctl.Enabled = enabled; } }
 		public PBString Tag { get => tag; set => tag = value; }
 		public PBBoolean BringToTop { get => bringToTop; set { bringToTop = value; if (bringToTop) ctl?.BringToFront(); } }

@@ -102,6 +102,7 @@ namespace Sybase.PowerBuilder.Win
 			CurrentSession = s;
 			PBApplication.LibraryList = (libraryList ?? "").Replace(';', ',');
 			if (MainAssembly == null) MainAssembly = appType.Assembly;
+			PBSystemFunctions.WatchKeys();
 			marshal = new Control();
 			marshal.CreateControl();
 			IntPtr unused = marshal.Handle;

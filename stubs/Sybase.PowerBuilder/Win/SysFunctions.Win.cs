@@ -182,11 +182,12 @@ namespace Sybase.PowerBuilder
 
 		static readonly HashSet<WF.Keys> keysDown = new HashSet<WF.Keys>();
 		static bool keyFilter;
+		internal static void WatchKeys() { if (!keyFilter) { keyFilter = true; WF.Application.AddMessageFilter(new KeyWatch()); } }
 
 		/// <summary>Whether the key is held down now.</summary>
 		public static PBBoolean KeyDown(PBKeyCodeValue key)
 		{
-			if (!keyFilter) { keyFilter = true; WF.Application.AddMessageFilter(new KeyWatch()); }
+			WatchKeys();
 			var k = (WF.Keys)key.IntValue;
 			if (k == WF.Keys.ShiftKey) return new PBBoolean((WF.Control.ModifierKeys & WF.Keys.Shift) != 0);
 			if (k == WF.Keys.ControlKey) return new PBBoolean((WF.Control.ModifierKeys & WF.Keys.Control) != 0);

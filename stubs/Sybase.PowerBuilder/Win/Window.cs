@@ -23,7 +23,7 @@ namespace Sybase.PowerBuilder.Win
 		WF.Panel workspace;
 		WF.MenuStrip menuStrip;
 		WF.ToolStrip toolStrip;
-		bool isOpen, closing, closed, center, titleBar = true, controlMenu, minBox, maxBox, resizable;
+		bool isOpen, closing, closed, activated, center, titleBar = true, controlMenu, minBox, maxBox, resizable;
 		string menuName = "";
 
 		public PBString Title { get => new PBString(form.Text); set => form.Text = (string)value ?? ""; }
@@ -54,16 +54,22 @@ namespace Sybase.PowerBuilder.Win
 				if (WinSupport.Int(closequery()) == 1) e.Cancel = true;
 			};
 			form.FormClosed += (s, e) => Closed();
-			form.Activated += (s, e) => { PBSystemFunctions.lastActive = this; if (isOpen) activate(); };
+			form.Activated += (s, e) => { PBSystemFunctions.lastActive = this; activated = true; if (isOpen) activate(); };
 			form.Deactivate += (s, e) => { if (isOpen) deactivate(); };
-			form.Resize += (s, e) =>
-			{
-				if (!isOpen) return;
-				int type = form.WindowState == WF.FormWindowState.Minimized ? 1 : form.WindowState == WF.FormWindowState.Maximized ? 2 : 0;
-				resize(new PBULong((uint)type), new PBInt((short)WinSupport.XUnits(workspace.ClientSize.Width)), new PBInt((short)WinSupport.YUnits(workspace.ClientSize.Height)));
-			};
+			// A window opening runs activate even where no window manager activates it (Xvfb).
+			form.Shown += (s, e) => { FireResize(); PBSession.Post(() => { if (!activated && isOpen) activate(); }); };
+			form.Resize += (s, e) => FireResize();
 			Frame();
 			return form;
+		}
+
+		/// <summary>The resize event: the size type (0 normal, 1 minimised, 2 maximised) and the work
+		/// space in PowerBuilder units; it also runs when the window first shows.</summary>
+		void FireResize()
+		{
+			if (!isOpen) return;
+			int type = form.WindowState == WF.FormWindowState.Minimized ? 1 : form.WindowState == WF.FormWindowState.Maximized ? 2 : 0;
+			resize(new PBULong((uint)type), new PBInt((short)WinSupport.XUnits(workspace.ClientSize.Width)), new PBInt((short)WinSupport.YUnits(workspace.ClientSize.Height)));
 		}
 
 		internal override WF.Control Container => workspace;
@@ -173,7 +179,7 @@ namespace Sybase.PowerBuilder.Win
 			else
 			{
 				if (owner?.form != null && owner.form.Visible && menuName.Length == 0 && !(owner.form.Modal)) form.Owner = owner.form;
-				form.Show();
+				if (Visible) form.Show();
 			}
 		}
 
