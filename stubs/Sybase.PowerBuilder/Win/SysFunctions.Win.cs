@@ -212,7 +212,7 @@ namespace Sybase.PowerBuilder
 
 		/// <summary>The window handle of the object.</summary>
 		public static PBLong Handle(PBPowerObject o) =>
-			o is PBGraphicObject g && g.ctl != null ? new PBLong(g.ctl.Handle.ToInt32()) : new PBLong(0);
+			o is PBGraphicObject g && g.ctl != null ? new PBLong(unchecked((int)g.ctl.Handle.ToInt64())) : new PBLong(0);
 
 		/// <summary>Sends a Windows message; a Tab key press (WM_KEYDOWN, 9) moves the focus on.</summary>
 		public static PBLong Send(PBLong handle, PBUInt message, PBLong wparam, PBLong lparam)

@@ -163,6 +163,10 @@ namespace Sybase.PowerBuilder.Win
 				if (b.Cancel) form.CancelButton = (WF.IButtonControl)b.ctl;
 			}
 			if (center) form.StartPosition = WF.FormStartPosition.CenterScreen;
+			string icon = (string)Icon == "AppIcon!" ? PBApplication.AppIcon : (string)Icon;
+			string iconFile = PBSystemFunctions.LocalPath(icon);
+			if (!string.IsNullOrEmpty(icon) && System.IO.File.Exists(iconFile))
+				try { form.Icon = new Icon(iconFile); form.ShowIcon = true; } catch (ArgumentException) { }
 			foreach (PBGraphicObject c in children.OrderBy(c => c is PBDragObject d ? WinSupport.Int(d.TabOrder) : 0))
 				if (c is PBDragObject d && WinSupport.Int(d.TabOrder) > 0) { form.ActiveControl = c.ctl; break; }
 			OpenWindows.Add(this);
@@ -179,7 +183,7 @@ namespace Sybase.PowerBuilder.Win
 			else
 			{
 				if (owner?.form != null && owner.form.Visible && menuName.Length == 0 && !(owner.form.Modal)) form.Owner = owner.form;
-				if (Visible) form.Show();
+				if (Visible) { form.Show(); form.Refresh(); }
 			}
 		}
 
