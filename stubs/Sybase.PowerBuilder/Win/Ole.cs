@@ -46,8 +46,8 @@ namespace Sybase.PowerBuilder.Win
 		internal override WF.Control CreateWinControl()
 		{
 			var p = new PBPanel { BackColor = SystemColors.Window };
-			var address = new WF.Label { Dock = WF.DockStyle.Top, Height = 24, BackColor = SystemColors.Control, TextAlign = ContentAlignment.MiddleLeft };
-			var page = new WF.Label { Dock = WF.DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
+			var address = new WF.Label { UseMnemonic = false, Dock = WF.DockStyle.Top, Height = 24, BackColor = SystemColors.Control, TextAlign = ContentAlignment.MiddleLeft };
+			var page = new WF.Label { UseMnemonic = false, Dock = WF.DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
 			p.Controls.Add(page);
 			p.Controls.Add(address);
 			browser.Shown = url => { address.Text = url; page.Text = "Web page (browser stand-in):\n" + url; };
