@@ -1,5 +1,6 @@
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 using System;
 [PBGroup("m_design", PBGroupType.Menu, "d:\\fprint\\eprint.pbl", null)]
 public partial class c__m_design : PBMenu

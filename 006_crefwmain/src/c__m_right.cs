@@ -1,5 +1,6 @@
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [PBGroupAttribute("m_right", (PBGroupType)3, @"d:\fprint\eprint.pbl", (string)null)]
 public partial class c__m_right : PBMenu

@@ -1,5 +1,6 @@
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [PBGroup(@"w_get_appkey", PBGroupType.Window, @"d:\fprint\linktaobao.pbl")]
 [PBFieldInfoCollection(@"Width", 3529, typeof(PBInt), @"Height", 2196, typeof(PBInt), @"TitleBar", true, typeof(PBBoolean), @"Title", @"获取App Key 和 App Secret 操作步骤", typeof(PBString), @"ControlMenu", true, typeof(PBBoolean), @"BackColor", 67108864, typeof(PBLong), @"Icon", @"AppIcon!", typeof(PBString), @"ClientEdge", true, typeof(PBBoolean), @"Center", true, typeof(PBBoolean))]

@@ -1,6 +1,7 @@
 using System;
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [Sybase.PowerBuilder.PBFieldInfoCollectionAttribute(new object[] { "Width", 1371, typeof(Sybase.PowerBuilder.PBInt), "Height", 1164, typeof(Sybase.PowerBuilder.PBInt), "TitleBar", true, typeof(Sybase.PowerBuilder.PBBoolean), "Title", "修改口令", typeof(Sybase.PowerBuilder.PBString), "ControlMenu", true, typeof(Sybase.PowerBuilder.PBBoolean), "BackColor", 134217752, typeof(Sybase.PowerBuilder.PBLong), "Icon", "AppIcon!", typeof(Sybase.PowerBuilder.PBString), "Center", true, typeof(Sybase.PowerBuilder.PBBoolean) })]
 [Sybase.PowerBuilder.PBGroupAttribute("w_passwordchage", Sybase.PowerBuilder.PBGroupType.Window, @"d:\fprint\linktaobao.pbl", null)]

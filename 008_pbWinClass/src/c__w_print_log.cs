@@ -1,5 +1,6 @@
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [PBGroup("w_print_log", PBGroupType.Window, @"d:\fprint\linktaobao.pbl", null)]
 [PBFieldInfoCollection(new object[] {
