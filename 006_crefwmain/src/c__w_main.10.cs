@@ -61,10 +61,10 @@ public partial class c__w_main : PBWindow
         {
             PBLong li_rc = PBLong.DefaultValue;
 
-            // The return code of ue_kuaidi_sort is captured but ignored; the button always reports
+            // ue_kuaidi_sort returns nothing; the button always reports
             // 0. The cast assumes this button is placed directly on a c__w_main window, and would
             // fail on any other parent.
-            li_rc = ((c__w_main)this.Parent).ue_kuaidi_sort();
+            ((c__w_main)this.Parent).ue_kuaidi_sort();
             return new PBLong(0);
         }
 
