@@ -291,7 +291,7 @@ public partial class c__w_firstlogin_show : PBWindow
 		this.ole_webbrowser.SetFocus();
 		// The first_login flag is recorded as soon as navigation has been issued. It does not wait
 		// for playback or for the document to finish loading.
-		c__eprint_petterns.alter(new PBString(@"taoBao.ini"), new PBString(@"Main"), new PBString(@"first_login"), new PBString(@"true"));
+		Sybase.PowerBuilder.Win.PBSystemFunctions.SetProfileString(new PBString(@"taoBao.ini"), new PBString(@"Main"), new PBString(@"first_login"), new PBString(@"true"));
 
 		return new PBLong(0);
 	}
