@@ -1,6 +1,7 @@
 using System;
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using TaobaoAPI_BasicModule;
 
 [PBGroup("w_area_show", PBGroupType.Window, @"d:\fprint\linktaobao.pbl")]
 [PBFieldInfoCollectionAttribute(new object[] {"Width", 3099, typeof(PBInt), "Height", 1712, typeof(PBInt), "TitleBar", true, typeof(PBBoolean), "Title", "快递配送区域查询", typeof(PBString), "ControlMenu", true, typeof(PBBoolean), "BackColor", 67108864, typeof(PBLong), "Icon", "AppIcon!", typeof(PBString), "Center", true, typeof(PBBoolean)})]
