@@ -83,7 +83,7 @@ public partial class c__w_trace : PBWindow
             if((bool) (ret != (PBLong) (PBInt) 1))
             {
                 PBSystemFunctions.MessageBox((PBString) "提示", (PBString) "连接淘宝服务器失败！请检查互联网是否连通，并重试下载！");
-                return (PBInt) -1;
+                return (PBInt) (-1);
             }
         }
         response = result.resdata;
@@ -97,68 +97,68 @@ public partial class c__w_trace : PBWindow
             c__eprint.GetCurrentApplication().gnv_appservice.of_set_overlimited();
             PBSystemFunctions.MessageBox((PBString) "提示", (PBString) "淘宝API当日流量超限，请更换应用进行授权！");
             PBSystemFunctions.Open(ref c__eprint.GetCurrentApplication().w_session);
-            return (PBInt) -99;
+            return (PBInt) (-99);
         }
         else if((bool) c__gf_find_str.gf_find_str(response, (PBString) "Invalid session"))
         {
             PBSystemFunctions.MessageBox((PBString) "提示", (PBString) "未取得授权，或授权已经失效，请重新授权！");
             PBSystemFunctions.Open(ref c__eprint.GetCurrentApplication().w_session);
-            return (PBInt) -99;
+            return (PBInt) (-99);
         }
         else if((bool) c__gf_find_str.gf_find_str(response, (PBString) "isv.invalid-parameter:tid|seller_nick"))
         {
             PBSystemFunctions.MessageBox((PBString) "提示", (PBString) "无效的查询参数！");
-            return (PBInt) -1;
+            return (PBInt) (-1);
         }
         else if((bool) c__gf_find_str.gf_find_str(response, (PBString) "isv.seller-not-exist:seller_nick"))
         {
             PBSystemFunctions.MessageBox((PBString) "提示", (PBString) "该用户不存在！");
-            return (PBInt) -1;
+            return (PBInt) (-1);
         }
         else if((bool) c__gf_find_str.gf_find_str(response, (PBString) "isv.order-not-exist:trade_id"))
         {
             PBSystemFunctions.MessageBox((PBString) "提示", (PBString) "该订单不存在！");
-            return (PBInt) -1;
+            return (PBInt) (-1);
         }
         else if((bool) c__gf_find_str.gf_find_str(response, (PBString) "isv.parameters-mismatch:seller-and-order"))
         {
             PBSystemFunctions.MessageBox((PBString) "提示", (PBString) "用户与订单匹配失败！");
-            return (PBInt) -1;
+            return (PBInt) (-1);
         }
         else if((bool) c__gf_find_str.gf_find_str(response, (PBString) "isv.invalid-permission:order_not_consigned"))
         {
             PBSystemFunctions.MessageBox((PBString) "提示", (PBString) "该订单尚未发货！");
-            return (PBInt) -1;
+            return (PBInt) (-1);
         }
         else if((bool) c__gf_find_str.gf_find_str(response, (PBString) "isv.invalid-permission:order_no_mailno"))
         {
             PBSystemFunctions.MessageBox((PBString) "提示", (PBString) "该订单未指定运单号！");
-            return (PBInt) -1;
+            return (PBInt) (-1);
         }
         else if((bool) c__gf_find_str.gf_find_str(response, (PBString) "isp.data-fetch-failed"))
         {
             PBSystemFunctions.MessageBox((PBString) "提示", (PBString) "流转数据获取失败！");
-            return (PBInt) -1;
+            return (PBInt) (-1);
         }
         else if((bool) c__gf_find_str.gf_find_str(response, (PBString) "isv.order-data-error"))
         {
             PBSystemFunctions.MessageBox((PBString) "提示", (PBString) "错误的订单数据！");
-            return (PBInt) -1;
+            return (PBInt) (-1);
         }
         else if((bool) c__gf_find_str.gf_find_str(response, (PBString) "isv.company-data-error"))
         {
             PBSystemFunctions.MessageBox((PBString) "提示", (PBString) "错误的物流公司数据！");
-            return (PBInt) -1;
+            return (PBInt) (-1);
         }
         else if((bool) c__gf_find_str.gf_find_str(response, (PBString) "isv.company-not-support"))
         {
             PBSystemFunctions.MessageBox((PBString) "提示", (PBString) "物流公司不支持流转查询！");
-            return (PBInt) -1;
+            return (PBInt) (-1);
         }
         else if((bool) c__gf_find_str.gf_find_str(response, (PBString) "isv.order-no-trace"))
         {
             PBSystemFunctions.MessageBox((PBString) "提示", (PBString) "订单无流转信息！");
-            return (PBInt) -1;
+            return (PBInt) (-1);
         }
         else
         {
@@ -265,7 +265,7 @@ public partial class c__w_trace : PBWindow
             this.Width = (PBInt) 343;
             this.Height = (PBInt) 104;
             this.TabOrder = (PBInt) 60;
-            this.TextSize = (PBInt) -9;
+            this.TextSize = (PBInt) (-9);
             this.Weight = (PBInt) 400;
             this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ANSI);
             this.FontPitch = new PBFontPitchValue(PBFontPitch.Variable);
@@ -298,7 +298,7 @@ public partial class c__w_trace : PBWindow
             this.Width = (PBInt) 594;
             this.Height = (PBInt) 104;
             this.TabOrder = (PBInt) 50;
-            this.TextSize = (PBInt) -9;
+            this.TextSize = (PBInt) (-9);
             this.Weight = (PBInt) 400;
             this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ANSI);
             this.FontPitch = new PBFontPitchValue(PBFontPitch.Variable);
@@ -328,7 +328,7 @@ public partial class c__w_trace : PBWindow
             this.Y = (PBInt) 1436;
             this.Width = (PBInt) 343;
             this.Height = (PBInt) 60;
-            this.TextSize = (PBInt) -9;
+            this.TextSize = (PBInt) (-9);
             this.Weight = (PBInt) 400;
             this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ANSI);
             this.FontPitch = new PBFontPitchValue(PBFontPitch.Variable);
@@ -359,7 +359,7 @@ public partial class c__w_trace : PBWindow
             this.Width = (PBInt) 800;
             this.Height = (PBInt) 104;
             this.TabOrder = (PBInt) 40;
-            this.TextSize = (PBInt) -9;
+            this.TextSize = (PBInt) (-9);
             this.Weight = (PBInt) 400;
             this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ANSI);
             this.FontPitch = new PBFontPitchValue(PBFontPitch.Variable);
@@ -387,7 +387,7 @@ public partial class c__w_trace : PBWindow
             this.Y = (PBInt) 1308;
             this.Width = (PBInt) 343;
             this.Height = (PBInt) 60;
-            this.TextSize = (PBInt) -9;
+            this.TextSize = (PBInt) (-9);
             this.Weight = (PBInt) 400;
             this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ANSI);
             this.FontPitch = new PBFontPitchValue(PBFontPitch.Variable);
@@ -418,7 +418,7 @@ public partial class c__w_trace : PBWindow
             this.Width = (PBInt) 594;
             this.Height = (PBInt) 104;
             this.TabOrder = (PBInt) 30;
-            this.TextSize = (PBInt) -9;
+            this.TextSize = (PBInt) (-9);
             this.Weight = (PBInt) 400;
             this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ANSI);
             this.FontPitch = new PBFontPitchValue(PBFontPitch.Variable);
@@ -485,7 +485,7 @@ public partial class c__w_trace : PBWindow
             this.Y = (PBInt) 1308;
             this.Width = (PBInt) 343;
             this.Height = (PBInt) 60;
-            this.TextSize = (PBInt) -9;
+            this.TextSize = (PBInt) (-9);
             this.Weight = (PBInt) 400;
             this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ANSI);
             this.FontPitch = new PBFontPitchValue(PBFontPitch.Variable);
