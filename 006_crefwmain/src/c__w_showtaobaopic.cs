@@ -8,8 +8,8 @@ using PBWinFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 /// <summary>
 /// Shows the picture of the item of one order. w_main opens it with the order id in StringParm:
 /// the purchase order id (all_fenxiao_id) from the right-click menu, tid from the double-click.
-/// The item id comes from the order, the picture address from the item's product, and the
-/// picture itself is fetched by w_main.of_get_pictemppath.
+/// The picture address comes from the order's line, and the picture itself is fetched by
+/// w_main.of_get_pictemppath.
 /// </summary>
 [PBGroup("w_showtaobaopic", PBGroupType.Window, @"d:\fprint\linktaobao.pbl", null)]
 [PBFieldInfoCollection(
@@ -127,37 +127,22 @@ public partial class c__w_showtaobaopic : PBWindow
 	{
 		PBString ls_tid = PBString.DefaultValue;
 		PBString ls_data = PBString.DefaultValue;
-		PBString ls_item_id = PBString.DefaultValue;
 		PBString ls_pic = PBString.DefaultValue;
 		PBBlob lb_pic = PBBlob.DefaultValue;
 		ls_tid = c__eprint.GetCurrentApplication().message.StringParm;
-		// The order's first line names the item.
+		// The order's first line names the item: its title and the address of its picture.
 		ls_data = of_api_get(new PBString("&format=xml&method=taobao.fenxiao.orders.get"), new PBString("&purchase_order_id=") + ls_tid);
-		ls_item_id = of_get_tag(ls_data, new PBString("item_id"));
-		if (ls_item_id == new PBString(""))
+		if (ls_data == new PBString(""))
 		{
-			if (ls_data != new PBString(""))
-			{
-				PBWinFunctions.MessageBox(new PBString("提示"), new PBString("未找到该订单的宝贝！"));
-			}
 			return new PBLong(0);
 		}
-		// pictures lists the product's pictures separated by ","; the first one is shown.
-		ls_data = of_api_get(new PBString("&fields=pid,name,pictures&format=xml&item_ids=") + ls_item_id + new PBString("&method=taobao.fenxiao.products.get"), new PBString(""));
-		ls_pic = of_get_tag(ls_data, new PBString("pictures"));
-		if (PBSystemFunctions.Pos(ls_pic, new PBString(",")) > new PBInt(0))
-		{
-			ls_pic = PBSystemFunctions.Left(ls_pic, PBSystemFunctions.Pos(ls_pic, new PBString(",")) - new PBInt(1));
-		}
+		ls_pic = of_get_tag(ls_data, new PBString("pic_path"));
 		if (ls_pic == new PBString(""))
 		{
-			if (ls_data != new PBString(""))
-			{
-				PBWinFunctions.MessageBox(new PBString("提示"), new PBString("该宝贝没有图片！"));
-			}
+			PBWinFunctions.MessageBox(new PBString("提示"), new PBString("该订单的宝贝没有图片！"));
 			return new PBLong(0);
 		}
-		this.Title = this.Title + new PBString("：") + of_get_tag(ls_data, new PBString("name"));
+		this.Title = this.Title + new PBString("：") + of_get_tag(ls_data, new PBString("title"));
 		lb_pic.AssignFrom(c__eprint.GetCurrentApplication().w_main.of_get_pictemppath(ls_pic));
 		if (PBSystemFunctions.IsNull(lb_pic))
 		{
