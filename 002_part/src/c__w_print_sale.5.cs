@@ -1,5 +1,6 @@
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [Sybase.PowerBuilder.PBGroup("w_print_sale", (PBGroupType)1, "d:\\fprint\\print.pbl", null)]
 [Sybase.PowerBuilder.PBFieldInfoCollection("Width", 4073, typeof(Sybase.PowerBuilder.PBInt),"Height", 2196, typeof(Sybase.PowerBuilder.PBInt),"TitleBar", true, typeof(Sybase.PowerBuilder.PBBoolean),"Title", "送货单打印", typeof(Sybase.PowerBuilder.PBString),"ControlMenu", true, typeof(Sybase.PowerBuilder.PBBoolean),"MinBox", true, typeof(Sybase.PowerBuilder.PBBoolean),"MaxBox", true, typeof(Sybase.PowerBuilder.PBBoolean),"Resizable", true, typeof(Sybase.PowerBuilder.PBBoolean),"BackColor", 67108864, typeof(Sybase.PowerBuilder.PBLong),"Icon", "AppIcon!", typeof(Sybase.PowerBuilder.PBString),"Center", true, typeof(Sybase.PowerBuilder.PBBoolean))]

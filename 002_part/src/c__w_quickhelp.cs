@@ -1,5 +1,6 @@
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 using System;
 [PBGroup("w_quickhelp", PBGroupType.Window, @"d:\fprint\print.pbl", null)]
 [PBFieldInfoCollection(new object[]{"Width",2368,typeof(PBInt),"Height",1716,typeof(PBInt),"TitleBar",true,typeof(PBBoolean),"BackColor",67108864,typeof(PBLong),"Icon","AppIcon!",typeof(PBString),"Center",true,typeof(PBBoolean)})]

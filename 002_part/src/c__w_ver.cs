@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 using Sybase.Serialization;
 
 

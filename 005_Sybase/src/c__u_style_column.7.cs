@@ -1,5 +1,6 @@
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 using PBDataStore = Sybase.PowerBuilder.Win.PBDataStore;
 
 public partial class c__u_style_column : PBUserObject

@@ -1,5 +1,6 @@
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [PBGroup("w_line_change", PBGroupType.Window, @"d:\fprint\reportdesign.pbl")]
 [PBFieldInfoCollection("Width", 2560, typeof(PBInt), "Height", 556, typeof(PBInt), "TitleBar", true, typeof(PBBoolean), "Title", "直线编辑", typeof(PBString), "ControlMenu", true, typeof(PBBoolean), "Resizable", true, typeof(PBBoolean), "BackColor", 67108864, typeof(PBLong), "Icon", "AppIcon!", typeof(PBString), "Center", true, typeof(PBBoolean))]

@@ -1,6 +1,7 @@
 using System;
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [PBFieldInfoCollection("Width", 2866, typeof(PBInt), "Height", 548, typeof(PBInt), "TitleBar", true, typeof(PBBoolean), "Title", "标签编辑", typeof(PBString), "ControlMenu", true, typeof(PBBoolean), "BackColor", 67108864, typeof(PBLong), "Icon", "AppIcon!", typeof(PBString), "Center", true, typeof(PBBoolean))]
 [PBGroup("w_text_change", PBGroupType.PBWINDOW_TYPE, @"d:\fprint\reportdesign.pbl")]

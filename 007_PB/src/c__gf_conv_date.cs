@@ -1,6 +1,7 @@
 using System;
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [PBGroupAttribute("gf_conv_date", PBGroupType.Function, @"d:\fprint\public.pbl")]
 public class c__gf_conv_date : PBFunction_Object

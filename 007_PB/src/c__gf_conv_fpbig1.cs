@@ -1,6 +1,7 @@
 using System;
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 /// <summary>
 /// Same column layout as gf_conv_fpbig but with wider spacing and a fixed padding limit of 8.

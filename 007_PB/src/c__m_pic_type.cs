@@ -1,5 +1,6 @@
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 
 [PBGroup("m_pic_type", PBGroupType.Menu, "d:\\fprint\\public.pbl", null)]

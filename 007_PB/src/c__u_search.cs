@@ -1,5 +1,6 @@
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 /// <summary>
 /// Search list that d_dw_ancestor hosts on its parent window while a look-up is open: Enter takes

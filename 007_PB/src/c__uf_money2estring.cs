@@ -1,6 +1,7 @@
 using System;
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [PBGroupAttribute("uf_money2estring", PBGroupType.Function, @"d:\fprint\public.pbl", null)]
 public class c__uf_money2estring : PBFunction_Object

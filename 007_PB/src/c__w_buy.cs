@@ -1,5 +1,6 @@
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [PBGroup("w_buy", PBGroupType.Window, @"d:\fprint\public.pbl", null)]
 [PBFieldInfoCollection("Width", 2299, typeof(PBInt), "Height", 1088, typeof(PBInt), "TitleBar", true, typeof(PBBoolean), "Title", "如何购买", typeof(PBString), "Resizable", true, typeof(PBBoolean), "BackColor", 67108864, typeof(PBLong), "Icon", "AppIcon!", typeof(PBString), "Center", true, typeof(PBBoolean))]

@@ -1,5 +1,6 @@
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 [PBFieldInfoCollection("Width", 1431, typeof(PBInt), "Height", 1616, typeof(PBInt), "TitleBar", true, typeof(PBBoolean), "Title", "插入打印项", typeof(PBString), "ControlMenu", true, typeof(PBBoolean), "MinBox", true, typeof(PBBoolean), "BackColor", 67108864, typeof(PBLong), "Icon", "AppIcon!", typeof(PBString), "Center", true, typeof(PBBoolean))]
 [PBGroup("w_compute_create", PBGroupType.Window, "d:\\fprint\\public.pbl", null)]
 public partial class c__w_compute_create : PBWindow {

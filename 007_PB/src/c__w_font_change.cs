@@ -1,6 +1,7 @@
 using System;
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [PBGroupAttribute("w_font_change", PBGroupType.WINDOW, @"d:\fprint\public.pbl", null)]
 [PBFieldInfoCollectionAttribute(new object[]{"Width", 2898, typeof(PBInt), "Height", 548, typeof(PBInt), "TitleBar", true, typeof(PBBoolean), "Title", "文本编辑", typeof(PBString), "ControlMenu", true, typeof(PBBoolean), "BackColor", 67108864, typeof(PBLong), "Icon", "AppIcon!", typeof(PBString), "Center", true, typeof(PBBoolean)})]

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [PBGroup("w_graph_change", PBGroupType.PBWindow, "d:\\fprint\\public.pbl")]
 [PBFieldInfoCollection(new object[] { "Width", 2560, typeof(PBInt), "Height", 624, typeof(PBInt), "TitleBar", true, typeof(PBBoolean), "Title", "图形编辑", typeof(PBString), "ControlMenu", true, typeof(PBBoolean), "Resizable", true, typeof(PBBoolean), "BackColor", 67108864, typeof(PBLong), "Icon", "AppIcon!", typeof(PBString), "Center", true, typeof(PBBoolean) })]

@@ -1,4 +1,5 @@
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 using Sybase.PowerBuilder;
 
 

@@ -1,5 +1,6 @@
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [PBGroup("w_pleasewait_time", PBGroupType.Window, @"d:\fprint\public.pbl")]
 [PBFieldInfoCollection(new object[]{"Width", 1710, typeof(PBInt), "Height", 176, typeof(PBInt), "BackColor", 67108864, typeof(PBLong), "Icon", "AppIcon!", typeof(PBString), "Center", true, typeof(PBBoolean)})]

@@ -1,6 +1,7 @@
 using System;
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [PBGroup("gf_find_str", PBGroupType.Function, "d:\\fprint\\public.pbl", null)]
 public class c__gf_find_str : PBFunction_Object

@@ -1,5 +1,6 @@
   using Sybase.PowerBuilder;
   using Sybase.PowerBuilder.Win;
+  using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
   [PBGroup("w_pay", PBGroupType.Window, "d:\\fprint\\public.pbl", null)]
   [PBFieldInfoCollection(new object[] {"Width", 1838, typeof(PBInt),
