@@ -60,7 +60,7 @@ using PBSession = Sybase.PowerBuilder.Win.PBSession;
                         ((c__u_style_column)this.Parent.Parent.Parent).t.p3.ddlb_fieldname.Reset(  );
                         // Only a predata row found by exact name fills the field list. Otherwise
                         // the list stays reset, yet DWGETPREDATA is still sent below.
-                        if (PBBoolean.op_True((PBBoolean)(ll_find > 0))) {
+                        if ((bool)((PBBoolean)(ll_find > 0))) {
                             rs_dataobject = PBSystemFunctions.Trim((eds_predata.GetItemString(ll_find, "dataobject")));
                             ((c__u_style_column)this.Parent.Parent.Parent).dw_predata.DataObject = rs_dataobject;
                             ((c__u_style_column)this.Parent.Parent.Parent).dw_predata.constructor(  );
@@ -70,7 +70,7 @@ using PBSession = Sybase.PowerBuilder.Win.PBSession;
                             // The loop starts at 1 because DataWindow column positions are
                             // 1-based.
                             ll_i = (PBLong)(1);
-                            for(;PBBoolean.op_True((PBBoolean)(ll_i <= ll_columncount));ll_i += 1) {
+                            for(;(bool)((PBBoolean)(ll_i <= ll_columncount));ll_i += 1) {
                                 // "#n.name" addresses a column by its 1-based position, e.g.
                                 // "#3.name" for the third column.
                                 ls_coltype = ((c__u_style_column)this.Parent.Parent.Parent).dw_predata.Describe(new PBString("#") + PBSystemFunctions.String((PBAny)ll_i) + new PBString(".name"));
@@ -83,23 +83,23 @@ using PBSession = Sybase.PowerBuilder.Win.PBSession;
                                 PBBoolean ls_bool = (PBBoolean)(ls_substr == new PBString("NUM"));
                                 // The DEC test runs only when the NUM test failed. Either match
                                 // gives the numeric label.
-                                if (!PBBoolean.op_True(ls_bool)) {
+                                if (!(bool)(ls_bool)) {
                                     ls_bool = (PBBoolean)(ls_bool | ls_substr == new PBString("DEC"));
                                 }
 
-                                if (PBBoolean.op_True(ls_bool)) {
+                                if ((bool)(ls_bool)) {
                                     // Each label is two characters long. c__ddlb_select reads the
                                     // type back with Right(text, 2) from the "name;label" item
                                     // built below. A label of any other length would break that
                                     // comparison.
                                     ls_coltype_type = new PBString("数值");
                                 } else {
-                                    if (PBBoolean.op_True(ls_substr == new PBString("CHA"))) {
+                                    if ((bool)(ls_substr == new PBString("CHA"))) {
                                         ls_coltype_type = new PBString("文本");
                                     } else {
                                         // A type matching none of the prefixes, such as "long",
                                         // keeps its raw coltype string as the label.
-                                        if (PBBoolean.op_True(ls_substr == new PBString("DAT"))) {
+                                        if ((bool)(ls_substr == new PBString("DAT"))) {
                                             ls_coltype_type = new PBString("日期");
                                         }
                                     }
@@ -403,7 +403,7 @@ using PBSession = Sybase.PowerBuilder.Win.PBSession;
                         // The last two characters of the chosen item must equal the column type
                         // shown on p3. On a mismatch only the warning box appears, EDITSELECT is
                         // not sent, and the new text stays selected in the list.
-                        if (PBBoolean.op_True((PBBoolean)(ls_type != ((c__u_style_column)this.Parent.Parent.Parent).t.p3.sle_coltype.Text))) {
+                        if ((bool)((PBBoolean)(ls_type != ((c__u_style_column)this.Parent.Parent.Parent).t.p3.sle_coltype.Text))) {
                             Sybase.PowerBuilder.Win.PBSystemFunctions.MessageBox(new PBString("提示"), new PBString("请选择") + ((c__u_style_column)this.Parent.Parent.Parent).t.p3.sle_coltype.Text + new PBString("型字段!"));
                         } else {
                             ((c__u_style_column)this.Parent.Parent.Parent).t.ue_exec_parent(new PBString("EDITSELECT"));

@@ -627,7 +627,7 @@ public partial class c__w_column_change : Sybase.PowerBuilder.Win.PBWindow
 		Sybase.PowerBuilder.PBString ls_coltype = PBSystemFunctions.Left(PBSystemFunctions.Upper(((PBDataWindow) idw_1).Describe(is_controlname + 
 		    new Sybase.PowerBuilder.PBString(".coltype"))), new Sybase.PowerBuilder.PBLong(3));
 		PBBoolean test_2 = ls_coltype == new Sybase.PowerBuilder.PBString("DEC");
-		if (!PBBoolean.op_True(test_2))
+		if (!(bool)(test_2))
 		{
 			test_2 = test_2 | ls_coltype == new Sybase.PowerBuilder.PBString("NUM");
 		}

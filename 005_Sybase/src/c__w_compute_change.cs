@@ -125,7 +125,7 @@ public class c__w_compute_change : PBWindow
 		PBBoolean temp1=(ls_type==new PBString("DEC"));
 		// This is the short-circuit form of an OR. The NUM test runs only when the DEC test did
 		// not already yield true.
-		if (!PBBoolean.op_True(temp1))
+		if (!(bool)(temp1))
 		{
 			temp1=temp1|(ls_type==new PBString("NUM"));
 		}

@@ -59,17 +59,17 @@ public partial class c__w_calendar : Sybase.PowerBuilder.Win.PBWindow
     PBInt pbInt6 = PBSystemFunctions.Integer((PBAny) as_month);
     PBInt pbInt7 = pbInt6;
     PBBoolean pbBoolean1 = pbInt7 == new PBInt(1);
-    if (!PBBoolean.op_True(pbBoolean1))
+    if (!(bool)(pbBoolean1))
       pbBoolean1 = pbBoolean1 | pbInt7 == new PBInt(3);
-    if (!PBBoolean.op_True(pbBoolean1))
+    if (!(bool)(pbBoolean1))
       pbBoolean1 = pbBoolean1 | pbInt7 == new PBInt(5);
-    if (!PBBoolean.op_True(pbBoolean1))
+    if (!(bool)(pbBoolean1))
       pbBoolean1 = pbBoolean1 | pbInt7 == new PBInt(7);
-    if (!PBBoolean.op_True(pbBoolean1))
+    if (!(bool)(pbBoolean1))
       pbBoolean1 = pbBoolean1 | pbInt7 == new PBInt(8);
-    if (!PBBoolean.op_True(pbBoolean1))
+    if (!(bool)(pbBoolean1))
       pbBoolean1 = pbBoolean1 | pbInt7 == new PBInt(10);
-    if (!PBBoolean.op_True(pbBoolean1))
+    if (!(bool)(pbBoolean1))
       pbBoolean1 = pbBoolean1 | pbInt7 == new PBInt(12);
     // A month outside 1..12 matches no branch, so pbInt3 keeps its default and the fill loop
     // writes no days.
@@ -78,11 +78,11 @@ public partial class c__w_calendar : Sybase.PowerBuilder.Win.PBWindow
     else
     {
       PBBoolean pbBoolean2 = pbInt7 == new PBInt(4);
-      if (!PBBoolean.op_True(pbBoolean2))
+      if (!(bool)(pbBoolean2))
         pbBoolean2 = pbBoolean2 | pbInt7 == new PBInt(6);
-      if (!PBBoolean.op_True(pbBoolean2))
+      if (!(bool)(pbBoolean2))
         pbBoolean2 = pbBoolean2 | pbInt7 == new PBInt(9);
-      if (!PBBoolean.op_True(pbBoolean2))
+      if (!(bool)(pbBoolean2))
         pbBoolean2 = pbBoolean2 | pbInt7 == new PBInt(11);
       if ((bool) pbBoolean2)
         pbInt3 = new PBInt(30);

@@ -122,13 +122,13 @@ public class c__w_font_change : PBWindow {
             ll_row = idw_1.GetRow();
             PBString fvar_34 = PBSystemFunctions.Left(PBSystemFunctions.Upper(idw_1.Describe(is_controlname+new PBString(".coltype"))), (PBLong)new PBInt(3));
             PBBoolean fvar_35 = fvar_34==new PBString("DEC");
-            if(!PBBoolean.op_True(fvar_35)) {
+            if(!(bool)(fvar_35)) {
                 fvar_35 = fvar_35 | (fvar_34==new PBString("INT"));
             }
-            if(!PBBoolean.op_True(fvar_35)) {
+            if(!(bool)(fvar_35)) {
                 fvar_35 = fvar_35 | (fvar_34==new PBString("LON"));
             }
-            if(!PBBoolean.op_True(fvar_35)) {
+            if(!(bool)(fvar_35)) {
                 fvar_35 = fvar_35 | (fvar_34==new PBString("NUM"));
             }
             if((bool)fvar_35) {
@@ -138,7 +138,7 @@ public class c__w_font_change : PBWindow {
             }
             else {
                 PBBoolean fvar_36 = fvar_34==new PBString("DAT");
-                if(!PBBoolean.op_True(fvar_36)) {
+                if(!(bool)(fvar_36)) {
                     fvar_36 = fvar_36 | (fvar_34==new PBString("TIM"));
                 }
                 if((bool)fvar_36) {
@@ -271,13 +271,13 @@ public class c__w_font_change : PBWindow {
                 // All four alignment buttons share one Modify, because the chosen value is already
                 // in io_style.alignment.
                 PBBoolean fvar_53 = fvar_52==new PBString("LEFT");
-                if(!PBBoolean.op_True(fvar_53)) {
+                if(!(bool)(fvar_53)) {
                     fvar_53 = fvar_53 | (fvar_52==new PBString("CENTER"));
                 }
-                if(!PBBoolean.op_True(fvar_53)) {
+                if(!(bool)(fvar_53)) {
                     fvar_53 = fvar_53 | (fvar_52==new PBString("RIGHT"));
                 }
-                if(!PBBoolean.op_True(fvar_53)) {
+                if(!(bool)(fvar_53)) {
                     fvar_53 = fvar_53 | (fvar_52==new PBString("JUSTIFY"));
                 }
                 if((bool)fvar_53) {
