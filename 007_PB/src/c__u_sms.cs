@@ -175,7 +175,7 @@ public class c__u_sms : PBNonVisualObject
 	{
 		_ = PBLong.DefaultValue;
 		inv_soapconn = (c__soapconnection)CreateInstance(typeof(c__soapconnection));
-		if(System.Convert.ToInt64(inv_soapconn.createinstance<c__sendsmsproxyservice1soap>(ref inv_appservice, "sendsmsproxyservice1soap", is_urlpath))!= System.Convert.ToInt64(0))
+		if(System.Convert.ToInt64(inv_soapconn.createinstance_Sybase_PowerBuilder_PBPowerObject<c__sendsmsproxyservice1soap>(ref inv_appservice, "sendsmsproxyservice1soap", is_urlpath))!= System.Convert.ToInt64(0))
 		{
 			 ((IPBSession)Sybase.PowerBuilder.Win.PBSession.CurrentSession).DestroyObject(inv_appservice);
 		}
