@@ -2,4 +2,3 @@
 // into the program.
 public partial class c__w_showtaobaopic : Sybase.PowerBuilder.Win.PBWindow { }
 public partial class c__u_printer : Sybase.PowerBuilder.PBNonVisualObject { }
-public partial class c__object_style : Sybase.PowerBuilder.PBStructure { }
