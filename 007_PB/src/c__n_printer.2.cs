@@ -10,12 +10,12 @@ public partial class c__n_printer : PBNonVisualObject {
 	/// </summary>
 	[PBFunction("copymem", new string[] {"ref blob", "ref str_devmode", "ulong"}, PBModifier.Public, PBFunctionType.External, "kernel32")]
 	public virtual PBULong copymem_c__n_printer_c__str_devmode<T1>(ref PBBlob src, ref T1 dest, PBULong length)
-		where T1: c__n_printer.c__str_devmode {
+		where T1: c__str_devmode {
 		try {
 			byte[] __i0 = src;
 			// The ANSI struct form is what the native call marshals; the cast converts to it and
 			// the cast back on return carries any copied bytes into the caller's structure.
-			c__n_printer.c__str_devmode_ansi __i1 = (c__n_printer.c__str_devmode_ansi) dest;
+			c__str_devmode_ansi __i1 = (c__str_devmode_ansi) dest;
 			uint __i2 = length;
 			uint __result__ = __PBExternal_copymem_c__n_printer_c__str_devmode(__i0, ref __i1, __i2);
 			// The blob is copied back even though it is only the source, so a ref blob argument
@@ -39,12 +39,12 @@ public partial class c__n_printer : PBNonVisualObject {
 	/// </summary>
 	[PBFunction("copymem", new string[] {"ulong", "ref str_devmode", "ulong"}, PBModifier.Public, PBFunctionType.External, "kernel32")]
 	public virtual PBULong copymem_c__n_printer_c__str_devmode<T1>(PBULong src, ref T1 dest, PBULong length)
-		where T1: c__n_printer.c__str_devmode {
+		where T1: c__str_devmode {
 		try {
 			uint __i0 = src;
 			// Here the source is a raw address held in a ulong, so the caller must pass a pointer
 			// that is valid for length bytes, for example one from globallock.
-			c__n_printer.c__str_devmode_ansi __i1 = (c__n_printer.c__str_devmode_ansi) dest;
+			c__str_devmode_ansi __i1 = (c__str_devmode_ansi) dest;
 			uint __i2 = length;
 			uint __result__ = __PBExternal_copymem_c__n_printer_c__str_devmode(__i0, ref __i1, __i2);
 			dest = (T1) __i1;
@@ -87,13 +87,13 @@ public partial class c__n_printer : PBNonVisualObject {
 	/// </summary>
 	[PBFunction("documentproperties", new string[] {"ulong", "ulong", "string", "ulong", "ref str_devmode", "ulong"}, PBModifier.Public, PBFunctionType.External, "winspool.drv")]
 	public virtual PBLong documentproperties_c__n_printer_c__str_devmode<T4>(PBULong hwnd, PBULong hprinter, PBString @null, PBULong null_1, ref T4 pdevmodeinput, PBULong fmode)
-		where T4: c__n_printer.c__str_devmode {
+		where T4: c__str_devmode {
 		try {
 			uint __i0 = hwnd;
 			uint __i1 = hprinter;
 			string __i2 = @null;
 			uint __i3 = null_1;
-			c__n_printer.c__str_devmode_ansi __i4 = (c__n_printer.c__str_devmode_ansi) pdevmodeinput;
+			c__str_devmode_ansi __i4 = (c__str_devmode_ansi) pdevmodeinput;
 			uint __i5 = fmode;
 			int __result__ = __PBExternal_documentproperties_c__n_printer_c__str_devmode(__i0, __i1, __i2, __i3, ref __i4, __i5);
 			pdevmodeinput = (T4) __i4;
@@ -315,9 +315,9 @@ public partial class c__n_printer : PBNonVisualObject {
 	/// </summary>
 	[PBFunction("printdlg", new string[] {"ref str_printdlg"}, PBModifier.Public, PBFunctionType.External, "comdlg32")]
 	public virtual PBLong printdlg_c__n_printer_c__str_printdlg<T0>(ref T0 printdlg)
-		where T0: c__n_printer.c__str_printdlg {
+		where T0: c__str_printdlg {
 		try {
-			c__n_printer.c__str_printdlg_ansi __i0 = (c__n_printer.c__str_printdlg_ansi) printdlg;
+			c__str_printdlg_ansi __i0 = (c__str_printdlg_ansi) printdlg;
 			int __result__ = __PBExternal_printdlg_c__n_printer_c__str_printdlg(ref __i0);
 			printdlg = (T0) __i0;
 			return (PBLong) __result__;
@@ -335,9 +335,9 @@ public partial class c__n_printer : PBNonVisualObject {
 	/// </summary>
 	[PBFunction("copymem", new string[] {"ref str_devnames", "ulong", "ulong"}, PBModifier.Public, PBFunctionType.External, "kernel32")]
 	public virtual PBULong copymem_c__n_printer_c__str_devnames<T0>(ref T0 dest, PBULong src, PBULong length)
-		where T0: c__n_printer.c__str_devnames {
+		where T0: c__str_devnames {
 		try {
-			c__n_printer.c__str_devnames_ansi __i0 = (c__n_printer.c__str_devnames_ansi) dest;
+			c__str_devnames_ansi __i0 = (c__str_devnames_ansi) dest;
 			uint __i1 = src;
 			uint __i2 = length;
 			uint __result__ = __PBExternal_copymem_c__n_printer_c__str_devnames(ref __i0, __i1, __i2);
@@ -378,9 +378,9 @@ public partial class c__n_printer : PBNonVisualObject {
 	/// </summary>
 	[PBFunction("pagesetupdlg", new string[] {"ref str_pagesetupdlg"}, PBModifier.Public, PBFunctionType.External, "comdlg32")]
 	public virtual PBBoolean pagesetupdlg_c__n_printer_c__str_pagesetupdlg<T0>(ref T0 ll)
-		where T0: c__n_printer.c__str_pagesetupdlg {
+		where T0: c__str_pagesetupdlg {
 		try {
-			c__n_printer.c__str_pagesetupdlg_ansi __i0 = (c__n_printer.c__str_pagesetupdlg_ansi) ll;
+			c__str_pagesetupdlg_ansi __i0 = (c__str_pagesetupdlg_ansi) ll;
 			short __result__ = __PBExternal_pagesetupdlg_c__n_printer_c__str_pagesetupdlg(ref __i0);
 			ll = (T0) __i0;
 			return __result__ == 0 ? PBBoolean.False : PBBoolean.True;

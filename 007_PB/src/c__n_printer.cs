@@ -17,20 +17,20 @@ public partial class c__n_printer : Sybase.PowerBuilder.PBNonVisualObject {
     /// checks it.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("kernel32", CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "RtlMoveMemory")]
-    public static extern uint __PBExternal_copymem_c__n_printer_c__str_printer_info_1(ref c__n_printer.c__str_printer_info_1_ansi dest, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] byte[] source, uint length);
+    public static extern uint __PBExternal_copymem_c__n_printer_c__str_printer_info_1(ref c__str_printer_info_1_ansi dest, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] byte[] source, uint length);
 
     /// <summary>
     /// Reads a PRINTER_INFO_2 record out of a blob, such as one filled by GetPrinter at level 2.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("kernel32", CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "RtlMoveMemory")]
-    public static extern uint __PBExternal_copymem_c__n_printer_c__str_printer_info_2(ref c__n_printer.c__str_printer_info_2_ansi dest, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] byte[] source, uint length);
+    public static extern uint __PBExternal_copymem_c__n_printer_c__str_printer_info_2(ref c__str_printer_info_2_ansi dest, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] byte[] source, uint length);
 
     /// <summary>
     /// Same entry point with the parameters swapped, so the structure is written into the blob, for
     /// example before passing the blob to SetPrinter.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("kernel32", CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "RtlMoveMemory")]
-    public static extern uint __PBExternal_copymem_c__n_printer_c__str_printer_info_2([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] byte[] source, ref c__n_printer.c__str_printer_info_2_ansi dest, uint length);
+    public static extern uint __PBExternal_copymem_c__n_printer_c__str_printer_info_2([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] byte[] source, ref c__str_printer_info_2_ansi dest, uint length);
 
     /// <summary>
     /// Variant taking a plain number for the defaults pointer. Passing 0 opens the printer with no
@@ -44,7 +44,7 @@ public partial class c__n_printer : Sybase.PowerBuilder.PBNonVisualObject {
     /// requested access and data type.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("winspool.drv", CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "OpenPrinterA")]
-    public static extern short __PBExternal_openprinter_c__n_printer_c__str_printer_defaults(string printername, ref uint hprinter, ref c__n_printer.c__str_printer_defaults_ansi @null);
+    public static extern short __PBExternal_openprinter_c__n_printer_c__str_printer_defaults(string printername, ref uint hprinter, ref c__str_printer_defaults_ansi @null);
 
     /// <summary>
     /// Every handle returned by either OpenPrinter overload has to come back here once it is no
@@ -75,24 +75,24 @@ public partial class c__n_printer : Sybase.PowerBuilder.PBNonVisualObject {
     public static extern short __PBExternal_printerproperties(uint hwnd, uint hprinter);
 
     [System.Runtime.InteropServices.DllImport("kernel32", CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "RtlMoveMemory")]
-    public static extern uint __PBExternal_copymem_c__n_printer_c__str_devmode(ref c__n_printer.c__str_devmode_ansi dest, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] byte[] src, uint length);
+    public static extern uint __PBExternal_copymem_c__n_printer_c__str_devmode(ref c__str_devmode_ansi dest, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] byte[] src, uint length);
 
     /// <summary>
     /// Here the source is a raw address held in a number, such as a pointer from GlobalLock. It
     /// must stay valid for the whole length.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("kernel32", CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "RtlMoveMemory")]
-    public static extern uint __PBExternal_copymem_c__n_printer_c__str_devmode(ref c__n_printer.c__str_devmode_ansi dest, uint src, uint length);
+    public static extern uint __PBExternal_copymem_c__n_printer_c__str_devmode(ref c__str_devmode_ansi dest, uint src, uint length);
 
     [System.Runtime.InteropServices.DllImport("kernel32", CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "RtlMoveMemory")]
-    public static extern uint __PBExternal_copymem_c__n_printer_c__str_devmode([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] byte[] src, ref c__n_printer.c__str_devmode_ansi dest, uint length);
+    public static extern uint __PBExternal_copymem_c__n_printer_c__str_devmode([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] byte[] src, ref c__str_devmode_ansi dest, uint length);
 
     /// <summary>
     /// Reverse of the raw-address copy: the structure's bytes are written to the address, which
     /// must have room for length bytes.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("kernel32", CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "RtlMoveMemory")]
-    public static extern uint __PBExternal_copymem_c__n_printer_c__str_devmode(uint src, ref c__n_printer.c__str_devmode_ansi dest, uint length);
+    public static extern uint __PBExternal_copymem_c__n_printer_c__str_devmode(uint src, ref c__str_devmode_ansi dest, uint length);
 
     /// <summary>
     /// The fmode flags decide whether the call reports the DEVMODE size, fills the output buffer,
@@ -102,7 +102,7 @@ public partial class c__n_printer : Sybase.PowerBuilder.PBNonVisualObject {
     public static extern int __PBExternal_documentproperties(uint hwnd, uint hprinter, string @null, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] byte[] devmodeoutput, int null_1, uint fmode);
 
     [System.Runtime.InteropServices.DllImport("winspool.drv", CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "DocumentPropertiesA")]
-    public static extern int __PBExternal_documentproperties_c__n_printer_c__str_devmode(uint hwnd, uint hprinter, string @null, uint null_1, ref c__n_printer.c__str_devmode_ansi pdevmodeinput, uint fmode);
+    public static extern int __PBExternal_documentproperties_c__n_printer_c__str_devmode(uint hwnd, uint hprinter, string @null, uint null_1, ref c__str_devmode_ansi pdevmodeinput, uint fmode);
 
     [System.Runtime.InteropServices.DllImport("winspool.drv", CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "DocumentPropertiesA")]
     public static extern int __PBExternal_documentproperties(uint hwnd, uint hprinter, string @null, uint null_1, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] byte[] pdevmodeinput, uint fmode);
@@ -146,14 +146,14 @@ public partial class c__n_printer : Sybase.PowerBuilder.PBNonVisualObject {
     public static extern uint __PBExternal_globalsize(uint hem);
 
     [System.Runtime.InteropServices.DllImport("comdlg32", CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "PrintDlgA")]
-    public static extern int __PBExternal_printdlg_c__n_printer_c__str_printdlg(ref c__n_printer.c__str_printdlg_ansi printdlg);
+    public static extern int __PBExternal_printdlg_c__n_printer_c__str_printdlg(ref c__str_printdlg_ansi printdlg);
 
     /// <summary>
     /// The source is a locked DEVNAMES block address. The structure receives only the offset
     /// header, not the strings that follow it.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("kernel32", CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "RtlMoveMemory")]
-    public static extern uint __PBExternal_copymem_c__n_printer_c__str_devnames(ref c__n_printer.c__str_devnames_ansi dest, uint src, uint length);
+    public static extern uint __PBExternal_copymem_c__n_printer_c__str_devnames(ref c__str_devnames_ansi dest, uint src, uint length);
 
     [System.Runtime.InteropServices.DllImport("kernel32", CharSet = System.Runtime.InteropServices.CharSet.Unicode, EntryPoint = "RtlMoveMemory")]
     public static extern uint __PBExternal_copymem([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] byte[] dest, uint src, uint length);
@@ -163,7 +163,7 @@ public partial class c__n_printer : Sybase.PowerBuilder.PBNonVisualObject {
     /// back in it.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("comdlg32", CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "PageSetupDlgA")]
-    public static extern short __PBExternal_pagesetupdlg_c__n_printer_c__str_pagesetupdlg(ref c__n_printer.c__str_pagesetupdlg_ansi ll);
+    public static extern short __PBExternal_pagesetupdlg_c__n_printer_c__str_pagesetupdlg(ref c__str_pagesetupdlg_ansi ll);
 
     // ***** Windows API Functions and Methods *****
 
@@ -207,19 +207,19 @@ public partial class c__n_printer : Sybase.PowerBuilder.PBNonVisualObject {
     }
 
     [PBFunctionAttribute("copymem", new string[] {"ref str_printer_info_1", "ref blob", "ulong"}, Sybase.PowerBuilder.PBModifier.None, PBFunctionType.External, "kernel32")]
-    public virtual PBULong copymem_c__n_printer_c__str_printer_info_1<T0>(ref T0 dest, ref PBBlob source, PBULong length) where T0 : c__n_printer.c__str_printer_info_1 {
+    public virtual PBULong copymem_c__n_printer_c__str_printer_info_1<T0>(ref T0 dest, ref PBBlob source, PBULong length) where T0 : c__str_printer_info_1 {
         // The structure is converted to its ANSI marshalling form. The native call writes into
         // that copy, not into dest.
         try {
             // Prepare the arguments to the DLL or COM call.
-            c__n_printer.c__str_printer_info_1_ansi dest_cs = (c__n_printer.c__str_printer_info_1_ansi)(c__n_printer.c__str_printer_info_1)dest;
+            c__str_printer_info_1_ansi dest_cs = (c__str_printer_info_1_ansi)(c__str_printer_info_1)dest;
             byte[] source_cs = (byte[])source;
             uint length_cs = (uint)length;
 
             // Execute the DLL or COM call.
             uint __pbdt__pbresult = __PBExternal_copymem_c__n_printer_c__str_printer_info_1(ref dest_cs, source_cs, length_cs);
             // Update the arguments passed by reference.
-            dest = (T0)(c__n_printer.c__str_printer_info_1)dest_cs;
+            dest = (T0)(c__str_printer_info_1)dest_cs;
             // Writing the converted copy back into dest is what makes the copied bytes visible to
             // the caller. Without this step the call would have no visible effect on dest.
             source = (PBBlob)source_cs;
@@ -237,17 +237,17 @@ public partial class c__n_printer : Sybase.PowerBuilder.PBNonVisualObject {
     }
 
     [PBFunctionAttribute("copymem", new string[] {"ref str_printer_info_2", "ref blob", "ulong"}, Sybase.PowerBuilder.PBModifier.None, PBFunctionType.External, "kernel32")]
-    public virtual PBULong copymem_c__n_printer_c__str_printer_info_2<T0>(ref T0 dest, ref PBBlob source, PBULong length) where T0 : c__n_printer.c__str_printer_info_2 {
+    public virtual PBULong copymem_c__n_printer_c__str_printer_info_2<T0>(ref T0 dest, ref PBBlob source, PBULong length) where T0 : c__str_printer_info_2 {
         try {
             // Prepare the arguments to the DLL or COM call.
-            c__n_printer.c__str_printer_info_2_ansi dest_cs = (c__n_printer.c__str_printer_info_2_ansi)(c__n_printer.c__str_printer_info_2)dest;
+            c__str_printer_info_2_ansi dest_cs = (c__str_printer_info_2_ansi)(c__str_printer_info_2)dest;
             byte[] source_cs = (byte[])source;
             uint length_cs = (uint)length;
 
             // Execute the DLL or COM call.
             uint __pbdt__pbresult = __PBExternal_copymem_c__n_printer_c__str_printer_info_2(ref dest_cs, source_cs, length_cs);
             // Update the arguments passed by reference.
-            dest = (T0)(c__n_printer.c__str_printer_info_2)dest_cs;
+            dest = (T0)(c__str_printer_info_2)dest_cs;
             source = (PBBlob)source_cs;
 
             // Convert and return the function value.
@@ -263,11 +263,11 @@ public partial class c__n_printer : Sybase.PowerBuilder.PBNonVisualObject {
     }
 
     [PBFunctionAttribute("copymem", new string[] {"ref blob", "ref str_printer_info_2", "ulong"}, Sybase.PowerBuilder.PBModifier.None, PBFunctionType.External, "kernel32")]
-    public virtual PBULong copymem_c__n_printer_c__str_printer_info_2<T1>(ref PBBlob source, ref T1 dest, PBULong length) where T1 : c__n_printer.c__str_printer_info_2 {
+    public virtual PBULong copymem_c__n_printer_c__str_printer_info_2<T1>(ref PBBlob source, ref T1 dest, PBULong length) where T1 : c__str_printer_info_2 {
         try {
             // Prepare the arguments to the DLL or COM call.
             byte[] source_cs = (byte[])source;
-            c__n_printer.c__str_printer_info_2_ansi dest_cs = (c__n_printer.c__str_printer_info_2_ansi)(c__n_printer.c__str_printer_info_2)dest;
+            c__str_printer_info_2_ansi dest_cs = (c__str_printer_info_2_ansi)(c__str_printer_info_2)dest;
             uint length_cs = (uint)length;
 
             // Execute the DLL or COM call.
@@ -276,7 +276,7 @@ public partial class c__n_printer : Sybase.PowerBuilder.PBNonVisualObject {
             source = (PBBlob)source_cs;
             // The blob is the destination here, so the byte array reference assigned back to
             // source carries the data the native call wrote.
-            dest = (T1)(c__n_printer.c__str_printer_info_2)dest_cs;
+            dest = (T1)(c__str_printer_info_2)dest_cs;
 
             // Convert and return the function value.
             return (PBULong)__pbdt__pbresult;
@@ -318,12 +318,12 @@ public partial class c__n_printer : Sybase.PowerBuilder.PBNonVisualObject {
     }
 
     [PBFunctionAttribute("openprinter", new string[] {"string", "ref ulong", "ref str_printer_defaults"}, Sybase.PowerBuilder.PBModifier.None, PBFunctionType.External, "winspool.drv")]
-    public virtual PBBoolean openprinter_c__n_printer_c__str_printer_defaults<T2>(PBString printername, ref PBULong hprinter, ref T2 @null) where T2 : c__n_printer.c__str_printer_defaults {
+    public virtual PBBoolean openprinter_c__n_printer_c__str_printer_defaults<T2>(PBString printername, ref PBULong hprinter, ref T2 @null) where T2 : c__str_printer_defaults {
         try {
             // Prepare the arguments to the DLL or COM call.
             string printername_cs = (string)printername;
             uint hprinter_cs = (uint)hprinter;
-            c__n_printer.c__str_printer_defaults_ansi null_cs = (c__n_printer.c__str_printer_defaults_ansi)(c__n_printer.c__str_printer_defaults)@null;
+            c__str_printer_defaults_ansi null_cs = (c__str_printer_defaults_ansi)(c__str_printer_defaults)@null;
 
             // Execute the DLL or COM call.
             short __pbdt__pbresult = __PBExternal_openprinter_c__n_printer_c__str_printer_defaults(printername_cs, ref hprinter_cs, ref null_cs);
@@ -331,7 +331,7 @@ public partial class c__n_printer : Sybase.PowerBuilder.PBNonVisualObject {
             hprinter = (PBULong)hprinter_cs;
             // The defaults structure is copied back as well, which keeps its marshalled strings in
             // step with the caller's instance.
-            @null = (T2)(c__n_printer.c__str_printer_defaults)null_cs;
+            @null = (T2)(c__str_printer_defaults)null_cs;
 
             // Convert and return the function value.
             return (__pbdt__pbresult == 0) ? PBBoolean.False : PBBoolean.True;
@@ -450,19 +450,19 @@ public partial class c__n_printer : Sybase.PowerBuilder.PBNonVisualObject {
     }
 
     [PBFunctionAttribute("copymem", new string[] {"ref str_devmode", "ref blob", "ulong"}, Sybase.PowerBuilder.PBModifier.None, PBFunctionType.External, "kernel32")]
-    public virtual PBULong copymem_c__n_printer_c__str_devmode<T0>(ref T0 dest, ref PBBlob src, PBULong length) where T0 : c__n_printer.c__str_devmode {
+    public virtual PBULong copymem_c__n_printer_c__str_devmode<T0>(ref T0 dest, ref PBBlob src, PBULong length) where T0 : c__str_devmode {
         // The DEVMODE's own size field is not read here. The length argument alone decides how
         // many bytes are copied.
         try {
             // Prepare the arguments to the DLL or COM call.
-            c__n_printer.c__str_devmode_ansi dest_cs = (c__n_printer.c__str_devmode_ansi)(c__n_printer.c__str_devmode)dest;
+            c__str_devmode_ansi dest_cs = (c__str_devmode_ansi)(c__str_devmode)dest;
             byte[] src_cs = (byte[])src;
             uint length_cs = (uint)length;
 
             // Execute the DLL or COM call.
             uint __pbdt__pbresult = __PBExternal_copymem_c__n_printer_c__str_devmode(ref dest_cs, src_cs, length_cs);
             // Update the arguments passed by reference.
-            dest = (T0)(c__n_printer.c__str_devmode)dest_cs;
+            dest = (T0)(c__str_devmode)dest_cs;
             src = (PBBlob)src_cs;
 
             // Convert and return the function value.
@@ -478,19 +478,19 @@ public partial class c__n_printer : Sybase.PowerBuilder.PBNonVisualObject {
     }
 
     [PBFunctionAttribute("copymem", new string[] {"ref str_devmode", "ulong", "ulong"}, Sybase.PowerBuilder.PBModifier.None, PBFunctionType.External, "kernel32")]
-    public virtual PBULong copymem_c__n_printer_c__str_devmode<T0>(ref T0 dest, PBULong src, PBULong length) where T0 : c__n_printer.c__str_devmode {
+    public virtual PBULong copymem_c__n_printer_c__str_devmode<T0>(ref T0 dest, PBULong src, PBULong length) where T0 : c__str_devmode {
         // src is an address, not a handle. For memory from GlobalAlloc, lock it first and unlock
         // it only after this copy finishes.
         try {
             // Prepare the arguments to the DLL or COM call.
-            c__n_printer.c__str_devmode_ansi dest_cs = (c__n_printer.c__str_devmode_ansi)(c__n_printer.c__str_devmode)dest;
+            c__str_devmode_ansi dest_cs = (c__str_devmode_ansi)(c__str_devmode)dest;
             uint src_cs = (uint)src;
             uint length_cs = (uint)length;
 
             // Execute the DLL or COM call.
             uint __pbdt__pbresult = __PBExternal_copymem_c__n_printer_c__str_devmode(ref dest_cs, src_cs, length_cs);
             // Update the arguments passed by reference.
-            dest = (T0)(c__n_printer.c__str_devmode)dest_cs;
+            dest = (T0)(c__str_devmode)dest_cs;
 
             // Convert and return the function value.
             return (PBULong)__pbdt__pbresult;

@@ -16,7 +16,7 @@ public partial class c__u_printer : PBNonVisualObject
         PBUnboundedBlobArray blbarr_datatypes = new PBUnboundedBlobArray();
         PBULong ret = PBULong.DefaultValue;
         PBULong count = PBULong.DefaultValue;
-        c__u_printer.c__str_printer_info_2 str_tmp = (c__u_printer.c__str_printer_info_2)((IPBSession)PBSessionBase.GetCurrentSession()).CreateInstance(typeof(c__u_printer.c__str_printer_info_2));
+        c__str_printer_info_2 str_tmp = (c__str_printer_info_2)((IPBSession)PBSessionBase.GetCurrentSession()).CreateInstance(typeof(c__str_printer_info_2));
         PBString datatype = PBString.DefaultValue;
         i = 1;
         // Grow-and-retry loop: the first call passes a 1-byte buffer, so it normally fails and
@@ -46,7 +46,7 @@ public partial class c__u_printer : PBNonVisualObject
             // therefore starts at (j - 1) * printer_info_2_len + 1; with a length of 84, record 3
             // starts at byte 169.
             blb_current.AssignFrom(PBSystemFunctions.BlobMid(blb_info.ToPBBlob(-1), (PBULong)((((PBLong)j - (PBLong)1) * (PBLong)printer_info_2_len) + 1)));
-            copymem_c__u_printer_c__str_printer_info_2<c__u_printer.c__str_printer_info_2>(ref str_tmp, ref blb_current, (PBULong)printer_info_2_len);
+            copymem_c__u_printer_c__str_printer_info_2<c__str_printer_info_2>(ref str_tmp, ref blb_current, (PBULong)printer_info_2_len);
             // printername holds a pointer into blb_info, so it is read with "address" while the
             // buffer is still alive.
             printerlist[printerlist.Extend((int)j)] = PBSystemFunctions.String(str_tmp.printername, "address");
@@ -224,10 +224,10 @@ public partial class c__u_printer : PBNonVisualObject
     }
 
     [PBFunction("of_modifyprinter", new string[] { "string", "str_devmode" }, PBModifier.Private, PBFunctionType.Public)]
-    private PBInt of_modifyprinter(PBString printername, c__u_printer.c__str_devmode devmode)
+    private PBInt of_modifyprinter(PBString printername, c__str_devmode devmode)
     {
-        c__u_printer.c__str_printer_info_2 tmp_info = (c__u_printer.c__str_printer_info_2)((IPBSession)PBSessionBase.GetCurrentSession()).CreateInstance(typeof(c__u_printer.c__str_printer_info_2));
-        c__u_printer.c__str_printer_defaults tmp_def = (c__u_printer.c__str_printer_defaults)((IPBSession)PBSessionBase.GetCurrentSession()).CreateInstance(typeof(c__u_printer.c__str_printer_defaults));
+        c__str_printer_info_2 tmp_info = (c__str_printer_info_2)((IPBSession)PBSessionBase.GetCurrentSession()).CreateInstance(typeof(c__str_printer_info_2));
+        c__str_printer_defaults tmp_def = (c__str_printer_defaults)((IPBSession)PBSessionBase.GetCurrentSession()).CreateInstance(typeof(c__str_printer_defaults));
         PBInt wchar = PBInt.DefaultValue;
         PBString drivername = PBString.DefaultValue;
         PBString address = PBString.DefaultValue;
@@ -237,7 +237,7 @@ public partial class c__u_printer : PBNonVisualObject
         PBBlob blb_info = PBBlob.DefaultValue;
         // The handle from openprinter must be closed on every later exit. Both return paths below
         // call closeprinter.
-        if (!openprinter_c__u_printer_c__str_printer_defaults<c__u_printer.c__str_printer_defaults>(printername, ref printer, ref tmp_def))
+        if (!openprinter_c__u_printer_c__str_printer_defaults<c__str_printer_defaults>(printername, ref printer, ref tmp_def))
         {
             return -1;
         }
@@ -259,7 +259,7 @@ public partial class c__u_printer : PBNonVisualObject
             }
             i = l_needed;
         }
-        copymem_c__u_printer_c__str_printer_info_2<c__u_printer.c__str_printer_info_2>(ref tmp_info, ref blb_info, (PBULong)printer_info_2_len);
+        copymem_c__u_printer_c__str_printer_info_2<c__str_printer_info_2>(ref tmp_info, ref blb_info, (PBULong)printer_info_2_len);
         drivername = PBSystemFunctions.String(tmp_info.drivername, "address");
         address = PBSystemFunctions.String(tmp_info.portname, "address");
         // Marks every field as valid so that documentproperties takes all of devmode as input.
@@ -267,7 +267,7 @@ public partial class c__u_printer : PBNonVisualObject
         // The input-buffer flag is combined with the default-output flag, so the merged settings
         // are applied to the printer. A positive result is reported as 1, and zero or negative
         // results pass through unchanged.
-        wchar = (PBInt)documentproperties_c__u_printer_c__str_devmode<c__u_printer.c__str_devmode>(0, printer, drivername, 0, ref devmode, dm_in_buffer + dm_out_default);
+        wchar = (PBInt)documentproperties_c__u_printer_c__str_devmode<c__str_devmode>(0, printer, drivername, 0, ref devmode, dm_in_buffer + dm_out_default);
         if ((PBLong)(wchar) > 0)
         {
             wchar = 1;
@@ -279,9 +279,9 @@ public partial class c__u_printer : PBNonVisualObject
     [PBFunction("of_printsetup", new string[] { "unsignedlong" }, PBModifier.None, PBFunctionType.Public)]
     public virtual PBInt of_printsetup(PBULong hwnd)
     {
-        c__u_printer.c__str_printdlg str_pd = (c__u_printer.c__str_printdlg)((IPBSession)PBSessionBase.GetCurrentSession()).CreateInstance(typeof(c__u_printer.c__str_printdlg));
-        c__u_printer.c__str_devmode str_dm = (c__u_printer.c__str_devmode)((IPBSession)PBSessionBase.GetCurrentSession()).CreateInstance(typeof(c__u_printer.c__str_devmode));
-        c__u_printer.c__str_devnames str_dn = (c__u_printer.c__str_devnames)((IPBSession)PBSessionBase.GetCurrentSession()).CreateInstance(typeof(c__u_printer.c__str_devnames));
+        c__str_printdlg str_pd = (c__str_printdlg)((IPBSession)PBSessionBase.GetCurrentSession()).CreateInstance(typeof(c__str_printdlg));
+        c__str_devmode str_dm = (c__str_devmode)((IPBSession)PBSessionBase.GetCurrentSession()).CreateInstance(typeof(c__str_devmode));
+        c__str_devnames str_dn = (c__str_devnames)((IPBSession)PBSessionBase.GetCurrentSession()).CreateInstance(typeof(c__str_devnames));
         PBString printer = PBString.DefaultValue;
         PBString data = PBString.DefaultValue;
         PBString source = PBString.DefaultValue;
@@ -304,18 +304,18 @@ public partial class c__u_printer : PBNonVisualObject
         str_pd.hprinttemplate = 0;
         str_pd.hsetuptemplate = 0;
         // A result of 0 means the dialog was cancelled or failed, and -1 is returned.
-        if (printdlg_c__u_printer_c__str_printdlg<c__u_printer.c__str_printdlg>(ref str_pd) != 0)
+        if (printdlg_c__u_printer_c__str_printdlg<c__str_printdlg>(ref str_pd) != 0)
         {
             // Each handle is locked only for as long as its copy lasts and is unlocked straight
             // after.
             long_devmodeptr = globallock(str_pd.hdevmode);
-            copymem_c__u_printer_c__str_devmode<c__u_printer.c__str_devmode>(ref str_dm, long_devmodeptr, (PBULong)devmode_len);
+            copymem_c__u_printer_c__str_devmode<c__str_devmode>(ref str_dm, long_devmodeptr, (PBULong)devmode_len);
             globalunlock(str_pd.hdevmode);
             // The whole DEVNAMES block is copied, both the fixed header and the strings that
             // follow it. The header offsets point into that copy.
             len = globalsize(str_pd.hdevnames);
             long_devmodeptr = globallock(str_pd.hdevnames);
-            copymem_c__u_printer_c__str_devnames<c__u_printer.c__str_devnames>(ref str_dn, long_devmodeptr, (PBULong)devnames_len);
+            copymem_c__u_printer_c__str_devnames<c__str_devnames>(ref str_dn, long_devmodeptr, (PBULong)devnames_len);
             blb_tmp.AssignFrom(PBSystemFunctions.Blob(PBSystemFunctions.Space((PBLong)len)));
             copymem(ref blb_tmp, long_devmodeptr, len);
             globalunlock(str_pd.hdevnames);
@@ -326,7 +326,7 @@ public partial class c__u_printer : PBNonVisualObject
             data = of_getstringfromblob(blb_tmp.ToPBBlob(-1), (PBInt)str_dn.woutputoffset + 1);
             // A clone of the chosen DEVMODE is passed to the printer first, and only then is the
             // printer made the default.
-            of_modifyprinter(printer, (c__u_printer.c__str_devmode)PBSystemFunctions.PBClone(str_dm));
+            of_modifyprinter(printer, (c__str_devmode)PBSystemFunctions.PBClone(str_dm));
             of_setdefault(printer);
         }
         else

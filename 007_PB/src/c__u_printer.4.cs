@@ -29,13 +29,13 @@ using Sybase.PowerBuilder;
         // untouched.
         if ((bool)pagesetupdlg(ref psd)) {
             ptr = globallock(psd.hdevmode);
-            copymem(ref devmode,ptr,(PBULong)devmode_len);
+            copymem_c__u_printer_c__str_devmode(ref devmode,ptr,(PBULong)devmode_len);
             globalunlock(psd.hdevmode);
             // The whole devnames block is copied because the device, driver and port strings
             // follow its fixed header, at offsets counted from the block start.
             size = globalsize(psd.hdevnames);
             ptr = globallock(psd.hdevnames);
-            copymem(ref devnames,ptr,(PBULong)devnames_len);
+            copymem_c__u_printer_c__str_devnames(ref devnames,ptr,(PBULong)devnames_len);
             names.AssignFrom(PBSystemFunctions.Blob((PBAny)PBSystemFunctions.Space((PBLong)size)));
             copymem(ref names,ptr,size);
             globalunlock(psd.hdevnames);
@@ -112,7 +112,7 @@ using Sybase.PowerBuilder;
         PBBlob buffer=PBBlob.DefaultValue;
         // Opening the printer is the precondition for every command; on failure nothing is held,
         // so it returns -1 without calling closeprinter.
-        if (!(bool)openprinter(printername,ref handle,ref defaults)) {
+        if (!(bool)openprinter_c__u_printer_c__str_printer_defaults(printername,ref handle,ref defaults)) {
             return new PBInt(-1);
         }
         size = (PBULong)new PBInt(0);
@@ -133,7 +133,7 @@ using Sybase.PowerBuilder;
         // Only the fixed printer_info_2 header is copied. Its string and devmode fields stay
         // pointers into the buffer, so the buffer must stay unchanged while driver, port and
         // devmode are read from it.
-        copymem(ref info,ref buffer,(PBULong)printer_info_2_len);
+        copymem_c__u_printer_c__str_printer_info_2(ref info,ref buffer,(PBULong)printer_info_2_len);
         driver = PBSystemFunctions.String((PBAny)info.drivername,new PBString("address"));
         port = PBSystemFunctions.String((PBAny)info.portname,new PBString("address"));
         PBInt selector=command;
@@ -160,7 +160,7 @@ using Sybase.PowerBuilder;
                         // Commands 5 and 6 both return the paper size, width and length through
                         // the ref parameters. outpara is left unchanged.
                         if ((bool)(selector == new PBInt(5)) || (bool)(selector == new PBInt(6))) {
-                            copymem(ref devmode,(PBULong)info.devmode,(PBULong)devmode_len);
+                            copymem_c__u_printer_c__str_devmode(ref devmode,(PBULong)info.devmode,(PBULong)devmode_len);
                             papersize = (PBInt)(devmode.dmpapersize);
                             paperwidth = (PBInt)(devmode.dmpaperwidth);
                             paperlength = (PBInt)(devmode.dmpaperlength);
@@ -168,7 +168,7 @@ using Sybase.PowerBuilder;
                         }
                         else {
                             if ((bool)(selector == new PBInt(7))) {
-                                copymem(ref devmode,(PBULong)info.devmode,(PBULong)devmode_len);
+                                copymem_c__u_printer_c__str_devmode(ref devmode,(PBULong)info.devmode,(PBULong)devmode_len);
                                 outpara = (PBAny)devmode.dmorientation;
                                 ret = new PBInt(1);
                             }
@@ -177,7 +177,7 @@ using Sybase.PowerBuilder;
                                     // The default attribute is added, not OR-ed. If it is already
                                     // set, the addition carries into another attribute bit.
                                     info.attributes += (PBLong)printer_attribute_default;
-                                    copymem(ref buffer,ref info,(PBULong)printer_info_2_len);
+                                    copymem_c__u_printer_c__str_printer_info_2(ref buffer,ref info,(PBULong)printer_info_2_len);
                                     // The last argument to setprinter is zero, so only the
                                     // attributes in the copied header take effect.
                                     if ((bool)setprinter(handle,(PBULong)new PBInt(2),ref buffer,(PBULong)new PBInt(0))) {
@@ -229,7 +229,7 @@ using Sybase.PowerBuilder;
                                         ret = (PBInt)documentproperties((PBULong)new PBInt(0),handle,driver,ref buffer,(PBLong)new PBInt(0),dm_out_buffer);
                                         // Only the public devmode header is edited locally. The
                                         // write below sends just that header back.
-                                        copymem(ref devmode,ref buffer,(PBULong)devmode_len);
+                                        copymem_c__u_printer_c__str_devmode(ref devmode,ref buffer,(PBULong)devmode_len);
                                         PBInt selector2=command;
                                         if ((bool)(selector2 == new PBInt(101)) || (bool)(selector2 == new PBInt(102))) {
                                             devmode.dmpapersize = (PBUInt)papersize;
@@ -253,7 +253,7 @@ using Sybase.PowerBuilder;
                                         // This merges the edited devmode into the printer's
                                         // defaults. A positive result is folded to 1; any other
                                         // result is passed back to the caller unchanged.
-                                        ret = (PBInt)documentproperties((PBULong)new PBInt(0),handle,driver,(PBULong)new PBInt(0),ref devmode,dm_in_buffer + dm_out_default);
+                                        ret = (PBInt)documentproperties_c__u_printer_c__str_devmode((PBULong)new PBInt(0),handle,driver,(PBULong)new PBInt(0),ref devmode,dm_in_buffer + dm_out_default);
                                         if ((bool)((PBLong)ret > (PBLong)new PBInt(0))) {
                                             ret = new PBInt(1);
                                         }

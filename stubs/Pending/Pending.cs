@@ -1,4 +1,3 @@
 // Declarations only, for the AllParts error listing while the real classes are written; not built
 // into the program.
 public partial class c__w_showtaobaopic : Sybase.PowerBuilder.Win.PBWindow { }
-public partial class c__u_printer : Sybase.PowerBuilder.PBNonVisualObject { }
