@@ -334,7 +334,7 @@ public partial class c__w_msms : PBWindow
       this.Width = (PBInt) 343;
       this.Height = (PBInt) 104;
       this.TabOrder = (PBInt) 70;
-      this.TextSize = (PBInt) -9;
+      this.TextSize = (PBInt) (-9);
       this.Weight = (PBInt) 400;
       this.FontCharSet = (PBFontCharSetValue) PBFontCharSet.Ansi;
       this.FontPitch = (PBFontPitchValue) PBFontPitch.Variable;
@@ -400,7 +400,7 @@ public partial class c__w_msms : PBWindow
       this.Width = (PBInt) 343;
       this.Height = (PBInt) 104;
       this.TabOrder = (PBInt) 100;
-      this.TextSize = (PBInt) -9;
+      this.TextSize = (PBInt) (-9);
       this.Weight = (PBInt) 400;
       this.FontCharSet = (PBFontCharSetValue) PBFontCharSet.Ansi;
       this.FontPitch = (PBFontPitchValue) PBFontPitch.Variable;
@@ -426,7 +426,7 @@ public partial class c__w_msms : PBWindow
       this.Y = (PBInt) 812;
       this.Width = (PBInt) 1061;
       this.Height = (PBInt) 60;
-      this.TextSize = (PBInt) -9;
+      this.TextSize = (PBInt) (-9);
       this.Weight = (PBInt) 400;
       this.FontCharSet = (PBFontCharSetValue) PBFontCharSet.Ansi;
       this.FontPitch = (PBFontPitchValue) PBFontPitch.Variable;
@@ -469,7 +469,7 @@ public partial class c__w_msms : PBWindow
       this.Width = (PBInt) 946;
       this.Height = (PBInt) 716;
       this.TabOrder = (PBInt) 80;
-      this.TextSize = (PBInt) -9;
+      this.TextSize = (PBInt) (-9);
       this.Weight = (PBInt) 400;
       this.FontCharSet = (PBFontCharSetValue) PBFontCharSet.Ansi;
       this.FontPitch = (PBFontPitchValue) PBFontPitch.Variable;
@@ -642,7 +642,7 @@ public partial class c__w_msms : PBWindow
       this.Width = (PBInt) 411;
       this.Height = (PBInt) 152;
       this.TabOrder = (PBInt) 110;
-      this.TextSize = (PBInt) -12;
+      this.TextSize = (PBInt) (-12);
       this.Weight = (PBInt) 400;
       this.FontCharSet = (PBFontCharSetValue) PBFontCharSet.Ansi;
       this.FontPitch = (PBFontPitchValue) PBFontPitch.Variable;
@@ -677,7 +677,7 @@ public partial class c__w_msms : PBWindow
       this.Width = (PBInt) 411;
       this.Height = (PBInt) 152;
       this.TabOrder = (PBInt) 100;
-      this.TextSize = (PBInt) -12;
+      this.TextSize = (PBInt) (-12);
       this.Weight = (PBInt) 400;
       this.FontCharSet = (PBFontCharSetValue) PBFontCharSet.Ansi;
       this.FontPitch = (PBFontPitchValue) PBFontPitch.Variable;
@@ -819,7 +819,7 @@ public partial class c__w_msms : PBWindow
       this.Width = (PBInt) 411;
       this.Height = (PBInt) 152;
       this.TabOrder = (PBInt) 90;
-      this.TextSize = (PBInt) -12;
+      this.TextSize = (PBInt) (-12);
       this.Weight = (PBInt) 400;
       this.FontCharSet = (PBFontCharSetValue) PBFontCharSet.Ansi;
       this.FontPitch = (PBFontPitchValue) PBFontPitch.Variable;
@@ -859,7 +859,7 @@ public partial class c__w_msms : PBWindow
       this.Width = (PBInt) 343;
       this.Height = (PBInt) 104;
       this.TabOrder = (PBInt) 40;
-      this.TextSize = (PBInt) -9;
+      this.TextSize = (PBInt) (-9);
       this.Weight = (PBInt) 400;
       this.FontCharSet = (PBFontCharSetValue) PBFontCharSet.Ansi;
       this.FontPitch = (PBFontPitchValue) PBFontPitch.Variable;
@@ -939,7 +939,7 @@ public partial class c__w_msms : PBWindow
       this.Width = (PBInt) 343;
       this.Height = (PBInt) 104;
       this.TabOrder = (PBInt) 30;
-      this.TextSize = (PBInt) -9;
+      this.TextSize = (PBInt) (-9);
       this.Weight = (PBInt) 400;
       this.FontCharSet = (PBFontCharSetValue) PBFontCharSet.Ansi;
       this.FontPitch = (PBFontPitchValue) PBFontPitch.Variable;
@@ -978,7 +978,7 @@ public partial class c__w_msms : PBWindow
       this.Width = (PBInt) 343;
       this.Height = (PBInt) 104;
       this.TabOrder = (PBInt) 20;
-      this.TextSize = (PBInt) -9;
+      this.TextSize = (PBInt) (-9);
       this.Weight = (PBInt) 400;
       this.FontCharSet = (PBFontCharSetValue) PBFontCharSet.Ansi;
       this.FontPitch = (PBFontPitchValue) PBFontPitch.Variable;
@@ -1003,7 +1003,7 @@ public partial class c__w_msms : PBWindow
       this.Width = (PBInt) 1509;
       this.Height = (PBInt) 1828;
       this.TabOrder = (PBInt) 60;
-      this.TextSize = (PBInt) -9;
+      this.TextSize = (PBInt) (-9);
       this.Weight = (PBInt) 400;
       this.FontCharSet = (PBFontCharSetValue) PBFontCharSet.Ansi;
       this.FontPitch = (PBFontPitchValue) PBFontPitch.Variable;
@@ -1031,7 +1031,7 @@ public partial class c__w_msms : PBWindow
       this.Width = (PBInt) 1093;
       this.Height = (PBInt) 844;
       this.TabOrder = (PBInt) 70;
-      this.TextSize = (PBInt) -9;
+      this.TextSize = (PBInt) (-9);
       this.Weight = (PBInt) 400;
       this.FontCharSet = (PBFontCharSetValue) PBFontCharSet.Ansi;
       this.FontPitch = (PBFontPitchValue) PBFontPitch.Variable;
@@ -1058,7 +1058,7 @@ public partial class c__w_msms : PBWindow
       this.Width = (PBInt) 1093;
       this.Height = (PBInt) 688;
       this.TabOrder = (PBInt) 80;
-      this.TextSize = (PBInt) -9;
+      this.TextSize = (PBInt) (-9);
       this.Weight = (PBInt) 400;
       this.FontCharSet = (PBFontCharSetValue) PBFontCharSet.Ansi;
       this.FontPitch = (PBFontPitchValue) PBFontPitch.Variable;

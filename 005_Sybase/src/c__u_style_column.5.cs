@@ -23,7 +23,7 @@ public partial class c__u_style_column : PBUserObject
           this.TabOrder = (PBInt) 120;
           // A negative TextSize gives the font size in points rather than pixels, so -8 means 8
           // points. The same value is used on every control in this page.
-          this.TextSize = (PBInt) -8;
+          this.TextSize = (PBInt) (-8);
           this.Weight = (PBInt) 400;
           this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ansi);
           this.FontPitch = new PBFontPitchValue(PBFontPitch.variable);
@@ -68,7 +68,7 @@ public partial class c__u_style_column : PBUserObject
           this.Y = (PBInt) 472;
           this.Width = (PBInt) 338;
           this.Height = (PBInt) 56;
-          this.TextSize = (PBInt) -8;
+          this.TextSize = (PBInt) (-8);
           this.Weight = (PBInt) 400;
           this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ansi);
           this.FontPitch = new PBFontPitchValue(PBFontPitch.variable);
@@ -122,7 +122,7 @@ public partial class c__u_style_column : PBUserObject
           this.Y = (PBInt) 348;
           this.Width = (PBInt) 987;
           this.Height = (PBInt) 72;
-          this.TextSize = (PBInt) -8;
+          this.TextSize = (PBInt) (-8);
           this.Weight = (PBInt) 400;
           this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ansi);
           this.FontPitch = new PBFontPitchValue(PBFontPitch.variable);
@@ -168,7 +168,7 @@ public partial class c__u_style_column : PBUserObject
           this.Y = (PBInt) 60;
           this.Width = (PBInt) 987;
           this.Height = (PBInt) 72;
-          this.TextSize = (PBInt) -8;
+          this.TextSize = (PBInt) (-8);
           this.Weight = (PBInt) 400;
           this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ansi);
           this.FontPitch = new PBFontPitchValue(PBFontPitch.variable);
@@ -203,7 +203,7 @@ public partial class c__u_style_column : PBUserObject
           this.Y = (PBInt) 604;
           this.Width = (PBInt) 338;
           this.Height = (PBInt) 56;
-          this.TextSize = (PBInt) -8;
+          this.TextSize = (PBInt) (-8);
           this.Weight = (PBInt) 400;
           this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ansi);
           this.FontPitch = new PBFontPitchValue(PBFontPitch.variable);
@@ -231,7 +231,7 @@ public partial class c__u_style_column : PBUserObject
           this.Y = (PBInt) 580;
           this.Width = (PBInt) 338;
           this.Height = (PBInt) 56;
-          this.TextSize = (PBInt) -8;
+          this.TextSize = (PBInt) (-8);
           this.Weight = (PBInt) 400;
           this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ansi);
           this.FontPitch = new PBFontPitchValue(PBFontPitch.variable);
@@ -259,7 +259,7 @@ public partial class c__u_style_column : PBUserObject
           this.Y = (PBInt) 184;
           this.Width = (PBInt) 338;
           this.Height = (PBInt) 56;
-          this.TextSize = (PBInt) -8;
+          this.TextSize = (PBInt) (-8);
           this.Weight = (PBInt) 400;
           this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ansi);
           this.FontPitch = new PBFontPitchValue(PBFontPitch.variable);
@@ -303,7 +303,7 @@ public partial class c__u_style_column : PBUserObject
           this.Width = (PBInt) 754;
           this.Height = (PBInt) 352;
           this.TabOrder = (PBInt) 110;
-          this.TextSize = (PBInt) -8;
+          this.TextSize = (PBInt) (-8);
           this.Weight = (PBInt) 400;
           this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ansi);
           this.FontPitch = new PBFontPitchValue(PBFontPitch.variable);

@@ -156,7 +156,7 @@ public partial class c__w_compute_sum : PBWindow
 			this.Width = (PBInt) 695;
 			this.Height = (PBInt) 104;
 			this.TabOrder = (PBInt) 20;
-			this.TextSize = (PBInt) -9;
+			this.TextSize = (PBInt) (-9);
 			this.Weight = (PBInt) 400;
 			this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ANSI);
 			this.FontPitch = new PBFontPitchValue(PBFontPitch.Variable);
@@ -183,7 +183,7 @@ public partial class c__w_compute_sum : PBWindow
 			this.Width = (PBInt) 695;
 			this.Height = (PBInt) 92;
 			this.TabOrder = (PBInt) 10;
-			this.TextSize = (PBInt) -9;
+			this.TextSize = (PBInt) (-9);
 			this.Weight = (PBInt) 400;
 			this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ANSI);
 			this.FontPitch = new PBFontPitchValue(PBFontPitch.Variable);
@@ -210,7 +210,7 @@ public partial class c__w_compute_sum : PBWindow
 			this.Y = (PBInt) 124;
 			this.Width = (PBInt) 265;
 			this.Height = (PBInt) 60;
-			this.TextSize = (PBInt) -9;
+			this.TextSize = (PBInt) (-9);
 			this.Weight = (PBInt) 400;
 			this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ANSI);
 			this.FontPitch = new PBFontPitchValue(PBFontPitch.Variable);
@@ -238,7 +238,7 @@ public partial class c__w_compute_sum : PBWindow
 			this.Y = (PBInt) 632;
 			this.Width = (PBInt) 1408;
 			this.Height = (PBInt) 80;
-			this.TextSize = (PBInt) -9;
+			this.TextSize = (PBInt) (-9);
 			this.Weight = (PBInt) 400;
 			this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ANSI);
 			this.FontPitch = new PBFontPitchValue(PBFontPitch.Variable);
@@ -550,7 +550,7 @@ public partial class c__w_compute_sum : PBWindow
 			this.Y = (PBInt) 256;
 			this.Width = (PBInt) 302;
 			this.Height = (PBInt) 60;
-			this.TextSize = (PBInt) -9;
+			this.TextSize = (PBInt) (-9);
 			this.Weight = (PBInt) 400;
 			this.FontCharSet = new PBFontCharSetValue(PBFontCharSet.ANSI);
 			this.FontPitch = new PBFontPitchValue(PBFontPitch.Variable);
