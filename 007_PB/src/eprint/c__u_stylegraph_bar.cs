@@ -110,40 +110,40 @@ using Sybase.PowerBuilder;
         /// </summary>
         [Sybase.PowerBuilder.PBEvent("create")]
         public override void create() {
-            this.p_pen = (Eprint .c__u_stylegraph_bar.c__p_pen)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__p_pen");
-            this.p_back = (Eprint .c__u_stylegraph_bar.c__p_back)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__p_back");
-            this.p_brush = (Eprint .c__u_stylegraph_bar.c__p_brush)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__p_brush");
-            this.rb_2 = (Eprint .c__u_stylegraph_bar.c__rb_2)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__rb_2");
-            this.rb_1 = (Eprint .c__u_stylegraph_bar.c__rb_1)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__rb_1");
-            this.sle_ellheight = (Eprint .c__u_stylegraph_bar.c__sle_ellheight)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_ellheight");
-            this.st_13 = (Eprint .c__u_stylegraph_bar.c__st_13)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_13");
-            this.sle_ellwidth = (Eprint .c__u_stylegraph_bar.c__sle_ellwidth)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_ellwidth");
-            this.st_12 = (Eprint .c__u_stylegraph_bar.c__st_12)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_12");
-            this.cbx_print = (Eprint .c__u_stylegraph_bar.c__cbx_print)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__cbx_print");
-            this.sle_height = (Eprint .c__u_stylegraph_bar.c__sle_height)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_height");
-            this.sle_width = (Eprint .c__u_stylegraph_bar.c__sle_width)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_width");
-            this.sle_above = (Eprint .c__u_stylegraph_bar.c__sle_above)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_above");
-            this.sle_left = (Eprint .c__u_stylegraph_bar.c__sle_left)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_left");
-            this.sle_pen_width = (Eprint .c__u_stylegraph_bar.c__sle_pen_width)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_pen_width");
-            this.sle_pen_color = (Eprint .c__u_stylegraph_bar.c__sle_pen_color)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_pen_color");
-            this.sle_back_color = (Eprint .c__u_stylegraph_bar.c__sle_back_color)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_back_color");
-            this.sle_brush_color = (Eprint .c__u_stylegraph_bar.c__sle_brush_color)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_brush_color");
-            this.st_11 = (Eprint .c__u_stylegraph_bar.c__st_11)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_11");
-            this.st_10 = (Eprint .c__u_stylegraph_bar.c__st_10)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_10");
-            this.st_9 = (Eprint .c__u_stylegraph_bar.c__st_9)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_9");
-            this.st_8 = (Eprint .c__u_stylegraph_bar.c__st_8)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_8");
-            this.st_7 = (Eprint .c__u_stylegraph_bar.c__st_7)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_7");
-            this.st_6 = (Eprint .c__u_stylegraph_bar.c__st_6)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_6");
-            this.st_5 = (Eprint .c__u_stylegraph_bar.c__st_5)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_5");
-            this.st_4 = (Eprint .c__u_stylegraph_bar.c__st_4)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_4");
-            this.st_3 = (Eprint .c__u_stylegraph_bar.c__st_3)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_3");
-            this.st_2 = (Eprint .c__u_stylegraph_bar.c__st_2)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_2");
-            this.sle_name = (Eprint .c__u_stylegraph_bar.c__sle_name)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_name");
-            this.st_1 = (Eprint .c__u_stylegraph_bar.c__st_1)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_1");
-            this.ddplb_brush_type = (Eprint .c__u_stylegraph_bar.c__ddplb_brush_type)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__ddplb_brush_type");
-            this.ddplb_pen_type = (Eprint .c__u_stylegraph_bar.c__ddplb_pen_type)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__ddplb_pen_type");
-            this.gb_1 = (Eprint .c__u_stylegraph_bar.c__gb_1)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__gb_1");
-            this.gb_2 = (Eprint .c__u_stylegraph_bar.c__gb_2)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__gb_2");
+            this.p_pen = (c__u_stylegraph_bar.c__p_pen)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__p_pen");
+            this.p_back = (c__u_stylegraph_bar.c__p_back)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__p_back");
+            this.p_brush = (c__u_stylegraph_bar.c__p_brush)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__p_brush");
+            this.rb_2 = (c__u_stylegraph_bar.c__rb_2)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__rb_2");
+            this.rb_1 = (c__u_stylegraph_bar.c__rb_1)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__rb_1");
+            this.sle_ellheight = (c__u_stylegraph_bar.c__sle_ellheight)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_ellheight");
+            this.st_13 = (c__u_stylegraph_bar.c__st_13)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_13");
+            this.sle_ellwidth = (c__u_stylegraph_bar.c__sle_ellwidth)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_ellwidth");
+            this.st_12 = (c__u_stylegraph_bar.c__st_12)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_12");
+            this.cbx_print = (c__u_stylegraph_bar.c__cbx_print)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__cbx_print");
+            this.sle_height = (c__u_stylegraph_bar.c__sle_height)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_height");
+            this.sle_width = (c__u_stylegraph_bar.c__sle_width)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_width");
+            this.sle_above = (c__u_stylegraph_bar.c__sle_above)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_above");
+            this.sle_left = (c__u_stylegraph_bar.c__sle_left)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_left");
+            this.sle_pen_width = (c__u_stylegraph_bar.c__sle_pen_width)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_pen_width");
+            this.sle_pen_color = (c__u_stylegraph_bar.c__sle_pen_color)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_pen_color");
+            this.sle_back_color = (c__u_stylegraph_bar.c__sle_back_color)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_back_color");
+            this.sle_brush_color = (c__u_stylegraph_bar.c__sle_brush_color)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_brush_color");
+            this.st_11 = (c__u_stylegraph_bar.c__st_11)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_11");
+            this.st_10 = (c__u_stylegraph_bar.c__st_10)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_10");
+            this.st_9 = (c__u_stylegraph_bar.c__st_9)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_9");
+            this.st_8 = (c__u_stylegraph_bar.c__st_8)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_8");
+            this.st_7 = (c__u_stylegraph_bar.c__st_7)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_7");
+            this.st_6 = (c__u_stylegraph_bar.c__st_6)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_6");
+            this.st_5 = (c__u_stylegraph_bar.c__st_5)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_5");
+            this.st_4 = (c__u_stylegraph_bar.c__st_4)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_4");
+            this.st_3 = (c__u_stylegraph_bar.c__st_3)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_3");
+            this.st_2 = (c__u_stylegraph_bar.c__st_2)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_2");
+            this.sle_name = (c__u_stylegraph_bar.c__sle_name)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__sle_name");
+            this.st_1 = (c__u_stylegraph_bar.c__st_1)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__st_1");
+            this.ddplb_brush_type = (c__u_stylegraph_bar.c__ddplb_brush_type)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__ddplb_brush_type");
+            this.ddplb_pen_type = (c__u_stylegraph_bar.c__ddplb_pen_type)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__ddplb_pen_type");
+            this.gb_1 = (c__u_stylegraph_bar.c__gb_1)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__gb_1");
+            this.gb_2 = (c__u_stylegraph_bar.c__gb_2)this.CreateInstance((Sybase.PowerBuilder.PBPowerObject)this, "c__gb_2");
             // The bounds 1..34 must equal the number of controls listed below.
             this.Control.AssignFrom(new PBBoundedArray(typeof(Sybase.PowerBuilder.Win.PBDragObject),new PBArray.ArrayBounds(new int[]{1,34}), 
                                     new Sybase.PowerBuilder.Win.PBDragObject[] {this.p_pen,
@@ -237,7 +237,7 @@ using Sybase.PowerBuilder;
                   PBLong ll_color = PBLong.DefaultValue;
                   // The picker opens with the field's current colour as its parameter. The result
                   // comes back through the application's message object.
-                  Sybase.PowerBuilder.Win.PBSystemFunctions.OpenWithParm<Eprint .c__w_get_color>( ref c__eprint.GetCurrentApplication().w_get_color, (PBDouble)PBSystemFunctions.Long(((c__u_stylegraph_bar)this.Parent).sle_pen_color.Text));
+                  Sybase.PowerBuilder.Win.PBSystemFunctions.OpenWithParm<c__w_get_color>( ref c__eprint.GetCurrentApplication().w_get_color, (PBDouble)PBSystemFunctions.Long(((c__u_stylegraph_bar)this.Parent).sle_pen_color.Text));
                 ll_color = c__eprint.GetCurrentApplication().message.DoubleParm;
                 // A result of -1 means no colour was chosen, so the field and the style are left
                 // unchanged.
@@ -275,7 +275,7 @@ using Sybase.PowerBuilder;
             [Sybase.PowerBuilder.PBEvent("clicked"), PBEventToken(PBEventTokens.UIEvent)]
             public override PBLong clicked() {
                   PBLong ll_color = PBLong.DefaultValue;
-                  Sybase.PowerBuilder.Win.PBSystemFunctions.OpenWithParm<Eprint .c__w_get_color>( ref c__eprint.GetCurrentApplication().w_get_color, (PBDouble)PBSystemFunctions.Long(((c__u_stylegraph_bar)this.Parent).sle_back_color.Text));
+                  Sybase.PowerBuilder.Win.PBSystemFunctions.OpenWithParm<c__w_get_color>( ref c__eprint.GetCurrentApplication().w_get_color, (PBDouble)PBSystemFunctions.Long(((c__u_stylegraph_bar)this.Parent).sle_back_color.Text));
                 ll_color = c__eprint.GetCurrentApplication().message.DoubleParm;
                 // A result of -1 leaves the background colour untouched.
                 if(ll_color == new PBInt(-1)){
@@ -312,7 +312,7 @@ using Sybase.PowerBuilder;
             [Sybase.PowerBuilder.PBEvent("clicked"), PBEventToken(PBEventTokens.UIEvent)]
             public override PBLong clicked() {
                   PBLong ll_color = PBLong.DefaultValue;
-                  Sybase.PowerBuilder.Win.PBSystemFunctions.OpenWithParm<Eprint .c__w_get_color>( ref c__eprint.GetCurrentApplication().w_get_color, (PBDouble)PBSystemFunctions.Long(((c__u_stylegraph_bar)this.Parent).sle_brush_color.Text));
+                  Sybase.PowerBuilder.Win.PBSystemFunctions.OpenWithParm<c__w_get_color>( ref c__eprint.GetCurrentApplication().w_get_color, (PBDouble)PBSystemFunctions.Long(((c__u_stylegraph_bar)this.Parent).sle_brush_color.Text));
                 ll_color = c__eprint.GetCurrentApplication().message.DoubleParm;
                 // A result of -1 leaves the fill colour untouched.
                 if(ll_color == new PBInt(-1)){
