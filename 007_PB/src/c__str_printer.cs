@@ -287,7 +287,8 @@ public struct c__str_printer_info_1_ansi
 }
 
 /// <summary>
-/// The name members are addresses of the spooler's strings, read with String(x, "address").
+/// The name members are addresses of the spooler's strings, read with String(x, "address");
+/// attributes is a long, as the callers add the default attribute to it.
 /// </summary>
 [PBGroup("str_printer_info_2", Sybase.PowerBuilder.PBGroupType.Structure, "d:\\fprint\\public.pbl", null)]
 public class c__str_printer_info_2: PBStructure
@@ -296,7 +297,7 @@ public class c__str_printer_info_2: PBStructure
 	public PBULong portname = PBULong.DefaultValue;
 	public PBULong drivername = PBULong.DefaultValue;
 	public PBULong devmode = PBULong.DefaultValue;
-	public PBULong attributes = PBULong.DefaultValue;
+	public PBLong attributes = PBLong.DefaultValue;
 	public PBULong status = PBULong.DefaultValue;
 }
 
@@ -312,7 +313,7 @@ public struct c__str_printer_info_2_ansi
 	[FieldOffset(12)] public UInt32 portname;
 	[FieldOffset(16)] public UInt32 drivername;
 	[FieldOffset(28)] public UInt32 devmode;
-	[FieldOffset(52)] public UInt32 attributes;
+	[FieldOffset(52)] public Int32 attributes;
 	[FieldOffset(72)] public UInt32 status;
 	public static implicit operator c__str_printer_info_2_ansi(c__str_printer_info_2 other)
 	{
@@ -321,7 +322,7 @@ public struct c__str_printer_info_2_ansi
 		s.portname = (UInt32)other.portname;
 		s.drivername = (UInt32)other.drivername;
 		s.devmode = (UInt32)other.devmode;
-		s.attributes = (UInt32)other.attributes;
+		s.attributes = (Int32)other.attributes;
 		s.status = (UInt32)other.status;
 		return s;
 	}
@@ -332,7 +333,7 @@ public struct c__str_printer_info_2_ansi
 		s.portname = (PBULong)other.portname;
 		s.drivername = (PBULong)other.drivername;
 		s.devmode = (PBULong)other.devmode;
-		s.attributes = (PBULong)other.attributes;
+		s.attributes = (PBLong)other.attributes;
 		s.status = (PBULong)other.status;
 		return s;
 	}

@@ -20,25 +20,25 @@ using Sybase.PowerBuilder;
         /// </summary>
         public virtual void uf_get_style_c__graph_object_style<T0>(ref T0 astr_style) where T0:c__graph_object_style{
             astr_style.name = @sle_name.Text;
-            astr_style.il_backcolor = PBSystemFunctions.Dec(@sle_back_color.Text);
-            astr_style.il_brushcolor = PBSystemFunctions.Dec(@sle_brush_color.Text);
-            astr_style.il_pencolor = PBSystemFunctions.Dec(@sle_pen_color.Text);
-            astr_style.il_penwidth = PBSystemFunctions.Dec(@sle_pen_width.Text);
+            astr_style.il_backcolor = (PBLong)(PBSystemFunctions.Dec(@sle_back_color.Text));
+            astr_style.il_brushcolor = (PBLong)(PBSystemFunctions.Dec(@sle_brush_color.Text));
+            astr_style.il_pencolor = (PBLong)(PBSystemFunctions.Dec(@sle_pen_color.Text));
+            astr_style.il_penwidth = (PBLong)(PBSystemFunctions.Dec(@sle_pen_width.Text));
             // FindItem gives the 1-based position of the shown text in the list, and 1 is taken
             // off to get the stored brush type. uf_set_style adds the same 1 back when selecting,
             // so list order and stored type values must stay aligned.
-            astr_style.il_brushtype = PBSystemFunctions.Dec( @ddplb_brush_type.FindItem( @ddplb_brush_type.Text,  new PBInt(0)))-( 1);
+            astr_style.il_brushtype = (PBLong)(PBSystemFunctions.Dec( @ddplb_brush_type.FindItem( @ddplb_brush_type.Text,  new PBInt(0)))-( 1));
             // The pen type uses the same 1-based list position minus 1 as the brush type, paired
             // with the +1 in uf_set_style.
-            astr_style.il_pentype = PBSystemFunctions.Dec( @ddplb_pen_type.FindItem( @ddplb_pen_type.Text,  new PBInt(0)))-( 1);
-            astr_style.il_ellwidth = PBSystemFunctions.Dec(@sle_ellwidth.Text);
-            astr_style.il_ellheight = PBSystemFunctions.Dec(@sle_ellheight.Text);
+            astr_style.il_pentype = (PBLong)(PBSystemFunctions.Dec( @ddplb_pen_type.FindItem( @ddplb_pen_type.Text,  new PBInt(0)))-( 1));
+            astr_style.il_ellwidth = (PBLong)(PBSystemFunctions.Dec(@sle_ellwidth.Text));
+            astr_style.il_ellheight = (PBLong)(PBSystemFunctions.Dec(@sle_ellheight.Text));
             // Position and size are typed in centimetres and stored as thousandths. For example,
             // "2.5" in the field is stored as 2500.
-            astr_style.x = PBSystemFunctions.Dec(@sle_left.Text)*( 1000);
-            astr_style.y = PBSystemFunctions.Dec(@sle_above.Text)*( 1000);
-            astr_style.width = PBSystemFunctions.Dec(@sle_width.Text)*( 1000);
-            astr_style.height = PBSystemFunctions.Dec(@sle_height.Text)*( 1000);
+            astr_style.x = (PBLong)(PBSystemFunctions.Dec(@sle_left.Text)*( 1000));
+            astr_style.y = (PBLong)(PBSystemFunctions.Dec(@sle_above.Text)*( 1000));
+            astr_style.width = (PBLong)(PBSystemFunctions.Dec(@sle_width.Text)*( 1000));
+            astr_style.height = (PBLong)(PBSystemFunctions.Dec(@sle_height.Text)*( 1000));
         }
         /// <summary>
         /// Loads a style into the fields. Numeric values are shown as plain numbers, position and
