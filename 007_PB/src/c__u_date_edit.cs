@@ -70,7 +70,7 @@ public partial class c__u_date_edit : PBUserObject
 			PBLong al_return_code=PBLong.DefaultValue;
 			// The calendar window is opened as w_calendar and hands its result back through
 			// message.StringParm, which is read right after it returns.
-			Sybase.PowerBuilder.Win.PBSystemFunctions.Open<c__w_calendar>(refc__eprint.GetCurrentApplication().w_calendar);
+			Sybase.PowerBuilder.Win.PBSystemFunctions.Open<c__w_calendar>(ref c__eprint.GetCurrentApplication().w_calendar);
 			ls_date=c__eprint.GetCurrentApplication().message.StringParm;
 			// "C" marks a cancelled selection; the edit box keeps its current date in that case.
 			if((bool)(ls_date==new PBString("C")))
