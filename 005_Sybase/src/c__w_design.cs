@@ -236,6 +236,32 @@ public partial class c__w_design: PBWindow {
 	}
 
 	/// <summary>
+	/// Creates the window's menu (m_design, named in its attributes) and the 14 controls that
+	/// destroy releases, and lists the controls in the window's Control array.
+	/// </summary>
+	[PBEvent("create")]
+	public override void create() {
+		if ((bool)(MenuName == new PBString("m_design"))) {
+			MenuID = (PBMenu)CreateInstance(this, typeof(c__m_design));
+		}
+		st_5 = (c__st_5)CreateInstance(this, "c__st_5");
+		st_4 = (c__st_4)CreateInstance(this, "c__st_4");
+		st_3 = (c__st_3)CreateInstance(this, "c__st_3");
+		sle_height = (c__sle_height)CreateInstance(this, "c__sle_height");
+		sle_width = (c__sle_width)CreateInstance(this, "c__sle_width");
+		cb_filename = (c__cb_filename)CreateInstance(this, "c__cb_filename");
+		st_2 = (c__st_2)CreateInstance(this, "c__st_2");
+		st_1 = (c__st_1)CreateInstance(this, "c__st_1");
+		ddlb_size = (c__ddlb_size)CreateInstance(this, "c__ddlb_size");
+		ddlb_font = (c__ddlb_font)CreateInstance(this, "c__ddlb_font");
+		cb_all = (c__cb_all)CreateInstance(this, "c__cb_all");
+		gb_1 = (c__gb_1)CreateInstance(this, "c__gb_1");
+		gb_2 = (c__gb_2)CreateInstance(this, "c__gb_2");
+		dw_1 = (c__dw_1)CreateInstance(this, "c__dw_1");
+		Control.AssignFrom(new PBBoundedArray(typeof(PBDragObject), new PBArray.ArrayBounds(new int[]{1, 14}), new PBDragObject[]{st_5, st_4, st_3, sle_height, sle_width, cb_filename, st_2, st_1, ddlb_size, ddlb_font, cb_all, gb_1, gb_2, dw_1}));
+	}
+
+	/// <summary>
 	/// Releases the menu, when one is attached, and every child control created for this window.
 	/// </summary>
 	[PBEvent("destroy")]
