@@ -18,7 +18,7 @@ public class c__uf_getfirstletter : PBFunction_Object
     [PBFunction("uf_getfirstletter", new string[] {"string"}, PBModifier.None, PBFunctionType.Global)]
     public static PBString uf_getfirstletter(PBString as_name)
     {
-        if (PBSystemFunctions.IsNull(as_name))
+        if ((bool)PBSystemFunctions.IsNull(as_name))
         {
             return as_name;
         }
