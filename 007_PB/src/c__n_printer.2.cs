@@ -12,11 +12,11 @@ public partial class c__n_printer : PBNonVisualObject {
 	public virtual PBULong copymem_c__n_printer_c__str_devmode<T1>(ref PBBlob src, ref T1 dest, PBULong length)
 		where T1: c__str_devmode {
 		try {
-			byte[] __i0 = src;
+			byte[] __i0 = (byte[])src;
 			// The ANSI struct form is what the native call marshals; the cast converts to it and
 			// the cast back on return carries any copied bytes into the caller's structure.
 			c__str_devmode_ansi __i1 = (c__str_devmode_ansi) dest;
-			uint __i2 = length;
+			uint __i2 = (uint)length;
 			uint __result__ = __PBExternal_copymem_c__n_printer_c__str_devmode(__i0, ref __i1, __i2);
 			// The blob is copied back even though it is only the source, so a ref blob argument
 			// always ends up holding the marshalled array.
@@ -41,11 +41,11 @@ public partial class c__n_printer : PBNonVisualObject {
 	public virtual PBULong copymem_c__n_printer_c__str_devmode<T1>(PBULong src, ref T1 dest, PBULong length)
 		where T1: c__str_devmode {
 		try {
-			uint __i0 = src;
+			uint __i0 = (uint)src;
 			// Here the source is a raw address held in a ulong, so the caller must pass a pointer
 			// that is valid for length bytes, for example one from globallock.
 			c__str_devmode_ansi __i1 = (c__str_devmode_ansi) dest;
-			uint __i2 = length;
+			uint __i2 = (uint)length;
 			uint __result__ = __PBExternal_copymem_c__n_printer_c__str_devmode(__i0, ref __i1, __i2);
 			dest = (T1) __i1;
 			return (PBULong) __result__;
@@ -64,12 +64,12 @@ public partial class c__n_printer : PBNonVisualObject {
 	[PBFunction("documentproperties", new string[] {"ulong", "ulong", "string", "ref blob", "long", "ulong"}, PBModifier.Public, PBFunctionType.External, "winspool.drv")]
 	public virtual PBLong documentproperties(PBULong hwnd, PBULong hprinter, PBString @null, ref PBBlob devmodeoutput, PBLong null_1, PBULong fmode) {
 		try {
-			uint __i0 = hwnd;
-			uint __i1 = hprinter;
+			uint __i0 = (uint)hwnd;
+			uint __i1 = (uint)hprinter;
 			string __i2 = @null;
-			byte[] __i3 = devmodeoutput;
-			int __i4 = null_1;
-			uint __i5 = fmode;
+			byte[] __i3 = (byte[])devmodeoutput;
+			int __i4 = (int)null_1;
+			uint __i5 = (uint)fmode;
 			int __result__ = __PBExternal_documentproperties(__i0, __i1, __i2, __i3, __i4, __i5);
 			devmodeoutput = __i3;
 			return (PBLong) __result__;
@@ -89,12 +89,12 @@ public partial class c__n_printer : PBNonVisualObject {
 	public virtual PBLong documentproperties_c__n_printer_c__str_devmode<T4>(PBULong hwnd, PBULong hprinter, PBString @null, PBULong null_1, ref T4 pdevmodeinput, PBULong fmode)
 		where T4: c__str_devmode {
 		try {
-			uint __i0 = hwnd;
-			uint __i1 = hprinter;
+			uint __i0 = (uint)hwnd;
+			uint __i1 = (uint)hprinter;
 			string __i2 = @null;
-			uint __i3 = null_1;
+			uint __i3 = (uint)null_1;
 			c__str_devmode_ansi __i4 = (c__str_devmode_ansi) pdevmodeinput;
-			uint __i5 = fmode;
+			uint __i5 = (uint)fmode;
 			int __result__ = __PBExternal_documentproperties_c__n_printer_c__str_devmode(__i0, __i1, __i2, __i3, ref __i4, __i5);
 			pdevmodeinput = (T4) __i4;
 			return (PBLong) __result__;
@@ -113,12 +113,12 @@ public partial class c__n_printer : PBNonVisualObject {
 	[PBFunction("documentproperties", new string[] {"ulong", "ulong", "string", "ulong", "ref blob", "ulong"}, PBModifier.Public, PBFunctionType.External, "winspool.drv")]
 	public virtual PBLong documentproperties(PBULong hwnd, PBULong hprinter, PBString @null, PBULong null_1, ref PBBlob pdevmodeinput, PBULong fmode) {
 		try {
-			uint __i0 = hwnd;
-			uint __i1 = hprinter;
+			uint __i0 = (uint)hwnd;
+			uint __i1 = (uint)hprinter;
 			string __i2 = @null;
-			uint __i3 = null_1;
-			byte[] __i4 = pdevmodeinput;
-			uint __i5 = fmode;
+			uint __i3 = (uint)null_1;
+			byte[] __i4 = (byte[])pdevmodeinput;
+			uint __i5 = (uint)fmode;
 			int __result__ = __PBExternal_documentproperties(__i0, __i1, __i2, __i3, __i4, __i5);
 			pdevmodeinput = __i4;
 			return (PBLong) __result__;
@@ -139,9 +139,9 @@ public partial class c__n_printer : PBNonVisualObject {
 		try {
 			string __i0 = device;
 			string __i1 = port;
-			ushort __i2 = fwcapability;
-			byte[] __i3 = poutput;
-			int __i4 = devmode;
+			ushort __i2 = (ushort)fwcapability;
+			byte[] __i3 = (byte[])poutput;
+			int __i4 = (int)devmode;
 			int __result__ = __PBExternal_devicecapabilities(__i0, __i1, __i2, __i3, __i4);
 			poutput = __i3;
 			return (PBLong) __result__;
@@ -162,9 +162,9 @@ public partial class c__n_printer : PBNonVisualObject {
 		try {
 			string __i0 = device;
 			string __i1 = port;
-			ushort __i2 = fwcapability;
-			int __i3 = @null;
-			int __i4 = devmode;
+			ushort __i2 = (ushort)fwcapability;
+			int __i3 = (int)@null;
+			int __i4 = (int)devmode;
 			int __result__ = __PBExternal_devicecapabilities(__i0, __i1, __i2, __i3, __i4);
 			return (PBLong) __result__;
 		} catch ( DllNotFoundException __exception__ ) {
@@ -182,10 +182,10 @@ public partial class c__n_printer : PBNonVisualObject {
 	[PBFunction("createdc", new string[] {"long", "string", "long", "long"}, PBModifier.Public, PBFunctionType.External, "gdi32")]
 	public virtual PBULong createdc(PBLong driver, PBString device, PBLong output, PBLong devmode) {
 		try {
-			int __i0 = driver;
+			int __i0 = (int)driver;
 			string __i1 = device;
-			int __i2 = output;
-			int __i3 = devmode;
+			int __i2 = (int)output;
+			int __i3 = (int)devmode;
 			uint __result__ = __PBExternal_createdc(__i0, __i1, __i2, __i3);
 			return (PBULong) __result__;
 		} catch ( DllNotFoundException __exception__ ) {
@@ -199,7 +199,7 @@ public partial class c__n_printer : PBNonVisualObject {
 	[PBFunction("deletedc", new string[] {"ulong"}, PBModifier.Public, PBFunctionType.External, "gdi32")]
 	public virtual PBBoolean deletedc(PBULong hdc) {
 		try {
-			uint __i0 = hdc;
+			uint __i0 = (uint)hdc;
 			short __result__ = __PBExternal_deletedc(__i0);
 			// Win32 BOOL maps to PowerBuilder boolean: any nonzero result counts as success.
 			return __result__ == 0 ? PBBoolean.False : PBBoolean.True;
@@ -218,11 +218,11 @@ public partial class c__n_printer : PBNonVisualObject {
 	[PBFunction("escape", new string[] {"ulong", "int", "int", "long", "ref blob"}, PBModifier.Public, PBFunctionType.External, "gdi32")]
 	public virtual PBInt escape(PBULong hdc, PBInt nescape, PBInt cbinput, PBLong indata, ref PBBlob outdata) {
 		try {
-			uint __i0 = hdc;
-			short __i1 = nescape;
-			short __i2 = cbinput;
-			int __i3 = indata;
-			byte[] __i4 = outdata;
+			uint __i0 = (uint)hdc;
+			short __i1 = (short)nescape;
+			short __i2 = (short)cbinput;
+			int __i3 = (int)indata;
+			byte[] __i4 = (byte[])outdata;
 			short __result__ = __PBExternal_escape(__i0, __i1, __i2, __i3, __i4);
 			outdata = __i4;
 			return (PBInt) __result__;
@@ -241,8 +241,8 @@ public partial class c__n_printer : PBNonVisualObject {
 	[PBFunction("globalalloc", new string[] {"uint", "ulong"}, PBModifier.Public, PBFunctionType.External, "kernel32")]
 	public virtual PBULong globalalloc(PBUInt uflags, PBULong dwbytes) {
 		try {
-			ushort __i0 = uflags;
-			uint __i1 = dwbytes;
+			ushort __i0 = (ushort)uflags;
+			uint __i1 = (uint)dwbytes;
 			uint __result__ = __PBExternal_globalalloc(__i0, __i1);
 			return (PBULong) __result__;
 		} catch ( DllNotFoundException __exception__ ) {
@@ -256,7 +256,7 @@ public partial class c__n_printer : PBNonVisualObject {
 	[PBFunction("globalfree", new string[] {"ulong"}, PBModifier.Public, PBFunctionType.External, "kernel32")]
 	public virtual PBULong globalfree(PBULong hmem) {
 		try {
-			uint __i0 = hmem;
+			uint __i0 = (uint)hmem;
 			uint __result__ = __PBExternal_globalfree(__i0);
 			return (PBULong) __result__;
 		} catch ( DllNotFoundException __exception__ ) {
@@ -270,7 +270,7 @@ public partial class c__n_printer : PBNonVisualObject {
 	[PBFunction("globallock", new string[] {"ulong"}, PBModifier.Public, PBFunctionType.External, "kernel32")]
 	public virtual PBULong globallock(PBULong hmem) {
 		try {
-			uint __i0 = hmem;
+			uint __i0 = (uint)hmem;
 			uint __result__ = __PBExternal_globallock(__i0);
 			return (PBULong) __result__;
 		} catch ( DllNotFoundException __exception__ ) {
@@ -284,7 +284,7 @@ public partial class c__n_printer : PBNonVisualObject {
 	[PBFunction("globalunlock", new string[] {"ulong"}, PBModifier.Public, PBFunctionType.External, "kernel32")]
 	public virtual PBBoolean globalunlock(PBULong hmem) {
 		try {
-			uint __i0 = hmem;
+			uint __i0 = (uint)hmem;
 			short __result__ = __PBExternal_globalunlock(__i0);
 			return __result__ == 0 ? PBBoolean.False : PBBoolean.True;
 		} catch ( DllNotFoundException __exception__ ) {
@@ -298,7 +298,7 @@ public partial class c__n_printer : PBNonVisualObject {
 	[PBFunction("globalsize", new string[] {"ulong"}, PBModifier.Public, PBFunctionType.External, "kernel32")]
 	public virtual PBULong globalsize(PBULong hem) {
 		try {
-			uint __i0 = hem;
+			uint __i0 = (uint)hem;
 			uint __result__ = __PBExternal_globalsize(__i0);
 			return (PBULong) __result__;
 		} catch ( DllNotFoundException __exception__ ) {
@@ -338,8 +338,8 @@ public partial class c__n_printer : PBNonVisualObject {
 		where T0: c__str_devnames {
 		try {
 			c__str_devnames_ansi __i0 = (c__str_devnames_ansi) dest;
-			uint __i1 = src;
-			uint __i2 = length;
+			uint __i1 = (uint)src;
+			uint __i2 = (uint)length;
 			uint __result__ = __PBExternal_copymem_c__n_printer_c__str_devnames(ref __i0, __i1, __i2);
 			dest = (T0) __i0;
 			return (PBULong) __result__;
@@ -358,9 +358,9 @@ public partial class c__n_printer : PBNonVisualObject {
 	[PBFunction("copymem", new string[] {"ref blob", "ulong", "ulong"}, PBModifier.Public, PBFunctionType.External, "kernel32")]
 	public virtual PBULong copymem(ref PBBlob dest, PBULong src, PBULong length) {
 		try {
-			byte[] __i0 = dest;
-			uint __i1 = src;
-			uint __i2 = length;
+			byte[] __i0 = (byte[])dest;
+			uint __i1 = (uint)src;
+			uint __i2 = (uint)length;
 			uint __result__ = __PBExternal_copymem(__i0, __i1, __i2);
 			dest = __i0;
 			return (PBULong) __result__;

@@ -13,12 +13,12 @@ public partial class c__u_printer:PBNonVisualObject {
 	{
 		try
 		{
-			uint __hwnd = hwnd;
-			uint __hprinter = hprinter;
+			uint __hwnd = (uint)hwnd;
+			uint __hprinter = (uint)hprinter;
 			string __null = (string)@null;
 			byte[] __devmodeoutput = (byte[])devmodeoutput;
-			int __null_1 = null_1;
-			uint __fmode = fmode;
+			int __null_1 = (int)null_1;
+			uint __fmode = (uint)fmode;
 			int __ret = __PBExternal_documentproperties(__hwnd,__hprinter,__null,__devmodeoutput,__null_1,__fmode);
 			// The blob is written back because the native call fills the byte array in place.
 			devmodeoutput = __devmodeoutput; return __ret;
@@ -46,9 +46,9 @@ public partial class c__u_printer:PBNonVisualObject {
 			string __port = (string)port;
 			// PowerBuilder uint maps to a 16-bit ushort here, so capability codes above 65535
 			// cannot be passed.
-			ushort __fwcapability = fwcapability;
+			ushort __fwcapability = (ushort)fwcapability;
 			byte[] __poutput = (byte[])poutput;
-			int __devmode = devmode;
+			int __devmode = (int)devmode;
 			int __ret = __PBExternal_devicecapabilities(__device,__port,__fwcapability,__poutput,__devmode);
 			poutput = __poutput; return __ret;
 		}
@@ -73,9 +73,9 @@ public partial class c__u_printer:PBNonVisualObject {
 		{
 			string __device = (string)device;
 			string __port = (string)port;
-			ushort __fwcapability = fwcapability;
-			int __null = @null;
-			int __devmode = devmode;
+			ushort __fwcapability = (ushort)fwcapability;
+			int __null = (int)@null;
+			int __devmode = (int)devmode;
 			int __ret = __PBExternal_devicecapabilities(__device,__port,__fwcapability,__null,__devmode);
 			return __ret;
 		}
@@ -99,10 +99,10 @@ public partial class c__u_printer:PBNonVisualObject {
 	{
 		try
 		{
-			int __driver = driver;
+			int __driver = (int)driver;
 			string __device = (string)device;
-			int __output = output;
-			int __devmode = devmode;
+			int __output = (int)output;
+			int __devmode = (int)devmode;
 			uint __ret = __PBExternal_createdc(__driver,__device,__output,__devmode);
 			return __ret;
 		}
@@ -125,10 +125,10 @@ public partial class c__u_printer:PBNonVisualObject {
 	{
 		try
 		{
-			uint __hdc = hdc;
-			short __nescape = nescape;
-			short __cbinput = cbinput;
-			int __indata = indata;
+			uint __hdc = (uint)hdc;
+			short __nescape = (short)nescape;
+			short __cbinput = (short)cbinput;
+			int __indata = (int)indata;
 			byte[] __outdata = (byte[])outdata;
 			short __ret = __PBExternal_escape(__hdc,__nescape,__cbinput,__indata,__outdata);
 			// outdata has to be preallocated to the size the escape writes, since the native call
