@@ -69,6 +69,6 @@ namespace Sybase.PowerBuilder
 	public partial class PBCPlusPlus
 	{
 		/// <summary>The handle of the native object behind the C++ user object.</summary>
-		public uint ThisHandle;
+		public PBULong ThisHandle;
 	}
 }

@@ -82,7 +82,8 @@ namespace Sybase.PowerBuilder
 		public void Halt() => Halt(new PBBoolean(false));
 		public void Halt(bool close) => Halt(new PBBoolean(close));
 
-		public void FreeDBLibraries() { }
+		/// <summary>Whether disconnecting frees the database libraries (kept for SQL Start).</summary>
+		public PBBoolean FreeDBLibraries = new PBBoolean(false);
 	}
 }
 
