@@ -115,7 +115,9 @@ namespace Sybase.PowerBuilder.Win
 		public PBInt PopMenu(PBInt px, PBInt py)
 		{
 			PBWindow w = ParentWindow ?? PBSystemFunctions.lastActive;
-			if (parentWindow == null && parent == null) parentWindow = w;
+			PBMenu root = this;
+			while (root.parent is PBMenu up) root = up;
+			if (root.parentWindow == null) root.parentWindow = w;
 			var strip = new WF.ContextMenuStrip();
 			BuildItems(strip.Items);
 			WF.Control at = (WF.Control)w?.Container ?? WF.Form.ActiveForm;
