@@ -179,6 +179,7 @@ namespace Sybase.PowerBuilder.Win
 				WF.Form ownerForm = owner?.form != null && owner.form.Visible ? owner.form : null;
 				form.ShowDialog(ownerForm);
 				if (!closed) Closed();
+				form.Dispose();
 			}
 			else
 			{
@@ -207,8 +208,8 @@ namespace Sybase.PowerBuilder.Win
 			}
 			if (!force && WinSupport.Int(closequery()) == 1) return false;
 			closing = true;
-			form.Close();
-			return closed;
+			form.Close();   // a response window ends its modal loop and runs close there
+			return true;
 		}
 
 		void Closed()
