@@ -104,18 +104,18 @@ namespace Sybase.PowerBuilder
 		public PBInt Show() { Visible = new PBBoolean(true); return new PBInt(1); }
 		public PBInt Move(PBInt nx, PBInt ny) { x = WinSupport.Int(nx); y = WinSupport.Int(ny); Place(); return new PBInt(1); }
 		public PBInt Resize(PBInt w, PBInt h) { width = WinSupport.Int(w); height = WinSupport.Int(h); Place(); return new PBInt(1); }
-		public PBInt SetFocus() { ctl?.Focus(); return new PBInt(1); }
+		/// <summary>Gives the object the focus; before its window shows, the window keeps it for then.</summary>
+		public PBInt SetFocus()
+		{
+			WF.Form f = ctl?.FindForm();
+			if (f != null && !f.Visible && ctl != f) f.ActiveControl = ctl;
+			else ctl?.Focus();
+			return new PBInt(1);
+		}
 		public PBInt SetRedraw(PBBoolean on)
 		{
 			if (ctl != null) { if (on) { ctl.ResumeLayout(); ctl.Invalidate(true); } else ctl.SuspendLayout(); }
 			return new PBInt(1);
-		}
-
-		/// <summary>The window this object sits on.</summary>
-		internal PBWindow WindowOf()
-		{
-			for (PBPowerObject p = this; p != null; p = p.parent) if (p is PBWindow w) return w;
-			return null;
 		}
 
 		/// <summary>Runs the constructor events of the controls under this object, inner ones first.</summary>

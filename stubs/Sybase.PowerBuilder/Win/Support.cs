@@ -87,19 +87,20 @@ namespace Sybase.PowerBuilder.Win
 					object ev = v is Enum ? v : Enum.ToObject(e, Int(v));
 					return Activator.CreateInstance(t, Enum.ToObject(e, ev));
 				}
-			PBAny a = PBAny.From(v);
-			foreach (MethodInfo m in t.GetMethods(BindingFlags.Public | BindingFlags.Static))
-				if ((m.Name == "op_Explicit" || m.Name == "op_Implicit") && m.ReturnType == t)
-				{
-					ParameterInfo[] ps = m.GetParameters();
-					if (ps.Length == 1 && ps[0].ParameterType == typeof(PBAny)) return m.Invoke(null, new object[] { a });
-				}
+			MethodInfo fromAny;
+			lock (fromAnyOps)
+				if (!fromAnyOps.TryGetValue(t, out fromAny))
+					fromAnyOps[t] = fromAny = Array.Find(t.GetMethods(BindingFlags.Public | BindingFlags.Static), m =>
+						(m.Name == "op_Explicit" || m.Name == "op_Implicit") && m.ReturnType == t
+						&& m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == typeof(PBAny));
+			if (fromAny != null) return fromAny.Invoke(null, new object[] { PBAny.From(v) });
 			if (t == typeof(string)) return Str(v);
 			if (t.IsPrimitive) return Convert.ChangeType(Plain(v), t);
 			return v;
 		}
 
 		static readonly Dictionary<string, PropertyInfo> props = new Dictionary<string, PropertyInfo>();
+		static readonly Dictionary<Type, MethodInfo> fromAnyOps = new Dictionary<Type, MethodInfo>();
 
 		/// <summary>Sets a property by its PowerBuilder name; names this stand-in does not keep are passed
 		/// over.</summary>
