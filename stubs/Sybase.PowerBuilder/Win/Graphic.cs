@@ -170,7 +170,7 @@ namespace Sybase.PowerBuilder.Win
 		public PBBoolean Italic { get => italic; set { italic = value; FontChanged(); } }
 		public PBBoolean Underline { get => underline; set { underline = value; FontChanged(); } }
 		public PBBoolean UnderLine { get => underline; set { underline = value; FontChanged(); } }
-		public PBFontCharSetValue FontCharSet { get => charsetValue; set { charsetValue = value; charset = WinSupport.Int(value); FontChanged(); } }
+		public PBFontCharSetValue FontCharSet { get => charsetValue; set { charsetValue = value; charset = WinSupport.Int(value) == 100 ? 134 : WinSupport.Int(value); FontChanged(); } }
 		public PBFontPitchValue FontPitch { get => pitch; set => pitch = value; }
 		public PBFontFamilyValue FontFamily { get => family; set => family = value; }
 
