@@ -47,15 +47,31 @@ namespace Sybase.PowerBuilder
 		public static PBBlob Blob(PBString value, PBEncodingValue encoding) =>
 			value.isNull ? PBBlob.NullValue : new PBBlob(TextEncoding(encoding).GetBytes(value.Value));
 
+		// The program's ANSI code page is the simplified Chinese one.
+		static readonly Encoding Ansi = GetAnsi();
+		static Encoding GetAnsi()
+		{
+			try { return Encoding.GetEncoding(936); }
+			catch (Exception) { return Encoding.Default; }
+		}
+
 		static Encoding TextEncoding(PBEncodingValue e)
 		{
 			switch (e == null ? PBEncoding.EncodingUTF16LE : e.PBValue)
 			{
-				case PBEncoding.EncodingANSI: return Encoding.GetEncoding(936);
+				case PBEncoding.EncodingANSI: return Ansi;
 				case PBEncoding.EncodingUTF8: return new UTF8Encoding(false);
 				default: return Encoding.Unicode;
 			}
 		}
+
+		// Values that reach these functions as plain objects (an object's property, a dynamic call).
+		public static PBString String(object value) => String(PBAny.From(value));
+		public static PBString String(object value, PBString format) => String(PBAny.From(value), format);
+		public static PBLong Long(object value) => PBAny.ToLong(PBAny.From(value));
+		public static PBInt Integer(object value) => PBAny.ToInt(PBAny.From(value));
+		public static PBDecimal Dec(object value) => PBAny.ToDecimal(PBAny.From(value));
+		public static PBDate Date(object value) => PBAny.ToDate(PBAny.From(value));
 
 		public static PBLong Long(PBAny value) => PBAny.ToLong(value);
 		/// <summary>A long from its low and high words.</summary>

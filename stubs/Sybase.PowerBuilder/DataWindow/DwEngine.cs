@@ -72,7 +72,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			foreach (var t in shareTargets.ToList()) t.ShareDataOff();
 			Syntax = s; cols = null; children.Clear();
 			Data = new DwData(); CurrentRow = 0; CurrentColumn = 0; FilterText = ""; SortText = "";
-			var f = s.DataWindow.Get("filter"); if (!string.IsNullOrEmpty(f)) FilterText = f;
+			var f = s.Table.Get("filter") ?? s.DataWindow.Get("filter"); if (!string.IsNullOrEmpty(f)) FilterText = f;
 			var so = s.Table.Get("sort"); if (!string.IsNullOrEmpty(so)) SortText = so;
 		}
 		internal void Invalidate() { cols = null; }
@@ -346,7 +346,8 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				(ok ? keep : drop).Add(all[i]);
 			}
 			// rows that stay keep their order; rows that come back go to the end
-			var prim = Data.Primary.Where(keep.Contains).Concat(Data.Filter.Where(keep.Contains)).ToList();
+			var kept = new HashSet<DwRow>(keep);
+			var prim = Data.Primary.Where(kept.Contains).Concat(Data.Filter.Where(kept.Contains)).ToList();
 			Data.Primary.Clear(); Data.Primary.AddRange(prim);
 			Data.Filter.Clear(); Data.Filter.AddRange(drop);
 			if (CurrentRow > Data.Primary.Count) CurrentRow = Data.Primary.Count;
