@@ -62,6 +62,8 @@ namespace Sybase.PowerBuilder
 					return new PBAny(new PBDWObject(host, name));
 				throw Error("Unknown DataWindow object " + name);
 			}
+			if (name.Equals("name", StringComparison.OrdinalIgnoreCase)) return new PBString(path.Substring(path.LastIndexOf('.') + 1));
+			if (name.Equals("type", StringComparison.OrdinalIgnoreCase) && path.Equals("datawindow", StringComparison.OrdinalIgnoreCase)) return new PBString("datawindow");
 			var full = path + "." + name;
 			var v = e.Describe(full);
 			if (v == "!" || v == "?" && Group(name)) return new PBAny(new PBDWObject(host, full));

@@ -1,5 +1,5 @@
 // Stand-in for the PowerBuilder .NET runtime: the DataWindow control's own properties (Title,
-// LiveScroll, scroll bars) and its DataWindow (a DwHost whose changes repaint the control).
+// LiveScroll) and its DataWindow (a DwHost whose changes repaint the control).
 namespace Sybase.PowerBuilder.Win
 {
 	public partial class PBDataWindow
@@ -21,9 +21,5 @@ namespace Sybase.PowerBuilder.Win
 		public PBString Title { get; set; } = new PBString("");
 		public PBBoolean LiveScroll { get; set; } = new PBBoolean(true);
 		public PBBoolean HSplitScroll { get; set; } = new PBBoolean(false);
-		bool vScroll, hScroll;
-		public PBBoolean VScrollBar { get => vScroll; set { vScroll = value; ScrollBarsChanged(); } }
-		public PBBoolean HScrollBar { get => hScroll; set { hScroll = value; ScrollBarsChanged(); } }
-		partial void ScrollBarsChanged();
 	}
 }

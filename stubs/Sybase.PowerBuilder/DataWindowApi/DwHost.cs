@@ -14,7 +14,7 @@ namespace Sybase.PowerBuilder
 	/// <summary>An object that holds a DataWindow (control, DataStore, child).</summary>
 	internal interface IDwHolder { DwHost Dw { get; } }
 
-	internal sealed class DwHost
+	internal sealed partial class DwHost
 	{
 		public DwEngine Engine;
 		public PBTransaction Trans;
@@ -78,6 +78,7 @@ namespace Sybase.PowerBuilder
 		public static string FindSyntax(string name)
 		{
 			if (string.IsNullOrWhiteSpace(name)) return null;
+			LibraryListOf(ref DwLibrary.LibraryList);
 			var src = DwLibrary.FindSyntax(name);
 			if (src != null) return src;
 			var here = Directory.GetCurrentDirectory();
@@ -90,6 +91,9 @@ namespace Sybase.PowerBuilder
 			}
 			return null;
 		}
+
+		/// <summary>The application's library list (SetLibraryList), where the runtime keeps one.</summary>
+		static partial void LibraryListOf(ref string list);
 
 		public void SetDataObject(string name)
 		{
