@@ -11,6 +11,11 @@ namespace Sybase.PowerBuilder
 {
 	public partial class PBExtObject
 	{
+		public PBAny this[PBAny name]
+		{
+			get => GetProperty(Name(name), new object[0]);
+			set => SetProperty(Name(name), new object[0], value);
+		}
 		public PBAny this[PBAny name, PBAny last]
 		{
 			get => GetProperty(Name(name), new object[0]);

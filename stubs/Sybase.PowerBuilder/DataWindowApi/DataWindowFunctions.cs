@@ -84,7 +84,7 @@ namespace Sybase.PowerBuilder.Win
 			return new PBInt((short)(child == null ? -1 : 1));
 		}
 		/// <summary>The DataWindow's objects and columns by name (dw.Object.name...).</summary>
-		public PBExtObject Object => dwObject ?? (dwObject = new PBDWObject(Dw, null));
+		public PBDWObject Object => dwObject ?? (dwObject = new PBDWObject(Dw, null));
 	}
 
 	public partial class PBDataWindowChild : IDwHolder
@@ -173,7 +173,7 @@ namespace Sybase.PowerBuilder.Win
 			return new PBInt((short)(child == null ? -1 : 1));
 		}
 		/// <summary>The DataWindow's objects and columns by name (dw.Object.name...).</summary>
-		public PBExtObject Object => dwObject ?? (dwObject = new PBDWObject(Dw, null));
+		public PBDWObject Object => dwObject ?? (dwObject = new PBDWObject(Dw, null));
 	}
 
 	public partial class PBDataWindow : IDwHolder
@@ -253,7 +253,7 @@ namespace Sybase.PowerBuilder.Win
 			return new PBInt((short)(child == null ? -1 : 1));
 		}
 		/// <summary>The DataWindow's objects and columns by name (dw.Object.name...).</summary>
-		public PBExtObject Object => dwObject ?? (dwObject = new PBDWObject(Dw, null));
+		public PBDWObject Object => dwObject ?? (dwObject = new PBDWObject(Dw, null));
 	}
 }
 namespace Sybase.PowerBuilder.Win
