@@ -1,0 +1,218 @@
+// Stand-in for the PowerBuilder .NET runtime: the DataWindow control on the window. An owner-drawn
+// WinForms control shows the engine's rendering of the rows from the first visible one, with a
+// vertical scroll bar; clicks find the row and the object under the mouse and raise clicked,
+// doubleclicked, rbuttondown and buttonclicked; columns with a tab sequence are edited in place
+// (a text box over the cell, a click on a check box toggles it) and a committed edit raises
+// itemchanged; row and column changes raise rowfocuschanged and itemfocuschanged. Objects that
+// Modify made moveable/resizeable are dragged with the mouse (the designer).
+using System;
+using System.Drawing;
+using Sybase.PowerBuilder.DataWindowEngine;
+using WF = System.Windows.Forms;
+
+namespace Sybase.PowerBuilder
+{
+	internal sealed partial class DwHost
+	{
+		static partial void LibraryListOf(ref string list) { list = PBApplication.LibraryList; }
+	}
+}
+
+namespace Sybase.PowerBuilder.Win
+{
+	public partial class PBDataWindow
+	{
+		DwView view;
+		internal override WF.Control CreateWinControl() => view = new DwView(this);
+
+		partial void AttachView(DwHost host)
+		{
+			host.Changed = () => view?.Refresh2();
+			host.RowChanged = r => { view?.EnsureVisible(r); FireRowFocusChanged(r); };
+			host.CommitEdit = () => view?.CommitEdit() ?? 1;
+		}
+
+		internal PBLong FireMouse(Delegate handlers, string name, Func<PBInt, PBInt, PBLong, PBDWObject, PBLong> own, int x, int y, int row, PBDWObject dwo)
+		{
+			PBInt px = new PBInt((short)WinSupport.XUnits(x)), py = new PBInt((short)WinSupport.YUnits(y));
+			return Fire(this, handlers, name, () => own(px, py, new PBLong(row), dwo), px, py, new PBLong(row), dwo);
+		}
+		internal PBLong FireClicked(int x, int y, int row, PBDWObject dwo) => FireMouse(ClickedEvent, "clicked", clicked, x, y, row, dwo);
+		internal PBLong FireDoubleClicked(int x, int y, int row, PBDWObject dwo) => FireMouse(DoubleClickedEvent, "doubleclicked", doubleclicked, x, y, row, dwo);
+		internal PBLong FireRButtonDown(int x, int y, int row, PBDWObject dwo) => FireMouse(RButtonDownEvent, "rbuttondown", rbuttondown, x, y, row, dwo);
+		internal PBLong FireButtonClicked(int row, PBDWObject dwo) => buttonclicked(new PBLong(row), new PBLong(0), dwo);
+		internal PBLong FireItemChanged(int row, PBDWObject dwo, string data)
+			=> Fire(this, ItemChangedEvent, "itemchanged", () => itemchanged(new PBLong(row), dwo, new PBString(data)), new PBLong(row), dwo, new PBString(data));
+		internal PBLong FireItemFocusChanged(int row, PBDWObject dwo)
+			=> Fire(this, ItemFocusChangedEvent, "itemfocuschanged", () => itemfocuschanged(new PBLong(row), dwo), new PBLong(row), dwo);
+		internal PBLong FireRowFocusChanged(int row)
+			=> Fire(this, RowFocusChangedEvent, "rowfocuschanged", () => rowfocuschanged(new PBLong(row)), new PBLong(row));
+	}
+
+	/// <summary>The drawn DataWindow with its scroll bar and in-place editor.</summary>
+	internal sealed class DwView : WF.Control
+	{
+		readonly PBDataWindow owner;
+		readonly WF.VScrollBar vbar = new WF.VScrollBar { Dock = WF.DockStyle.Right, Visible = false, SmallChange = 1, LargeChange = 1 };
+		readonly WF.TextBox editor = new WF.TextBox { Visible = false, BorderStyle = WF.BorderStyle.FixedSingle };
+		int firstRow = 1, editRow, editCol;
+		string editStart;
+		// designer drag
+		string dragName; Point dragFrom; bool dragSize;
+
+		public DwView(PBDataWindow owner)
+		{
+			this.owner = owner;
+			SetStyle(WF.ControlStyles.OptimizedDoubleBuffer | WF.ControlStyles.AllPaintingInWmPaint | WF.ControlStyles.UserPaint | WF.ControlStyles.Selectable, true);
+			BackColor = Color.White;
+			Controls.Add(vbar); Controls.Add(editor);
+			vbar.Scroll += (s, e) => { firstRow = Math.Max(1, e.NewValue); CommitEdit(); Invalidate(); };
+			editor.KeyDown += (s, e) =>
+			{
+				if (e.KeyCode == WF.Keys.Enter || e.KeyCode == WF.Keys.Tab) { e.SuppressKeyPress = true; CommitEdit(); Focus(); }
+				else if (e.KeyCode == WF.Keys.Escape) { e.SuppressKeyPress = true; CloseEditor(); Focus(); }
+			};
+			editor.Leave += (s, e) => CommitEdit();
+		}
+
+		DwEngine E => owner.Dw.Engine;
+		SizeF Client => new SizeF(ClientSize.Width - (vbar.Visible ? vbar.Width : 0), ClientSize.Height);
+		bool ReadOnly => string.Equals(E.Describe("datawindow.readonly"), "yes", StringComparison.OrdinalIgnoreCase);
+
+		public void Refresh2()
+		{
+			if (IsDisposed) return;
+			int n = E.RowCount;
+			if (firstRow > Math.Max(1, n)) firstRow = Math.Max(1, n);
+			bool show = (bool)owner.VScrollBar && n > 1;
+			if (vbar.Visible != show) vbar.Visible = show;
+			if (show) { vbar.Minimum = 1; vbar.Maximum = Math.Max(1, n); vbar.Value = Math.Min(Math.Max(firstRow, 1), vbar.Maximum); }
+			Invalidate();
+		}
+
+		public void EnsureVisible(int row)
+		{
+			if (row < 1) return;
+			if (row < firstRow) firstRow = row;
+			else
+			{
+				E.ViewSlots(firstRow, Client.Height);
+				int last = int.TryParse(E.Runtime["lastrowonpage"], out int l) ? l : row;
+				if (row > last) firstRow += row - last;
+			}
+			Refresh2();
+		}
+
+		protected override void OnPaint(WF.PaintEventArgs e)
+		{
+			var c = Client;
+			if (c.Width <= 0 || c.Height <= 0) return;
+			try { E.RenderView(e.Graphics, c, firstRow); }
+			catch (Exception x) when (x is DwExprException || x is ArgumentException) { e.Graphics.DrawString(x.Message, Font, Brushes.Red, 2, 2); }
+		}
+
+		protected override void OnResize(EventArgs e) { base.OnResize(e); Refresh2(); }
+
+		protected override void OnMouseWheel(WF.MouseEventArgs e)
+		{
+			CommitEdit();
+			firstRow = Math.Max(1, Math.Min(E.RowCount, firstRow - Math.Sign(e.Delta) * 3));
+			Refresh2();
+		}
+
+		PBDWObject Dwo(DwHit h) => new PBDWObject(owner.Dw, h.Object.Length > 0 ? h.Object : "datawindow");
+		DwHit Hit(Point p) => E.HitTest(p, Client, firstRow);
+
+		protected override void OnMouseDown(WF.MouseEventArgs e)
+		{
+			base.OnMouseDown(e);
+			Focus();
+			CommitEdit();
+			var h = Hit(e.Location);
+			if (e.Button == WF.MouseButtons.Right) { owner.FireRButtonDown(e.X, e.Y, h.Row, Dwo(h)); return; }
+			if (e.Button != WF.MouseButtons.Left) return;
+			if (e.Clicks > 1) { owner.FireDoubleClicked(e.X, e.Y, h.Row, Dwo(h)); return; }
+			var node = h.Object.Length > 0 ? E.Syntax.FindObject(h.Object) : null;
+			if (node != null && ((node.Get("moveable") ?? "0") == "1" || (node.Get("resizeable") ?? "0") == "1"))
+			{
+				dragName = h.Object; dragFrom = e.Location;
+				dragSize = (node.Get("resizeable") ?? "0") == "1" && e.X >= h.Bounds.Right - 6 && e.Y >= h.Bounds.Bottom - 6;
+			}
+			if (owner.FireClicked(e.X, e.Y, h.Row, Dwo(h)) == 1) return;
+			if (h.Type == "button") owner.FireButtonClicked(h.Row, Dwo(h));
+			if (h.Row < 1 || h.Row > E.RowCount) return;
+			if (h.Row != E.CurrentRow) owner.Dw.SetRow(new PBLong(h.Row));
+			if (h.Column > 0 && h.Column != E.CurrentColumn)
+			{
+				E.CurrentColumn = h.Column;
+				owner.FireItemFocusChanged(h.Row, Dwo(h));
+			}
+			if (h.Column > 0 && dragName == null) BeginEdit(h, node);
+		}
+
+		protected override void OnMouseMove(WF.MouseEventArgs e)
+		{
+			base.OnMouseMove(e);
+			if (dragName == null || e.Button != WF.MouseButtons.Left) return;
+			int dx = e.X - dragFrom.X, dy = e.Y - dragFrom.Y;
+			if (dx == 0 && dy == 0) return;
+			if (dragSize) E.MoveResize(dragName, 0, 0, dx, dy); else E.MoveResize(dragName, dx, dy);
+			dragFrom = e.Location;
+			Invalidate();
+		}
+
+		protected override void OnMouseUp(WF.MouseEventArgs e) { base.OnMouseUp(e); dragName = null; }
+
+		protected override void OnKeyDown(WF.KeyEventArgs e)
+		{
+			base.OnKeyDown(e);
+			if (e.KeyCode == WF.Keys.Down) owner.Dw.ScrollNextRow();
+			else if (e.KeyCode == WF.Keys.Up) owner.Dw.ScrollPriorRow();
+		}
+		protected override bool IsInputKey(WF.Keys k) => k == WF.Keys.Up || k == WF.Keys.Down || base.IsInputKey(k);
+
+		/// <summary>Opens the editor over a column with a tab sequence; a check box toggles at once.</summary>
+		void BeginEdit(DwHit h, DwNode node)
+		{
+			if (node == null || ReadOnly || !owner.Enabled) return;
+			int.TryParse(E.Describe(h.Object + ".tabsequence"), out int tab);
+			if (tab <= 0) return;
+			var col = E.Columns[h.Column - 1];
+			var cur = DwValue.ToStr(E.GetItem(h.Row, h.Column)) ?? "";
+			if (node.Has("checkbox.on"))
+			{
+				var next = DwValue.Compare(cur, node.Get("checkbox.on")) == 0 ? node.Get("checkbox.off") ?? "" : node.Get("checkbox.on");
+				Apply(h.Row, h.Column, h.Object, next);
+				return;
+			}
+			editRow = h.Row; editCol = h.Column; editStart = cur;
+			var b = Rectangle.Round(h.Bounds);
+			editor.SetBounds(b.X, b.Y, Math.Max(b.Width, 20), Math.Max(b.Height, editor.PreferredHeight));
+			editor.Font = Font;
+			editor.Text = col.IsDate ? E.Describe("evaluate('string(" + col.Name + ", \"yyyy-mm-dd hh:mm:ss\")', " + h.Row + ")") : cur;
+			editor.Visible = true; editor.BringToFront(); editor.Focus(); editor.SelectAll();
+		}
+
+		void CloseEditor() { editor.Visible = false; editRow = editCol = 0; }
+
+		/// <summary>Commits the open edit: itemchanged decides (0 takes the value, 1 and 2 refuse it); 1 or -1.</summary>
+		public int CommitEdit()
+		{
+			if (!editor.Visible || editRow == 0) return 1;
+			int row = editRow, col = editCol;
+			string text = editor.Text;
+			CloseEditor();
+			if (text == editStart || row > E.RowCount) return 1;
+			return Apply(row, col, E.ColumnName(col), text) ? 1 : -1;
+		}
+
+		bool Apply(int row, int col, string objName, string text)
+		{
+			var r = owner.FireItemChanged(row, new PBDWObject(owner.Dw, objName), text);
+			if ((int)r != 0) { Invalidate(); return (int)r == 2; }
+			E.SetItem(row, col, text);
+			Invalidate();
+			return true;
+		}
+	}
+}
