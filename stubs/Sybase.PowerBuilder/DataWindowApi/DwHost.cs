@@ -324,10 +324,25 @@ namespace Sybase.PowerBuilder
 				if (more[i] != null && !more[i].IsNull) r[i] = Convert.ToInt32(Plain(more[i]));
 			return r;
 		}
+		/// <summary>Runs an import with the object's import template visible to the engine, which reads
+		/// templates from export.xml: a template kept inside import.xml(...) is lent to it meanwhile.</summary>
+		int WithImportTemplate(Func<int> import)
+		{
+			var s = Engine.Syntax;
+			var imp = s.Nodes.FirstOrDefault(x => x.Is("import.xml"));
+			var use = imp?.Get("usetemplate");
+			var t = imp?.Subs("template").FirstOrDefault(x => string.Equals(x.Get("name"), use, StringComparison.OrdinalIgnoreCase));
+			bool lend = t != null && !s.Nodes.Where(x => x.Is("export.xml")).SelectMany(x => x.Subs("template")).Any(x => string.Equals(x.Get("name"), use, StringComparison.OrdinalIgnoreCase));
+			if (!lend) return import();
+			var ex = new DwNode("export.xml");
+			ex.Props.Add(new DwProp { Key = "template", Sub = t });
+			s.Nodes.Add(ex);
+			try { return import(); } finally { s.Nodes.Remove(ex); }
+		}
 		public PBLong ImportString(PBSaveAsTypeValue type, PBString text, PBAny[] more)
 		{
 			var r = Range(more);
-			int n = Engine.ImportString(type == null ? DwFormat.Text : Format(type), (string)text ?? "", r[0], r[1], r[2], r[3], r[4]);
+			int n = WithImportTemplate(() => Engine.ImportString(type == null ? DwFormat.Text : Format(type), (string)text ?? "", r[0], r[1], r[2], r[3], r[4]));
 			if (n > 0 && Engine.CurrentRow == 0) SetCurrent(1);
 			Changed();
 			return new PBLong(n);
@@ -337,7 +352,7 @@ namespace Sybase.PowerBuilder
 			var r = Range(more);
 			var p = FilePath(path);
 			var f = type == null ? (p.EndsWith(".xml", StringComparison.OrdinalIgnoreCase) ? DwFormat.XML : DwFormat.Text) : Format(type);
-			int n = Engine.ImportFile(f, p, r[0], r[1], r[2], r[3], r[4]);
+			int n = WithImportTemplate(() => Engine.ImportFile(f, p, r[0], r[1], r[2], r[3], r[4]));
 			if (n > 0 && Engine.CurrentRow == 0) SetCurrent(1);
 			Changed();
 			return new PBLong(n);
