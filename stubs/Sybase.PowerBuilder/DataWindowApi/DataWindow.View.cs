@@ -45,6 +45,14 @@ namespace Sybase.PowerBuilder.Win
 			=> Fire(this, ItemChangedEvent, "itemchanged", () => itemchanged(new PBLong(row), dwo, new PBString(data)), new PBLong(row), dwo, new PBString(data));
 		internal PBLong FireItemFocusChanged(int row, PBDWObject dwo)
 			=> Fire(this, ItemFocusChangedEvent, "itemfocuschanged", () => itemfocuschanged(new PBLong(row), dwo), new PBLong(row), dwo);
+		internal PBLong FireEditChanged(int row, PBDWObject dwo, string data)
+			=> Fire(this, EditChangedEvent, "editchanged", () => editchanged(new PBLong(row), dwo, new PBString(data)), new PBLong(row), dwo, new PBString(data));
+		internal PBLong FireKeyDown(WF.Keys key, WF.Keys mods)
+		{
+			var k = new PBKeyCodeValue((PBKeyCode)(int)key);
+			var f = new PBULong((uint)(((mods & WF.Keys.Shift) != 0 ? 1 : 0) | ((mods & WF.Keys.Control) != 0 ? 2 : 0)));
+			return KeyDownEvent == null ? new PBLong(0) : KeyDownEvent(k, f);
+		}
 		internal PBLong FireRowFocusChanged(int row)
 			=> Fire(this, RowFocusChangedEvent, "rowfocuschanged", () => rowfocuschanged(new PBLong(row)), new PBLong(row));
 	}
@@ -66,7 +74,15 @@ namespace Sybase.PowerBuilder.Win
 			SetStyle(WF.ControlStyles.OptimizedDoubleBuffer | WF.ControlStyles.AllPaintingInWmPaint | WF.ControlStyles.UserPaint | WF.ControlStyles.Selectable, true);
 			BackColor = Color.White;
 			Controls.Add(vbar); Controls.Add(editor);
-			vbar.Scroll += (s, e) => { firstRow = Math.Max(1, e.NewValue); CommitEdit(); Invalidate(); };
+			vbar.Scroll += (s, e) =>
+			{
+				firstRow = Math.Max(1, e.NewValue); CommitEdit(); Invalidate();
+				int.TryParse(E.Describe("datawindow.detail.height"), out int dh);
+				owner.scrollvertical(new PBLong((firstRow - 1) * dh));
+			};
+			GotFocus += (s, e) => owner.FireGetFocus();
+			LostFocus += (s, e) => { if (!editor.Focused) owner.FireLoseFocus(); };
+			editor.TextChanged += (s, e) => { if (editor.Visible && editRow > 0) owner.FireEditChanged(editRow, new PBDWObject(owner.Dw, E.ColumnName(editCol)), editor.Text); };
 			editor.KeyDown += (s, e) =>
 			{
 				if (e.KeyCode == WF.Keys.Enter || e.KeyCode == WF.Keys.Tab) { e.SuppressKeyPress = true; CommitEdit(); Focus(); }
@@ -166,6 +182,7 @@ namespace Sybase.PowerBuilder.Win
 		protected override void OnKeyDown(WF.KeyEventArgs e)
 		{
 			base.OnKeyDown(e);
+			if ((int)owner.FireKeyDown(e.KeyCode, e.Modifiers) == 1) return;
 			if (e.KeyCode == WF.Keys.Down) owner.Dw.ScrollNextRow();
 			else if (e.KeyCode == WF.Keys.Up) owner.Dw.ScrollPriorRow();
 		}

@@ -79,14 +79,25 @@ namespace Sybase.PowerBuilder
 		{
 			if (string.IsNullOrWhiteSpace(name)) return null;
 			LibraryListOf(ref DwLibrary.LibraryList);
-			var src = DwLibrary.FindSyntax(name);
-			if (src != null) return src;
+			name = name.Trim();
 			var here = Directory.GetCurrentDirectory();
-			foreach (var d in Directory.GetDirectories(here).OrderBy(x => x, StringComparer.OrdinalIgnoreCase))
+			// each library of the list: as given, else a folder of its name (or its .pbl/.pbd twin) here
+			foreach (var lib in (DwLibrary.LibraryList ?? "").Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				var file = Path.GetFileName(lib.Trim().Replace('\\', '/'));
+				var twin = Path.ChangeExtension(file, Path.GetExtension(file).Equals(".pbd", StringComparison.OrdinalIgnoreCase) ? ".pbl" : ".pbd");
+				foreach (var cand in new[] { lib, Path.Combine(here, file), Path.Combine(here, twin) })
+				{
+					var s = DwLibrary.Export(cand, name);
+					if (s.Length > 0) return s;
+				}
+			}
+			// then any library folder here, the bak_ copies last
+			foreach (var d in Directory.GetDirectories(here).OrderBy(x => Path.GetFileName(x).StartsWith("bak_", StringComparison.OrdinalIgnoreCase)).ThenBy(x => x, StringComparer.OrdinalIgnoreCase))
 			{
 				var ext = Path.GetExtension(d).ToLowerInvariant();
 				if (ext != ".pbl" && ext != ".pbd") continue;
-				var s = DwLibrary.Export(d, name.Trim());
+				var s = DwLibrary.Export(d, name);
 				if (s.Length > 0) return s;
 			}
 			return null;
