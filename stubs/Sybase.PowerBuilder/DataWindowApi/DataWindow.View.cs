@@ -34,7 +34,8 @@ namespace Sybase.PowerBuilder.Win
 
 		internal PBLong FireMouse(Delegate handlers, string name, Func<PBInt, PBInt, PBLong, PBDWObject, PBLong> own, int x, int y, int row, PBDWObject dwo)
 		{
-			PBInt px = new PBInt((short)WinSupport.XUnits(x)), py = new PBInt((short)WinSupport.YUnits(y));
+			// like PowerBuilder's DataWindow events, the pointer position in pixels of the workspace
+			PBInt px = new PBInt((short)x), py = new PBInt((short)y);
 			return Fire(this, handlers, name, () => own(px, py, new PBLong(row), dwo), px, py, new PBLong(row), dwo);
 		}
 		internal PBLong FireClicked(int x, int y, int row, PBDWObject dwo) => FireMouse(ClickedEvent, "clicked", clicked, x, y, row, dwo);
