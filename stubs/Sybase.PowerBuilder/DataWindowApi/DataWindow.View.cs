@@ -149,13 +149,14 @@ namespace Sybase.PowerBuilder.Win
 			if (e.Button == WF.MouseButtons.Right) { owner.FireRButtonDown(e.X, e.Y, h.Row, Dwo(h)); return; }
 			if (e.Button != WF.MouseButtons.Left) return;
 			if (e.Clicks > 1) { owner.FireDoubleClicked(e.X, e.Y, h.Row, Dwo(h)); return; }
+			if (owner.FireClicked(e.X, e.Y, h.Row, Dwo(h)) == 1) return;
+			// the designer makes the clicked object moveable/resizeable in clicked; the press drags it
 			var node = h.Object.Length > 0 ? E.Syntax.FindObject(h.Object) : null;
 			if (node != null && ((node.Get("moveable") ?? "0") == "1" || (node.Get("resizeable") ?? "0") == "1"))
 			{
 				dragName = h.Object; dragFrom = e.Location;
 				dragSize = (node.Get("resizeable") ?? "0") == "1" && e.X >= h.Bounds.Right - 6 && e.Y >= h.Bounds.Bottom - 6;
 			}
-			if (owner.FireClicked(e.X, e.Y, h.Row, Dwo(h)) == 1) return;
 			if (h.Type == "button") owner.FireButtonClicked(h.Row, Dwo(h));
 			if (h.Row < 1 || h.Row > E.RowCount) return;
 			if (h.Row != E.CurrentRow) owner.Dw.SetRow(new PBLong(h.Row));
