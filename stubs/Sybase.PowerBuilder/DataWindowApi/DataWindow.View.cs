@@ -30,6 +30,8 @@ namespace Sybase.PowerBuilder.Win
 			host.Changed = () => view?.Refresh2();
 			host.RowChanged = r => { view?.EnsureVisible(r); FireRowFocusChanged(r); };
 			host.CommitEdit = () => view?.CommitEdit() ?? 1;
+			host.DbError = (code, text, sql) => dberror(new PBLong(code), new PBString(text), new PBString(sql), new PBDWBufferValue(PBDWBuffer.Primary), new PBLong(0));
+			host.Retrieved = n => retrieveend(new PBLong(n));
 		}
 
 		internal PBLong FireMouse(Delegate handlers, string name, Func<PBInt, PBInt, PBLong, PBDWObject, PBLong> own, int x, int y, int row, PBDWObject dwo)

@@ -27,6 +27,10 @@ namespace Sybase.PowerBuilder
 		public Action<int> RowChanged = r => { };
 		/// <summary>Commits an open in-place edit (the control's editor); 1 or -1.</summary>
 		public Func<int> CommitEdit = () => 1;
+		/// <summary>A failed retrieve or update statement (the control raises dberror): code, text, SQL.</summary>
+		public Action<int, string, string> DbError = (code, text, sql) => { };
+		/// <summary>Retrieve starts / ends with the row count (the control raises retrievestart/retrieveend).</summary>
+		public Action<int> Retrieved = n => { };
 
 		public DwHost() { Engine = new DwEngine(); }
 		public DwHost(DwEngine e) { Engine = e ?? new DwEngine(); }
@@ -419,13 +423,13 @@ namespace Sybase.PowerBuilder
 				return "?";
 			});
 			var rows = PBTransaction.Query(Trans, sql, values.ToArray(), out _);
-			if (rows == null) return new PBLong(-1);
+			if (rows == null) { DbError((int)Trans.SQLDBCode, (string)Trans.SQLErrText, sql); return new PBLong(-1); }
 			Engine.Reset();
 			foreach (var r in rows) Engine.AddRetrievedRow(r);
 			Engine.CurrentRow = Engine.RowCount > 0 ? 1 : 0;
 			if (Engine.FilterText.Trim().Length > 0) Engine.Filter();
 			if (Engine.SortText.Trim().Length > 0) Engine.Sort();
-			Changed(); RowChanged(Engine.CurrentRow);
+			Changed(); RowChanged(Engine.CurrentRow); Retrieved(Engine.RowCount);
 			return new PBLong(Engine.RowCount);
 		}
 
@@ -435,7 +439,7 @@ namespace Sybase.PowerBuilder
 			if (Trans == null) return new PBInt(-1);
 			if (accept && AcceptText() < 0) return new PBInt(-1);
 			foreach (var s in Engine.BuildUpdate())
-				if (PBTransaction.Execute(Trans, s.Sql, s.Params.ToArray()) < 0) return new PBInt(-1);
+				if (PBTransaction.Execute(Trans, s.Sql, s.Params.ToArray()) < 0) { DbError((int)Trans.SQLDBCode, (string)Trans.SQLErrText, s.Sql); return new PBInt(-1); }
 			if (resetFlags) Engine.ResetUpdate();
 			return new PBInt(1);
 		}
