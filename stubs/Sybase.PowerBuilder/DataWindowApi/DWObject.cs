@@ -50,6 +50,18 @@ namespace Sybase.PowerBuilder
 
 		DwEngine E => host?.Engine ?? throw Error("DataWindow object is not bound");
 
+		/// <summary>obj.name as a step of a longer dot path (last false) is the object or property
+		/// group of that name; as the last step it is the property's value.</summary>
+		public override PBAny this[PBString name, PBBoolean last]
+		{
+			get
+			{
+				if ((bool)last || path == null) return GetProperty((string)name ?? "", new object[0]);
+				return new PBAny(new PBDWObject(host, path + "." + (string)name));
+			}
+			set => SetProperty((string)name ?? "", new object[0], value);
+		}
+
 		protected override PBAny GetProperty(string name, object[] args)
 		{
 			var e = E;
