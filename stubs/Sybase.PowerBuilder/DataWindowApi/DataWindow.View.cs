@@ -6,6 +6,7 @@
 // itemchanged; row and column changes raise rowfocuschanged and itemfocuschanged. Objects that
 // Modify made moveable/resizeable are dragged with the mouse (the designer).
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using Sybase.PowerBuilder.DataWindowEngine;
 using WF = System.Windows.Forms;
@@ -66,6 +67,8 @@ namespace Sybase.PowerBuilder.Win
 		readonly PBDataWindow owner;
 		readonly WF.VScrollBar vbar = new WF.VScrollBar { Dock = WF.DockStyle.Right, Visible = false, SmallChange = 1, LargeChange = 1 };
 		readonly WF.TextBox editor = new WF.TextBox { Visible = false, BorderStyle = WF.BorderStyle.FixedSingle };
+		readonly WF.ComboBox combo = new WF.ComboBox { Visible = false, DropDownStyle = WF.ComboBoxStyle.DropDownList };
+		readonly List<string> comboData = new List<string>();
 		int firstRow = 1, editRow, editCol;
 		string editStart;
 		// designer drag
@@ -76,7 +79,9 @@ namespace Sybase.PowerBuilder.Win
 			this.owner = owner;
 			SetStyle(WF.ControlStyles.OptimizedDoubleBuffer | WF.ControlStyles.AllPaintingInWmPaint | WF.ControlStyles.UserPaint | WF.ControlStyles.Selectable, true);
 			BackColor = Color.White;
-			Controls.Add(vbar); Controls.Add(editor);
+			Controls.Add(vbar); Controls.Add(editor); Controls.Add(combo);
+			combo.SelectionChangeCommitted += (s, e) => { CommitEdit(); Focus(); };
+			combo.KeyDown += (s, e) => { if (e.KeyCode == WF.Keys.Escape) { e.SuppressKeyPress = true; CloseEditor(); Focus(); } };
 			vbar.Scroll += (s, e) =>
 			{
 				firstRow = Math.Max(1, e.NewValue); CommitEdit(); Invalidate();
@@ -208,20 +213,58 @@ namespace Sybase.PowerBuilder.Win
 			}
 			editRow = h.Row; editCol = h.Column; editStart = cur;
 			var b = Rectangle.Round(h.Bounds);
+			var choices = Choices(h.Object, col);
+			if (choices != null)
+			{
+				combo.Items.Clear(); comboData.Clear();
+				foreach (var c in choices) { combo.Items.Add(c.Key); comboData.Add(c.Value); }
+				combo.SetBounds(b.X, b.Y, Math.Max(b.Width, 40), b.Height);
+				combo.Font = Font;
+				combo.SelectedIndex = comboData.FindIndex(d => DwValue.Compare(d, cur) == 0);
+				combo.Visible = true; combo.BringToFront(); combo.Focus(); combo.DroppedDown = true;
+				return;
+			}
 			editor.SetBounds(b.X, b.Y, Math.Max(b.Width, 20), Math.Max(b.Height, editor.PreferredHeight));
 			editor.Font = Font;
 			editor.Text = col.IsDate ? E.Describe("evaluate('string(" + col.Name + ", \"yyyy-mm-dd hh:mm:ss\")', " + h.Row + ")") : cur;
 			editor.Visible = true; editor.BringToFront(); editor.Focus(); editor.SelectAll();
 		}
 
-		void CloseEditor() { editor.Visible = false; editRow = editCol = 0; }
+		/// <summary>The display/data pairs of a drop-down column: its drop-down DataWindow, or its code table.</summary>
+		List<KeyValuePair<string, string>> Choices(string obj, DwColumn col)
+		{
+			var style = E.Describe(obj + ".edit.style").ToLowerInvariant();
+			var l = new List<KeyValuePair<string, string>>();
+			if (style == "dddw")
+			{
+				var child = E.GetChild(col.Name);
+				if (child == null) return null;
+				int dc = child.ColumnIndex(E.Describe(obj + ".dddw.datacolumn")), sc = child.ColumnIndex(E.Describe(obj + ".dddw.displaycolumn"));
+				if (dc == 0 || sc == 0) return null;
+				for (int r = 1; r <= child.RowCount; r++)
+					l.Add(new KeyValuePair<string, string>(DwValue.ToStr(child.GetItem(r, sc)) ?? "", DwValue.ToStr(child.GetItem(r, dc)) ?? ""));
+				return l;
+			}
+			if ((style == "ddlb" || style == "radiobuttons") && !string.IsNullOrEmpty(col.Values))
+			{
+				foreach (var item in col.Values.Split('/'))
+				{
+					int tab = item.IndexOf('\t');
+					if (tab >= 0) l.Add(new KeyValuePair<string, string>(item.Substring(0, tab), item.Substring(tab + 1)));
+				}
+				return l;
+			}
+			return null;
+		}
+
+		void CloseEditor() { editor.Visible = false; combo.Visible = false; editRow = editCol = 0; }
 
 		/// <summary>Commits the open edit: itemchanged decides (0 takes the value, 1 and 2 refuse it); 1 or -1.</summary>
 		public int CommitEdit()
 		{
-			if (!editor.Visible || editRow == 0) return 1;
+			if (!editor.Visible && !combo.Visible || editRow == 0) return 1;
 			int row = editRow, col = editCol;
-			string text = editor.Text;
+			string text = combo.Visible ? (combo.SelectedIndex >= 0 ? comboData[combo.SelectedIndex] : editStart) : editor.Text;
 			CloseEditor();
 			if (text == editStart || row > E.RowCount) return 1;
 			return Apply(row, col, E.ColumnName(col), text) ? 1 : -1;
