@@ -40,7 +40,8 @@ namespace Sybase.PowerBuilder
 			ctl?.SetBounds(WinSupport.XPixels(x), WinSupport.YPixels(y), WinSupport.XPixels(width), WinSupport.YPixels(height));
 		}
 
-		public PBBoolean Visible { get => visible; set { visible = value; if (ctl != null) ctl.Visible = visible; } }
+		// A window shows itself when it opens, not when its _init sets Visible.
+		public PBBoolean Visible { get => visible; set { visible = value; if (ctl != null && !(this is PBWindow w && !w.IsOpenWindow)) ctl.Visible = visible; } }
 		public PBBoolean Enabled { get => enabled; set { enabled = value; if (ctl != null) ctl.Enabled = enabled; } }
 		public PBString Tag { get => tag; set => tag = value; }
 		public PBBoolean BringToTop { get => bringToTop; set { bringToTop = value; if (bringToTop) ctl?.BringToFront(); } }
@@ -137,6 +138,18 @@ namespace Sybase.PowerBuilder
 		}
 	}
 
+	/// <summary>A panel that paints without flicker and can be transparent.</summary>
+	internal class PBPanel : WF.Panel
+	{
+		public PBPanel()
+		{
+			SetStyle(WF.ControlStyles.SupportsTransparentBackColor | WF.ControlStyles.OptimizedDoubleBuffer | WF.ControlStyles.AllPaintingInWmPaint, true);
+		}
+	}
+}
+
+namespace Sybase.PowerBuilder.Win
+{
 	public partial class PBDragObject
 	{
 		string face = "Arial";
@@ -311,15 +324,6 @@ namespace Sybase.PowerBuilder
 			c.DoubleClick += (s, e) => FireDoubleClicked();
 			c.GotFocus += (s, e) => FireGetFocus();
 			c.LostFocus += (s, e) => FireLoseFocus();
-		}
-	}
-
-	/// <summary>A panel that paints without flicker and can be transparent.</summary>
-	internal class PBPanel : WF.Panel
-	{
-		public PBPanel()
-		{
-			SetStyle(WF.ControlStyles.SupportsTransparentBackColor | WF.ControlStyles.OptimizedDoubleBuffer | WF.ControlStyles.AllPaintingInWmPaint, true);
 		}
 	}
 }

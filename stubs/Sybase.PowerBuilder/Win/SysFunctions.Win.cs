@@ -182,11 +182,12 @@ namespace Sybase.PowerBuilder
 
 		static readonly HashSet<WF.Keys> keysDown = new HashSet<WF.Keys>();
 		static bool keyFilter;
+		internal static void WatchKeys() { if (!keyFilter) { keyFilter = true; WF.Application.AddMessageFilter(new KeyWatch()); } }
 
 		/// <summary>Whether the key is held down now.</summary>
 		public static PBBoolean KeyDown(PBKeyCodeValue key)
 		{
-			if (!keyFilter) { keyFilter = true; WF.Application.AddMessageFilter(new KeyWatch()); }
+			WatchKeys();
 			var k = (WF.Keys)key.IntValue;
 			if (k == WF.Keys.ShiftKey) return new PBBoolean((WF.Control.ModifierKeys & WF.Keys.Shift) != 0);
 			if (k == WF.Keys.ControlKey) return new PBBoolean((WF.Control.ModifierKeys & WF.Keys.Control) != 0);
@@ -211,7 +212,7 @@ namespace Sybase.PowerBuilder
 
 		/// <summary>The window handle of the object.</summary>
 		public static PBLong Handle(PBPowerObject o) =>
-			o is PBGraphicObject g && g.ctl != null ? new PBLong(g.ctl.Handle.ToInt32()) : new PBLong(0);
+			o is PBGraphicObject g && g.ctl != null ? new PBLong(unchecked((int)g.ctl.Handle.ToInt64())) : new PBLong(0);
 
 		/// <summary>Sends a Windows message; a Tab key press (WM_KEYDOWN, 9) moves the focus on.</summary>
 		public static PBLong Send(PBLong handle, PBUInt message, PBLong wparam, PBLong lparam)
