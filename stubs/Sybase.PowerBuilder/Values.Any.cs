@@ -195,6 +195,8 @@ namespace Sybase.PowerBuilder
 		public static implicit operator PBAny(decimal a) => new PBAny(a);
 		public static implicit operator PBAny(bool a) => new PBAny(a);
 		public static implicit operator PBAny(DateTime a) => new PBAny(a);
+		public static implicit operator PBAny(byte[] a) => new PBAny(a);
+		public static explicit operator byte[](PBAny a) => a is null || a.IsNull ? null : ToBlob(a).Value;
 		public static implicit operator PBAny(PBPowerObject a) => new PBAny(a);
 		public static implicit operator PBAny(PBArray a) => new PBAny(a);
 		public static implicit operator PBAny(PBExtObject a) => new PBAny(a);
