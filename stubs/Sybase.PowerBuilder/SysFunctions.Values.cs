@@ -215,8 +215,8 @@ namespace Sybase.PowerBuilder
 
 		// ---- numbers ----
 
-		// Each takes one numeric type: the numeric types convert to each other implicitly, so a
-		// second overload on another numeric type would make a call ambiguous.
+		// Each takes one numeric type: decimal, real and double convert to and from every number
+		// implicitly, so a second overload on another numeric type would make calls ambiguous.
 
 		/// <summary>Rounds half away from zero to the given number of places.</summary>
 		public static PBDecimal Round(PBDecimal value, PBInt places)

@@ -1,9 +1,10 @@
 // Stand-in for the PowerBuilder .NET runtime: the numeric value types (integers, decimal, real,
 // double) with PowerBuilder's rules: default 0, an explicit null that propagates through
-// arithmetic and gives a null PBBoolean in comparisons, assignment conversion between all of
-// them (the generated code assigns a real to an integer without a cast) and mixed arithmetic in
-// the wider type of PowerBuilder's promotion order (int/uint -> long -> ulong -> longlong ->
-// decimal -> real -> double). Written from one pattern for every type.
+// arithmetic and gives a null PBBoolean in comparisons, and mixed arithmetic in the wider type
+// of PowerBuilder's promotion order (int/uint -> long -> ulong -> longlong -> decimal -> real ->
+// double). Integers widen implicitly; decimal, real and double convert implicitly to and from
+// every number (the generated code assigns a real to an integer without a cast; the conversion
+// truncates toward zero). Written from one pattern for every type.
 using System;
 
 namespace Sybase.PowerBuilder
@@ -54,11 +55,11 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator ==(PBByte a, double b) => (PBDouble)a == (PBDouble)b; public static PBBoolean operator !=(PBByte a, double b) => (PBDouble)a != (PBDouble)b; public static PBBoolean operator <(PBByte a, double b) => (PBDouble)a < (PBDouble)b; public static PBBoolean operator >(PBByte a, double b) => (PBDouble)a > (PBDouble)b; public static PBBoolean operator <=(PBByte a, double b) => (PBDouble)a <= (PBDouble)b; public static PBBoolean operator >=(PBByte a, double b) => (PBDouble)a >= (PBDouble)b;
 		public static PBDouble operator +(double a, PBByte b) => (PBDouble)a + (PBDouble)b; public static PBDouble operator -(double a, PBByte b) => (PBDouble)a - (PBDouble)b; public static PBDouble operator *(double a, PBByte b) => (PBDouble)a * (PBDouble)b; public static PBDouble operator /(double a, PBByte b) => (PBDouble)a / (PBDouble)b;
 		public static PBBoolean operator ==(double a, PBByte b) => (PBDouble)a == (PBDouble)b; public static PBBoolean operator !=(double a, PBByte b) => (PBDouble)a != (PBDouble)b; public static PBBoolean operator <(double a, PBByte b) => (PBDouble)a < (PBDouble)b; public static PBBoolean operator >(double a, PBByte b) => (PBDouble)a > (PBDouble)b; public static PBBoolean operator <=(double a, PBByte b) => (PBDouble)a <= (PBDouble)b; public static PBBoolean operator >=(double a, PBByte b) => (PBDouble)a >= (PBDouble)b;
-		public static implicit operator PBByte(PBInt a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
-		public static implicit operator PBByte(PBUInt a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
-		public static implicit operator PBByte(PBLong a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
-		public static implicit operator PBByte(PBULong a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
-		public static implicit operator PBByte(PBLongLong a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
+		public static explicit operator PBByte(PBInt a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
+		public static explicit operator PBByte(PBUInt a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
+		public static explicit operator PBByte(PBLong a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
+		public static explicit operator PBByte(PBULong a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
+		public static explicit operator PBByte(PBLongLong a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
 		public static implicit operator PBByte(PBDecimal a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
 		public static implicit operator PBByte(PBReal a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
 		public static implicit operator PBByte(PBDouble a) => a.isNull ? NullValue : new PBByte(unchecked((byte)a.v));
@@ -159,10 +160,10 @@ namespace Sybase.PowerBuilder
 		public static PBDouble operator +(double a, PBInt b) => (PBDouble)a + (PBDouble)b; public static PBDouble operator -(double a, PBInt b) => (PBDouble)a - (PBDouble)b; public static PBDouble operator *(double a, PBInt b) => (PBDouble)a * (PBDouble)b; public static PBDouble operator /(double a, PBInt b) => (PBDouble)a / (PBDouble)b;
 		public static PBBoolean operator ==(double a, PBInt b) => (PBDouble)a == (PBDouble)b; public static PBBoolean operator !=(double a, PBInt b) => (PBDouble)a != (PBDouble)b; public static PBBoolean operator <(double a, PBInt b) => (PBDouble)a < (PBDouble)b; public static PBBoolean operator >(double a, PBInt b) => (PBDouble)a > (PBDouble)b; public static PBBoolean operator <=(double a, PBInt b) => (PBDouble)a <= (PBDouble)b; public static PBBoolean operator >=(double a, PBInt b) => (PBDouble)a >= (PBDouble)b;
 		public static implicit operator PBInt(PBByte a) => a.isNull ? NullValue : new PBInt(unchecked((short)a.v));
-		public static implicit operator PBInt(PBUInt a) => a.isNull ? NullValue : new PBInt(unchecked((short)a.v));
-		public static implicit operator PBInt(PBLong a) => a.isNull ? NullValue : new PBInt(unchecked((short)a.v));
-		public static implicit operator PBInt(PBULong a) => a.isNull ? NullValue : new PBInt(unchecked((short)a.v));
-		public static implicit operator PBInt(PBLongLong a) => a.isNull ? NullValue : new PBInt(unchecked((short)a.v));
+		public static explicit operator PBInt(PBUInt a) => a.isNull ? NullValue : new PBInt(unchecked((short)a.v));
+		public static explicit operator PBInt(PBLong a) => a.isNull ? NullValue : new PBInt(unchecked((short)a.v));
+		public static explicit operator PBInt(PBULong a) => a.isNull ? NullValue : new PBInt(unchecked((short)a.v));
+		public static explicit operator PBInt(PBLongLong a) => a.isNull ? NullValue : new PBInt(unchecked((short)a.v));
 		public static implicit operator PBInt(PBDecimal a) => a.isNull ? NullValue : new PBInt(unchecked((short)a.v));
 		public static implicit operator PBInt(PBReal a) => a.isNull ? NullValue : new PBInt(unchecked((short)a.v));
 		public static implicit operator PBInt(PBDouble a) => a.isNull ? NullValue : new PBInt(unchecked((short)a.v));
@@ -261,10 +262,10 @@ namespace Sybase.PowerBuilder
 		public static PBDouble operator +(double a, PBUInt b) => (PBDouble)a + (PBDouble)b; public static PBDouble operator -(double a, PBUInt b) => (PBDouble)a - (PBDouble)b; public static PBDouble operator *(double a, PBUInt b) => (PBDouble)a * (PBDouble)b; public static PBDouble operator /(double a, PBUInt b) => (PBDouble)a / (PBDouble)b;
 		public static PBBoolean operator ==(double a, PBUInt b) => (PBDouble)a == (PBDouble)b; public static PBBoolean operator !=(double a, PBUInt b) => (PBDouble)a != (PBDouble)b; public static PBBoolean operator <(double a, PBUInt b) => (PBDouble)a < (PBDouble)b; public static PBBoolean operator >(double a, PBUInt b) => (PBDouble)a > (PBDouble)b; public static PBBoolean operator <=(double a, PBUInt b) => (PBDouble)a <= (PBDouble)b; public static PBBoolean operator >=(double a, PBUInt b) => (PBDouble)a >= (PBDouble)b;
 		public static implicit operator PBUInt(PBByte a) => a.isNull ? NullValue : new PBUInt(unchecked((ushort)a.v));
-		public static implicit operator PBUInt(PBInt a) => a.isNull ? NullValue : new PBUInt(unchecked((ushort)a.v));
-		public static implicit operator PBUInt(PBLong a) => a.isNull ? NullValue : new PBUInt(unchecked((ushort)a.v));
-		public static implicit operator PBUInt(PBULong a) => a.isNull ? NullValue : new PBUInt(unchecked((ushort)a.v));
-		public static implicit operator PBUInt(PBLongLong a) => a.isNull ? NullValue : new PBUInt(unchecked((ushort)a.v));
+		public static explicit operator PBUInt(PBInt a) => a.isNull ? NullValue : new PBUInt(unchecked((ushort)a.v));
+		public static explicit operator PBUInt(PBLong a) => a.isNull ? NullValue : new PBUInt(unchecked((ushort)a.v));
+		public static explicit operator PBUInt(PBULong a) => a.isNull ? NullValue : new PBUInt(unchecked((ushort)a.v));
+		public static explicit operator PBUInt(PBLongLong a) => a.isNull ? NullValue : new PBUInt(unchecked((ushort)a.v));
 		public static implicit operator PBUInt(PBDecimal a) => a.isNull ? NullValue : new PBUInt(unchecked((ushort)a.v));
 		public static implicit operator PBUInt(PBReal a) => a.isNull ? NullValue : new PBUInt(unchecked((ushort)a.v));
 		public static implicit operator PBUInt(PBDouble a) => a.isNull ? NullValue : new PBUInt(unchecked((ushort)a.v));
@@ -367,8 +368,8 @@ namespace Sybase.PowerBuilder
 		public static implicit operator PBLong(PBByte a) => a.isNull ? NullValue : new PBLong(unchecked((int)a.v));
 		public static implicit operator PBLong(PBInt a) => a.isNull ? NullValue : new PBLong(unchecked((int)a.v));
 		public static implicit operator PBLong(PBUInt a) => a.isNull ? NullValue : new PBLong(unchecked((int)a.v));
-		public static implicit operator PBLong(PBULong a) => a.isNull ? NullValue : new PBLong(unchecked((int)a.v));
-		public static implicit operator PBLong(PBLongLong a) => a.isNull ? NullValue : new PBLong(unchecked((int)a.v));
+		public static explicit operator PBLong(PBULong a) => a.isNull ? NullValue : new PBLong(unchecked((int)a.v));
+		public static explicit operator PBLong(PBLongLong a) => a.isNull ? NullValue : new PBLong(unchecked((int)a.v));
 		public static implicit operator PBLong(PBDecimal a) => a.isNull ? NullValue : new PBLong(unchecked((int)a.v));
 		public static implicit operator PBLong(PBReal a) => a.isNull ? NullValue : new PBLong(unchecked((int)a.v));
 		public static implicit operator PBLong(PBDouble a) => a.isNull ? NullValue : new PBLong(unchecked((int)a.v));
@@ -467,10 +468,10 @@ namespace Sybase.PowerBuilder
 		public static PBDouble operator +(double a, PBULong b) => (PBDouble)a + (PBDouble)b; public static PBDouble operator -(double a, PBULong b) => (PBDouble)a - (PBDouble)b; public static PBDouble operator *(double a, PBULong b) => (PBDouble)a * (PBDouble)b; public static PBDouble operator /(double a, PBULong b) => (PBDouble)a / (PBDouble)b;
 		public static PBBoolean operator ==(double a, PBULong b) => (PBDouble)a == (PBDouble)b; public static PBBoolean operator !=(double a, PBULong b) => (PBDouble)a != (PBDouble)b; public static PBBoolean operator <(double a, PBULong b) => (PBDouble)a < (PBDouble)b; public static PBBoolean operator >(double a, PBULong b) => (PBDouble)a > (PBDouble)b; public static PBBoolean operator <=(double a, PBULong b) => (PBDouble)a <= (PBDouble)b; public static PBBoolean operator >=(double a, PBULong b) => (PBDouble)a >= (PBDouble)b;
 		public static implicit operator PBULong(PBByte a) => a.isNull ? NullValue : new PBULong(unchecked((uint)a.v));
-		public static implicit operator PBULong(PBInt a) => a.isNull ? NullValue : new PBULong(unchecked((uint)a.v));
+		public static explicit operator PBULong(PBInt a) => a.isNull ? NullValue : new PBULong(unchecked((uint)a.v));
 		public static implicit operator PBULong(PBUInt a) => a.isNull ? NullValue : new PBULong(unchecked((uint)a.v));
-		public static implicit operator PBULong(PBLong a) => a.isNull ? NullValue : new PBULong(unchecked((uint)a.v));
-		public static implicit operator PBULong(PBLongLong a) => a.isNull ? NullValue : new PBULong(unchecked((uint)a.v));
+		public static explicit operator PBULong(PBLong a) => a.isNull ? NullValue : new PBULong(unchecked((uint)a.v));
+		public static explicit operator PBULong(PBLongLong a) => a.isNull ? NullValue : new PBULong(unchecked((uint)a.v));
 		public static implicit operator PBULong(PBDecimal a) => a.isNull ? NullValue : new PBULong(unchecked((uint)a.v));
 		public static implicit operator PBULong(PBReal a) => a.isNull ? NullValue : new PBULong(unchecked((uint)a.v));
 		public static implicit operator PBULong(PBDouble a) => a.isNull ? NullValue : new PBULong(unchecked((uint)a.v));
