@@ -52,8 +52,6 @@ namespace Sybase.PowerBuilder
 
 		public Type ElementType => elementType;
 		public int Count => items.Count;
-		public int LowerBoundValue => lower;
-		public int UpperBoundValue => lower + items.Count - 1;
 
 		/// <summary>The element type's initial value.</summary>
 		protected object Initial()
@@ -118,7 +116,7 @@ namespace Sybase.PowerBuilder
 		}
 
 		public PBLong UpperBound(int dimension = 1) =>
-			new PBLong(dimLow != null && dimension >= 1 && dimension <= dimLow.Length ? dimLow[dimension - 1] + dimSize[dimension - 1] - 1 : UpperBoundValue);
+			new PBLong(dimLow != null && dimension >= 1 && dimension <= dimLow.Length ? dimLow[dimension - 1] + dimSize[dimension - 1] - 1 : lower + items.Count - 1);
 		public PBLong LowerBound(int dimension = 1) =>
 			new PBLong(dimLow != null && dimension >= 1 && dimension <= dimLow.Length ? dimLow[dimension - 1] : lower);
 

@@ -46,6 +46,7 @@ namespace Sybase.PowerBuilder
 				case bool b: return b ? "true" : "false";
 				case DateTime d: return d.ToString("yyyy-MM-dd HH:mm:ss", Inv);
 				case TimeSpan t: return new DateTime(t.Ticks).ToString("HH:mm:ss", Inv);
+				case decimal m: return Number(m);
 				case double d: return Number(d);
 				case float f: return Number(f);
 				case IFormattable f: return f.ToString(null, Inv);
