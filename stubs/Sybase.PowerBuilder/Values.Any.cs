@@ -266,14 +266,4 @@ namespace Sybase.PowerBuilder
 		public static PBBoolean operator <=(PBAny a, PBAny b) => Cmp(a, b, c => c <= 0);
 		public static PBBoolean operator >=(PBAny a, PBAny b) => Cmp(a, b, c => c >= 0);
 	}
-
-	/// <summary>An any that an item read gives (a DataWindow's Object[column, buffer, row]): the
-	/// generated code assigns it to a string variable without a cast. Only this type converts to
-	/// PBString implicitly, so expressions mixing it with strings and anys stay unambiguous.</summary>
-	[Serializable]
-	public class PBAnyItem : PBAny
-	{
-		public PBAnyItem(object value) : base(value) { }
-		public static implicit operator PBString(PBAnyItem a) => ToPBString(a);
-	}
 }
