@@ -331,6 +331,9 @@ namespace Sybase.PowerBuilder.Win
 		public PBInt Reset() { List.Items.Clear(); return new PBInt(1); }
 		public PBInt SelectedIndex() => new PBInt((short)(List.SelectedIndex + 1));
 		public PBString SelectedItem() => new PBString(List.SelectedItem?.ToString() ?? "");
+		/// <summary>The text of the item at index (the list box's Text function; it hides the Text
+		/// property, which the program does not use on list boxes).</summary>
+		public PBString Text(PBInt index) { int i = WinSupport.Int(index) - 1; return new PBString(i >= 0 && i < List.Items.Count ? List.Items[i].ToString() : ""); }
 		public PBInt SelectItem(PBInt index) { int i = WinSupport.Int(index); if (i < 0 || i > List.Items.Count) return new PBInt(-1); List.SelectedIndex = i - 1; return new PBInt((short)i); }
 		public PBInt FindItem(PBString text, PBInt start)
 		{

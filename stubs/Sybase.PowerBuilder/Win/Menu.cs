@@ -32,7 +32,8 @@ namespace Sybase.PowerBuilder.Win
 		public PBBoolean Visible { get => visible; set { visible = value; Update(); } }
 		public PBString Tag { get; set; } = new PBString("");
 		public PBString MicroHelp { get; set; } = new PBString("");
-		public PBString Shortcut { get; set; } = new PBString("");
+		/// <summary>The key code of the item's shortcut (112 is F1).</summary>
+		public PBInt Shortcut { get; set; } = new PBInt(0);
 
 		public PBString ToolbarItemName { get; set; } = new PBString("");
 		public PBString ToolbarItemDownName { get; set; } = new PBString("");
@@ -93,6 +94,9 @@ namespace Sybase.PowerBuilder.Win
 				string[] parts = m.text.Split('\t');
 				var item = new WF.ToolStripMenuItem(parts[0]);
 				if (parts.Length > 1) item.ShortcutKeyDisplayString = parts[1];
+				int key = WinSupport.Int(m.Shortcut);
+				if (key > 0 && key < 256)
+					try { item.ShortcutKeys = (WF.Keys)key; } catch (System.ComponentModel.InvalidEnumArgumentException) { }
 				m.shown = item;
 				m.Update();
 				PBMenu target = m;
