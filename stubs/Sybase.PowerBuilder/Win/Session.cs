@@ -24,21 +24,21 @@ namespace Sybase.PowerBuilder
 		/// <summary>The runtime handle the generated code hands to the database helpers.</summary>
 		public IntPtr rtthis => IntPtr.Zero;
 
-		/// <summary>Creates an object of that class and runs its create and constructor events.</summary>
+		/// <summary>Creates an object of that class and runs its create event (a generated create
+		/// triggers the constructor event itself).</summary>
 		public virtual PBPowerObject CreateInstance(Type type)
 		{
 			var o = (PBPowerObject)Activator.CreateInstance(type, true);
 			o.create();
-			if (o is PBNonVisualObject n) n.constructor();
 			return o;
 		}
 
-		/// <summary>Runs the object's destructor and destroy events; a control leaves its parent.</summary>
+		/// <summary>Runs the object's destroy event (which triggers a non-visual object's destructor);
+		/// a control runs its destructor event and leaves its parent.</summary>
 		public virtual void DestroyObject(object o)
 		{
 			if (!(o is PBPowerObject p) || p.destroyed) return;
 			p.destroyed = true;
-			if (p is PBNonVisualObject n) n.destructor();
 			if (p is PBDragObject d) d.destructor();
 			p.destroy();
 			if (p is PBGraphicObject g) g.Release();
