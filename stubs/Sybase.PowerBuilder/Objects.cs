@@ -4,7 +4,8 @@ using System;
 
 namespace Sybase.PowerBuilder
 {
-	public partial class PBPowerObject { }
+	// Objects travel where values do (dynamic and native calls take IPBValue arguments).
+	public partial class PBPowerObject : IPBValue { }
 	public partial class PBNonVisualObject : PBPowerObject { }
 	public partial class PBStructure : PBPowerObject { }
 	public partial class PBFunction_Object : PBPowerObject { }
