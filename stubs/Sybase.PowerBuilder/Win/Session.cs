@@ -140,6 +140,12 @@ namespace Sybase.PowerBuilder.Win
 			else run();
 		}
 
+		/// <summary>The SOAP connection's settings pass through the session on their way to the
+		/// connection (options, log file, client certificate file).</summary>
+		public IPBValue SoapSetOptions(PBString options) => options;
+		public IPBValue SoapSetSoapLogFile(PBString file) => file;
+		public IPBValue SoapSetClientCertificateFile(PBString file) => file;
+
 		/// <summary>Runs the event or function of the object by name after the current event.</summary>
 		public void PostMethod(object target, string name, params object[] args) => Post(() => PBMethod.CallByName(target, name, args, out _));
 
