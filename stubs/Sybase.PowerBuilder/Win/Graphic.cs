@@ -285,13 +285,20 @@ namespace Sybase.PowerBuilder.Win
 		internal static PBLong Fire(object self, Delegate handlers, string name, Func<PBLong> own, params object[] args)
 		{
 			PBLong r = new PBLong(0);
-			try
+			if (handlers != null)
 			{
-				if (handlers != null) r = (PBLong)handlers.DynamicInvoke(args);
-			}
-			catch (TargetInvocationException e) when (e.InnerException != null)
-			{
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+				// An ancestor's _init and a descendant's may both wire the same event method: run it once.
+				var done = new List<Delegate>();
+				foreach (Delegate d in handlers.GetInvocationList())
+				{
+					if (done.Exists(x => x.Target == d.Target && x.Method == d.Method)) continue;
+					done.Add(d);
+					try { r = (PBLong)d.DynamicInvoke(args); }
+					catch (TargetInvocationException e) when (e.InnerException != null)
+					{
+						System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+					}
+				}
 			}
 			if (!Wired(handlers, self, name)) r = own();
 			return r;
