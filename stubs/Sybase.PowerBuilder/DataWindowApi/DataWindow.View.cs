@@ -66,6 +66,7 @@ namespace Sybase.PowerBuilder.Win
 	{
 		readonly PBDataWindow owner;
 		readonly WF.VScrollBar vbar = new WF.VScrollBar { Dock = WF.DockStyle.Right, Visible = false, SmallChange = 1, LargeChange = 1 };
+		readonly WF.HScrollBar hbar = new WF.HScrollBar { Dock = WF.DockStyle.Bottom, Visible = false, SmallChange = 20 };
 		readonly WF.TextBox editor = new WF.TextBox { Visible = false, BorderStyle = WF.BorderStyle.FixedSingle };
 		readonly WF.ComboBox combo = new WF.ComboBox { Visible = false, DropDownStyle = WF.ComboBoxStyle.DropDownList };
 		readonly List<string> comboData = new List<string>();
@@ -79,7 +80,14 @@ namespace Sybase.PowerBuilder.Win
 			this.owner = owner;
 			SetStyle(WF.ControlStyles.OptimizedDoubleBuffer | WF.ControlStyles.AllPaintingInWmPaint | WF.ControlStyles.UserPaint | WF.ControlStyles.Selectable, true);
 			BackColor = Color.White;
-			Controls.Add(vbar); Controls.Add(editor); Controls.Add(combo);
+			Controls.Add(vbar); Controls.Add(hbar); Controls.Add(editor);
+			hbar.Scroll += (s, e) =>
+			{
+				CommitEdit();
+				E.Runtime["horizontalscrollposition"] = ((long)Math.Round(E.FromPx(e.NewValue, false))).ToString();
+				Invalidate();
+				owner.scrollhorizontal(new PBLong((int)E.FromPx(e.NewValue, false)), new PBInt(1));
+			}; Controls.Add(combo);
 			combo.SelectionChangeCommitted += (s, e) => { CommitEdit(); Focus(); };
 			combo.KeyDown += (s, e) => { if (e.KeyCode == WF.Keys.Escape) { e.SuppressKeyPress = true; CloseEditor(); Focus(); } };
 			vbar.Scroll += (s, e) =>
@@ -100,7 +108,21 @@ namespace Sybase.PowerBuilder.Win
 		}
 
 		DwEngine E => owner.Dw.Engine;
-		SizeF Client => new SizeF(ClientSize.Width - (vbar.Visible ? vbar.Width : 0), ClientSize.Height);
+		SizeF Client => new SizeF(ClientSize.Width - (vbar.Visible ? vbar.Width : 0), ClientSize.Height - (hbar.Visible ? hbar.Height : 0));
+		/// <summary>The horizontal scroll position (DataWindow.HorizontalScrollPosition) in pixels.</summary>
+		float ScrollX => E.Runtime.TryGetValue("horizontalscrollposition", out var h) && double.TryParse(h, out var u) ? Math.Max(0, E.ToPx(u, false)) : 0;
+		/// <summary>The width of the objects in pixels: the rightmost edge.</summary>
+		float ContentWidth()
+		{
+			float w = 0;
+			foreach (var o in E.Syntax.Objects)
+			{
+				double.TryParse(o.Get(o.Is("line") ? "x2" : "x") ?? "0", out var x);
+				double.TryParse(o.Get("width") ?? "0", out var wd);
+				w = Math.Max(w, E.ToPx(x + wd, false));
+			}
+			return w;
+		}
 		bool ReadOnly => string.Equals(E.Describe("datawindow.readonly"), "yes", StringComparison.OrdinalIgnoreCase);
 
 		public void Refresh2()
@@ -111,6 +133,10 @@ namespace Sybase.PowerBuilder.Win
 			bool show = (bool)owner.VScrollBar && n > 1;
 			if (vbar.Visible != show) vbar.Visible = show;
 			if (show) { vbar.Minimum = 1; vbar.Maximum = Math.Max(1, n); vbar.Value = Math.Min(Math.Max(firstRow, 1), vbar.Maximum); }
+			int cw = (int)ContentWidth(), vw = ClientSize.Width - (vbar.Visible ? vbar.Width : 0);
+			bool hshow = (bool)owner.HScrollBar && cw > vw;
+			if (hbar.Visible != hshow) hbar.Visible = hshow;
+			if (hshow) { hbar.Minimum = 0; hbar.LargeChange = Math.Max(1, vw); hbar.Maximum = cw; hbar.Value = Math.Min((int)ScrollX, Math.Max(0, cw - vw + 1)); }
 			Invalidate();
 		}
 
@@ -131,7 +157,7 @@ namespace Sybase.PowerBuilder.Win
 		{
 			var c = Client;
 			if (c.Width <= 0 || c.Height <= 0) return;
-			try { E.RenderView(e.Graphics, c, firstRow); }
+			try { E.RenderView(e.Graphics, c, firstRow, ScrollX); }
 			catch (Exception x) when (x is DwExprException || x is ArgumentException) { e.Graphics.DrawString(x.Message, Font, Brushes.Red, 2, 2); }
 		}
 
@@ -145,7 +171,7 @@ namespace Sybase.PowerBuilder.Win
 		}
 
 		PBDWObject Dwo(DwHit h) => new PBDWObject(owner.Dw, h.Object.Length > 0 ? h.Object : "datawindow");
-		DwHit Hit(Point p) => E.HitTest(p, Client, firstRow);
+		DwHit Hit(Point p) => E.HitTest(p, Client, firstRow, ScrollX);
 
 		protected override void OnMouseDown(WF.MouseEventArgs e)
 		{
