@@ -97,7 +97,7 @@ namespace Sybase.PowerBuilder
 			}
 			var err = e.SetProperty(path + "." + name, Text(value));
 			if (!string.IsNullOrEmpty(err)) throw Error("DataWindow property " + path + "." + name + ": " + err);
-			host.Changed();
+			host.Touch();
 		}
 
 		static bool Group(string p)

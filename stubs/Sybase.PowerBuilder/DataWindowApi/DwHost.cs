@@ -32,6 +32,21 @@ namespace Sybase.PowerBuilder
 		/// <summary>Retrieve starts / ends with the row count (the control raises retrievestart/retrieveend).</summary>
 		public Action<int> Retrieved = n => { };
 
+		/// <summary>Hosts that show the same rows (ShareData); they repaint together.</summary>
+		readonly List<DwHost> sharing = new List<DwHost>();
+		/// <summary>Tells this host and the hosts sharing its rows that something changed.</summary>
+		public void Touch()
+		{
+			Changed();
+			foreach (var h in sharing) h.Changed();
+		}
+
+		void Unshare()
+		{
+			foreach (var h in sharing) { h.sharing.Remove(this); h.Changed(); }
+			sharing.Clear();
+		}
+
 		public DwHost() { Engine = new DwEngine(); }
 		public DwHost(DwEngine e) { Engine = e ?? new DwEngine(); }
 
@@ -115,17 +130,19 @@ namespace Sybase.PowerBuilder
 			name = (name ?? "").Trim();
 			var src = FindSyntax(name);
 			var e = Engine;
+			Unshare();
 			if (src == null || e.Create(src, out _) != 1) e.SetSyntax(DwSyntax.Parse("release 9; datawindow(units=0 processing=0) table()"));
 			DataObject = e.DataObject = name;
 			PendingText = null;
-			Changed();
+			Touch();
 		}
 
 		public PBInt Create(PBString syntax, ref PBString error)
 		{
 			int r = Engine.Create(S(syntax), out string err);
+			if (r == 1) Unshare();
 			error = new PBString(err);
-			if (r == 1) { DataObject = Engine.DataObject = ""; PendingText = null; Changed(); }
+			if (r == 1) { DataObject = Engine.DataObject = ""; PendingText = null; Touch(); }
 			return new PBInt((short)r);
 		}
 
@@ -133,13 +150,13 @@ namespace Sybase.PowerBuilder
 		public PBString Modify(PBString text)
 		{
 			var r = Engine.Modify(S(text));
-			Changed();
+			Touch();
 			return new PBString(r);
 		}
 		public PBInt SetPosition(PBString name, PBString band, PBBoolean front)
 		{
 			int r = Engine.SetPosition(S(name), S(band), front);
-			Changed();
+			Touch();
 			return new PBInt((short)r);
 		}
 
@@ -153,7 +170,7 @@ namespace Sybase.PowerBuilder
 		{
 			int r = Engine.InsertRow((int)before);
 			if (r > 0 && Engine.CurrentRow == 0) SetCurrent(r);
-			Changed();
+			Touch();
 			return new PBLong(r);
 		}
 		public PBInt DeleteRow(PBLong row)
@@ -162,12 +179,12 @@ namespace Sybase.PowerBuilder
 			int r = Engine.DeleteRow((int)row);
 			if (r == 1 && Engine.CurrentRow == 0 && Engine.RowCount > 0) Engine.CurrentRow = 1;
 			if (cur != Engine.CurrentRow) RowChanged(Engine.CurrentRow);
-			Changed();
+			Touch();
 			return new PBInt((short)r);
 		}
 		public PBInt Reset()
 		{
-			Engine.Reset(); PendingText = null; Changed();
+			Engine.Reset(); PendingText = null; Touch();
 			return new PBInt(1);
 		}
 		public PBInt ResetUpdate() => new PBInt((short)Engine.ResetUpdate());
@@ -184,7 +201,7 @@ namespace Sybase.PowerBuilder
 			int r = (int)row;
 			if (r < 1 || r > Engine.RowCount) return new PBInt(-1);
 			if (CommitEdit() < 0) return new PBInt(-1);
-			SetCurrent(r); Changed();
+			SetCurrent(r); Touch();
 			return new PBInt(1);
 		}
 		public PBInt ScrollToRow(PBLong row)
@@ -192,7 +209,7 @@ namespace Sybase.PowerBuilder
 			int r = Math.Min(Math.Max((int)row, 1), Engine.RowCount);
 			if (Engine.RowCount == 0) return new PBInt(-1);
 			if (CommitEdit() < 0) return new PBInt(-1);
-			SetCurrent(r); Changed();
+			SetCurrent(r); Touch();
 			return new PBInt(1);
 		}
 		public PBLong ScrollNextRow() { ScrollToRow(new PBLong(Engine.CurrentRow + 1)); return new PBLong(Engine.CurrentRow); }
@@ -203,7 +220,7 @@ namespace Sybase.PowerBuilder
 			int c = Col(Engine, column);
 			if (c < 1 || c > Engine.ColumnCount) return new PBInt(-1);
 			if (CommitEdit() < 0) return new PBInt(-1);
-			Engine.CurrentColumn = c; Changed();
+			Engine.CurrentColumn = c; Touch();
 			return new PBInt(1);
 		}
 		public PBInt GetColumn() => new PBInt((short)Engine.CurrentColumn);
@@ -212,7 +229,7 @@ namespace Sybase.PowerBuilder
 		public PBInt SelectRow(PBLong row, PBBoolean select)
 		{
 			int r = Engine.SelectRow((int)row, select);
-			Changed();
+			Touch();
 			return new PBInt((short)r);
 		}
 		public PBBoolean IsSelected(PBLong row) => new PBBoolean(Engine.IsSelected((int)row));
@@ -223,7 +240,7 @@ namespace Sybase.PowerBuilder
 			var t = Of(target);
 			if (t == null) return new PBInt(-1);
 			int r = Engine.RowsCopy((int)start, (int)end, Buf(from), t.Engine, (int)before, Buf(to));
-			t.Changed();
+			t.Touch();
 			return new PBInt((short)r);
 		}
 		public PBInt RowsMove(PBLong start, PBLong end, PBDWBufferValue from, PBPowerObject target, PBLong before, PBDWBufferValue to)
@@ -231,7 +248,7 @@ namespace Sybase.PowerBuilder
 			var t = Of(target);
 			if (t == null) return new PBInt(-1);
 			int r = Engine.RowsMove((int)start, (int)end, Buf(from), t.Engine, (int)before, Buf(to));
-			Changed(); t.Changed();
+			Touch(); t.Touch();
 			return new PBInt((short)r);
 		}
 		public PBInt ShareData(PBPowerObject secondary)
@@ -239,16 +256,27 @@ namespace Sybase.PowerBuilder
 			var t = Of(secondary);
 			if (t == null) return new PBInt(-1);
 			int r = Engine.ShareData(t.Engine);
-			t.Changed();
+			if (r == 1)
+			{
+				foreach (var h in sharing.Concat(new[] { this }).ToList())
+					if (h != t && !h.sharing.Contains(t)) { h.sharing.Add(t); t.sharing.Add(h); }
+			}
+			t.Touch();
 			return new PBInt((short)r);
 		}
-		public PBInt ShareDataOff() { int r = Engine.ShareDataOff(); Changed(); return new PBInt((short)r); }
+		public PBInt ShareDataOff()
+		{
+			int r = Engine.ShareDataOff();
+			Unshare();
+			Touch();
+			return new PBInt((short)r);
+		}
 
 		// ---------------------------------------------------------------- items
 		public PBInt SetItem(PBLong row, PBAny column, PBAny value)
 		{
 			int r = Engine.SetItem((int)row, Col(Engine, column), Plain(value));
-			if (r == 1) Changed();
+			if (r == 1) Touch();
 			return new PBInt((short)r);
 		}
 		/// <summary>The item as the column's PowerBuilder type; a bad row or column is a runtime error.</summary>
@@ -307,15 +335,15 @@ namespace Sybase.PowerBuilder
 			var t = PendingText; PendingText = null;
 			int r = Engine.CurrentRow, c = Engine.CurrentColumn;
 			if (r < 1 || c < 1) return new PBInt(1);
-			Engine.SetItem(r, c, t); Changed();
+			Engine.SetItem(r, c, t); Touch();
 			return new PBInt(1);
 		}
 
 		// ---------------------------------------------------------------- filter, sort, find
 		public PBInt SetFilter(PBString f) => new PBInt((short)Engine.SetFilter((string)f ?? ""));
-		public PBInt Filter() { int r = Engine.Filter(); Changed(); return new PBInt((short)r); }
+		public PBInt Filter() { int r = Engine.Filter(); Touch(); return new PBInt((short)r); }
 		public PBInt SetSort(PBString s) => new PBInt((short)Engine.SetSort((string)s ?? ""));
-		public PBInt Sort() { int r = Engine.Sort(); Changed(); return new PBInt((short)r); }
+		public PBInt Sort() { int r = Engine.Sort(); Touch(); return new PBInt((short)r); }
 		public PBLong Find(PBString expr, PBLong start, PBLong end) => new PBLong(Engine.Find(S(expr), (int)start, (int)end));
 
 		// ---------------------------------------------------------------- data in and out
@@ -359,7 +387,7 @@ namespace Sybase.PowerBuilder
 			var r = Range(more);
 			int n = WithImportTemplate(() => Engine.ImportString(type == null ? DwFormat.Text : Format(type), (string)text ?? "", r[0], r[1], r[2], r[3], r[4]));
 			if (n > 0 && Engine.CurrentRow == 0) SetCurrent(1);
-			Changed();
+			Touch();
 			return new PBLong(n);
 		}
 		public PBLong ImportFile(PBSaveAsTypeValue type, PBString path, PBAny[] more)
@@ -369,7 +397,7 @@ namespace Sybase.PowerBuilder
 			var f = type == null ? (p.EndsWith(".xml", StringComparison.OrdinalIgnoreCase) ? DwFormat.XML : DwFormat.Text) : Format(type);
 			int n = WithImportTemplate(() => Engine.ImportFile(f, p, r[0], r[1], r[2], r[3], r[4]));
 			if (n > 0 && Engine.CurrentRow == 0) SetCurrent(1);
-			Changed();
+			Touch();
 			return new PBLong(n);
 		}
 		/// <summary>A file name as the program writes it (backslashes, maybe a drive) as a path here.</summary>
@@ -397,7 +425,7 @@ namespace Sybase.PowerBuilder
 		{
 			int r = Engine.SetFullState(PBAny.Plain(state) as byte[]);
 			if (r == 1) DataObject = Engine.DataObject;
-			Changed();
+			Touch();
 			return new PBLong(r);
 		}
 
@@ -429,7 +457,7 @@ namespace Sybase.PowerBuilder
 			Engine.CurrentRow = Engine.RowCount > 0 ? 1 : 0;
 			if (Engine.FilterText.Trim().Length > 0) Engine.Filter();
 			if (Engine.SortText.Trim().Length > 0) Engine.Sort();
-			Changed(); RowChanged(Engine.CurrentRow); Retrieved(Engine.RowCount);
+			Touch(); RowChanged(Engine.CurrentRow); Retrieved(Engine.RowCount);
 			return new PBLong(Engine.RowCount);
 		}
 
