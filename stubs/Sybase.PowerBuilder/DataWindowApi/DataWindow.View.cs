@@ -101,10 +101,18 @@ namespace Sybase.PowerBuilder.Win
 			editor.TextChanged += (s, e) => { if (editor.Visible && editRow > 0) owner.FireEditChanged(editRow, new PBDWObject(owner.Dw, E.ColumnName(editCol)), editor.Text); };
 			editor.KeyDown += (s, e) =>
 			{
-				if (e.KeyCode == WF.Keys.Enter || e.KeyCode == WF.Keys.Tab) { e.SuppressKeyPress = true; CommitEdit(); Focus(); }
+				if (e.KeyCode == WF.Keys.Tab) { e.SuppressKeyPress = true; int r = editRow, c = editCol; if (CommitEdit() > 0) EditNext(r, c, e.Shift); }
+				else if (e.KeyCode == WF.Keys.Enter) { e.SuppressKeyPress = true; CommitEdit(); Focus(); }
 				else if (e.KeyCode == WF.Keys.Escape) { e.SuppressKeyPress = true; CloseEditor(); Focus(); }
 			};
 			editor.Leave += (s, e) => CommitEdit();
+			// a double-click on the cell being edited is still the DataWindow's double-click
+			editor.MouseDoubleClick += (s, e) =>
+			{
+				int r = editRow; string name = E.ColumnName(editCol);
+				CommitEdit(); Focus();
+				owner.FireDoubleClicked(editor.Left + e.X, editor.Top + e.Y, r, new PBDWObject(owner.Dw, name));
+			};
 		}
 
 		DwEngine E => owner.Dw.Engine;
@@ -281,6 +289,28 @@ namespace Sybase.PowerBuilder.Win
 				return l;
 			}
 			return null;
+		}
+
+		/// <summary>Tab: edits the next (Shift: previous) column of the row in tab order.</summary>
+		void EditNext(int row, int col, bool back)
+		{
+			var cols = new List<KeyValuePair<int, DwNode>>();
+			foreach (var o in E.Syntax.Objects)
+				if (o.Is("column") && int.TryParse(E.Describe(E.Syntax.ObjectName(o) + ".tabsequence"), out int t) && t > 0 && (o.Get("band") ?? "detail").Equals("detail", StringComparison.OrdinalIgnoreCase))
+					cols.Add(new KeyValuePair<int, DwNode>(t, o));
+			if (cols.Count == 0 || row < 1 || row > E.RowCount) return;
+			cols.Sort((a, b) => a.Key.CompareTo(b.Key));
+			int i = cols.FindIndex(kv => E.ColumnIndex(E.Syntax.ObjectName(kv.Value)) == col);
+			var next = cols[((i < 0 ? 0 : i + (back ? -1 : 1)) + cols.Count) % cols.Count].Value;
+			var name = E.Syntax.ObjectName(next);
+			var slot = E.ViewSlots(firstRow, Client.Height).Find(x => x.Band == "detail" && x.Row == row);
+			if (slot == null) return;
+			double.TryParse(next.Get("x") ?? "0", out var x); double.TryParse(next.Get("y") ?? "0", out var y);
+			double.TryParse(next.Get("width") ?? "0", out var w); double.TryParse(next.Get("height") ?? "0", out var h);
+			var hit = new DwHit { Row = row, Object = name, Type = "column", Band = "detail", Column = E.ColumnIndex(name),
+				Bounds = new RectangleF(E.ToPx(x, false) - ScrollX, slot.Top + E.ToPx(y, true), E.ToPx(w, false), E.ToPx(h, true)) };
+			if (hit.Column != E.CurrentColumn) { E.CurrentColumn = hit.Column; owner.FireItemFocusChanged(row, new PBDWObject(owner.Dw, name)); }
+			BeginEdit(hit, next);
 		}
 
 		void CloseEditor() { editor.Visible = false; combo.Visible = false; editRow = editCol = 0; }
