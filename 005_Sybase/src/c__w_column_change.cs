@@ -1,5 +1,6 @@
 using Sybase.PowerBuilder;
 using Sybase.PowerBuilder.Win;
+using PBSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [Sybase.PowerBuilder.PBFieldInfoCollectionAttribute(new System.Object[] {
 "Width",1554,typeof(Sybase.PowerBuilder.PBInt),
@@ -626,7 +627,7 @@ public partial class c__w_column_change : Sybase.PowerBuilder.Win.PBWindow
 		Sybase.PowerBuilder.PBString ls_coltype = PBSystemFunctions.Left(PBSystemFunctions.Upper(((PBDataWindow) idw_1).Describe(is_controlname + 
 		    new Sybase.PowerBuilder.PBString(".coltype"))), new Sybase.PowerBuilder.PBLong(3));
 		PBBoolean test_2 = ls_coltype == new Sybase.PowerBuilder.PBString("DEC");
-		if (!PBBoolean.op_True(test_2))
+		if (!(bool)(test_2))
 		{
 			test_2 = test_2 | ls_coltype == new Sybase.PowerBuilder.PBString("NUM");
 		}
