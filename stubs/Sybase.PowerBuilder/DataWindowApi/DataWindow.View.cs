@@ -61,8 +61,9 @@ namespace Sybase.PowerBuilder.Win
 			=> Fire(this, RowFocusChangedEvent, "rowfocuschanged", () => rowfocuschanged(new PBLong(row)), new PBLong(row));
 	}
 
-	/// <summary>The drawn DataWindow with its scroll bar and in-place editor.</summary>
-	internal sealed class DwView : WF.Control
+	/// <summary>The drawn DataWindow with its scroll bars and in-place editor (a panel, so that the
+	/// control's BorderStyle applies).</summary>
+	internal sealed class DwView : WF.Panel
 	{
 		readonly PBDataWindow owner;
 		readonly WF.VScrollBar vbar = new WF.VScrollBar { Dock = WF.DockStyle.Right, Visible = false, SmallChange = 1, LargeChange = 1 };
@@ -166,7 +167,8 @@ namespace Sybase.PowerBuilder.Win
 			var c = Client;
 			if (c.Width <= 0 || c.Height <= 0) return;
 			try { E.RenderView(e.Graphics, c, firstRow, ScrollX); }
-			catch (Exception x) when (x is DwExprException || x is ArgumentException) { e.Graphics.DrawString(x.Message, Font, Brushes.Red, 2, 2); }
+			// a drawing failure shows its message instead of ending the program's message loop
+			catch (Exception x) { e.Graphics.DrawString(x.GetType().Name + ": " + x.Message, Font, Brushes.Red, 2, 2); }
 		}
 
 		protected override void OnResize(EventArgs e) { base.OnResize(e); Refresh2(); }
