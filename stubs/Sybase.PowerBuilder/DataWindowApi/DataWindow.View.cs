@@ -47,6 +47,8 @@ namespace Sybase.PowerBuilder.Win
 		internal PBLong FireButtonClicked(int row, PBDWObject dwo) => buttonclicked(new PBLong(row), new PBLong(0), dwo);
 		internal PBLong FireItemChanged(int row, PBDWObject dwo, string data)
 			=> Fire(this, ItemChangedEvent, "itemchanged", () => itemchanged(new PBLong(row), dwo, new PBString(data)), new PBLong(row), dwo, new PBString(data));
+		internal PBLong FireItemError(int row, PBDWObject dwo, string data)
+			=> Fire(this, ItemErrorEvent, "itemerror", () => itemerror(new PBLong(row), dwo, new PBString(data)), new PBLong(row), dwo, new PBString(data));
 		internal PBLong FireItemFocusChanged(int row, PBDWObject dwo)
 			=> Fire(this, ItemFocusChangedEvent, "itemfocuschanged", () => itemfocuschanged(new PBLong(row), dwo), new PBLong(row), dwo);
 		internal PBLong FireEditChanged(int row, PBDWObject dwo, string data)
@@ -330,7 +332,11 @@ namespace Sybase.PowerBuilder.Win
 
 		bool Apply(int row, int col, string objName, string text)
 		{
-			var r = owner.FireItemChanged(row, new PBDWObject(owner.Dw, objName), text);
+			var dwo = new PBDWObject(owner.Dw, objName);
+			var c = E.Columns[col - 1];
+			bool bad = text.Trim().Length > 0 && (c.IsNumber && !decimal.TryParse(text.Trim(), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out _) || c.IsDate && !DwValue.TryDate(text, out _));
+			var r = bad ? new PBLong(1) : owner.FireItemChanged(row, dwo, text);
+			if ((int)r == 1) owner.FireItemError(row, dwo, text);
 			if ((int)r != 0) { Invalidate(); return (int)r == 2; }
 			E.SetItem(row, col, text);
 			Invalidate();
