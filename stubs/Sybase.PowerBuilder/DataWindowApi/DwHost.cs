@@ -164,7 +164,6 @@ namespace Sybase.PowerBuilder
 		public PBLong RowCount() => new PBLong(Engine.RowCount);
 		public PBLong DeletedCount() => new PBLong(Engine.DeletedCount);
 		public PBLong FilteredCount() => new PBLong(Engine.FilteredCount);
-		public PBLong ModifiedCount() => new PBLong(Engine.ModifiedCount);
 
 		public PBLong InsertRow(PBLong before)
 		{
@@ -187,7 +186,6 @@ namespace Sybase.PowerBuilder
 			Engine.Reset(); PendingText = null; Touch();
 			return new PBInt(1);
 		}
-		public PBInt ResetUpdate() => new PBInt((short)Engine.ResetUpdate());
 
 		public PBLong GetRow() => new PBLong(Engine.CurrentRow);
 		void SetCurrent(int row)
@@ -243,14 +241,6 @@ namespace Sybase.PowerBuilder
 			t.Touch();
 			return new PBInt((short)r);
 		}
-		public PBInt RowsMove(PBLong start, PBLong end, PBDWBufferValue from, PBPowerObject target, PBLong before, PBDWBufferValue to)
-		{
-			var t = Of(target);
-			if (t == null) return new PBInt(-1);
-			int r = Engine.RowsMove((int)start, (int)end, Buf(from), t.Engine, (int)before, Buf(to));
-			Touch(); t.Touch();
-			return new PBInt((short)r);
-		}
 		public PBInt ShareData(PBPowerObject secondary)
 		{
 			var t = Of(secondary);
@@ -262,13 +252,6 @@ namespace Sybase.PowerBuilder
 					if (h != t && !h.sharing.Contains(t)) { h.sharing.Add(t); t.sharing.Add(h); }
 			}
 			t.Touch();
-			return new PBInt((short)r);
-		}
-		public PBInt ShareDataOff()
-		{
-			int r = Engine.ShareDataOff();
-			Unshare();
-			Touch();
 			return new PBInt((short)r);
 		}
 
@@ -320,13 +303,6 @@ namespace Sybase.PowerBuilder
 		{ var d = When(row, column, buffer, original); return d == null ? PBTime.NullValue : new PBTime(d.Value.TimeOfDay); }
 
 		public PBInt SetText(PBString text) { PendingText = (string)text ?? ""; return new PBInt(1); }
-		public PBString GetText()
-		{
-			if (PendingText != null) return new PBString(PendingText);
-			int r = Engine.CurrentRow, c = Engine.CurrentColumn;
-			if (r < 1 || c < 1) return new PBString("");
-			return new PBString(DwValue.ToStr(Engine.GetItem(r, c)) ?? "");
-		}
 		/// <summary>Commits the open edit (the control's editor, or text given by SetText) to the current item.</summary>
 		public PBInt AcceptText()
 		{
@@ -461,14 +437,14 @@ namespace Sybase.PowerBuilder
 			return new PBLong(Engine.RowCount);
 		}
 
-		/// <summary>Writes deleted, new and changed rows through the transaction; 1, or -1 when a statement fails.</summary>
-		public PBInt Update(bool accept = true, bool resetFlags = true)
+		/// <summary>Accepts the edit, writes deleted, new and changed rows through the transaction and
+		/// clears the update flags; 1, or -1 when a statement fails.</summary>
+		public PBInt Update()
 		{
-			if (Trans == null) return new PBInt(-1);
-			if (accept && AcceptText() < 0) return new PBInt(-1);
+			if (Trans == null || AcceptText() < 0) return new PBInt(-1);
 			foreach (var s in Engine.BuildUpdate())
 				if (PBTransaction.Execute(Trans, s.Sql, s.Params.ToArray()) < 0) { DbError((int)Trans.SQLDBCode, (string)Trans.SQLErrText, s.Sql); return new PBInt(-1); }
-			if (resetFlags) Engine.ResetUpdate();
+			Engine.ResetUpdate();
 			return new PBInt(1);
 		}
 
