@@ -92,34 +92,36 @@ namespace Sybase.PowerBuilder
 		static string S(PBString s) => (string)s ?? "";
 
 		// ---------------------------------------------------------------- object
-		/// <summary>Finds a DataWindow object along the library list, then in the library folders
-		/// (name.pbl, name.pbd) of the current directory; null when there is none.</summary>
+		/// <summary>Finds a DataWindow object along the library list; null when there is none.</summary>
 		public static string FindSyntax(string name)
 		{
 			if (string.IsNullOrWhiteSpace(name)) return null;
-			LibraryListOf(ref DwLibrary.LibraryList);
-			name = name.Trim();
+			ResolveLibraryList();
+			return DwLibrary.FindSyntax(name.Trim());
+		}
+
+		/// <summary>Gives the engine (DataObject and drop-down lookups) the application's library list
+		/// as folders here: each library as given, else the folder of its name (or of its .pbl/.pbd
+		/// twin) in the current directory; then the other library folders here (not the bak_ copies of
+		/// "restore defaults", which the program reads by name).</summary>
+		static void ResolveLibraryList()
+		{
+			string list = DwLibrary.LibraryList;
+			LibraryListOf(ref list);
 			var here = Directory.GetCurrentDirectory();
-			// each library of the list: as given, else a folder of its name (or its .pbl/.pbd twin) here
-			foreach (var lib in (DwLibrary.LibraryList ?? "").Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
+			var dirs = new List<string>();
+			foreach (var lib in (list ?? "").Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
 			{
 				var file = Path.GetFileName(lib.Trim().Replace('\\', '/'));
 				var twin = Path.ChangeExtension(file, Path.GetExtension(file).Equals(".pbd", StringComparison.OrdinalIgnoreCase) ? ".pbl" : ".pbd");
-				foreach (var cand in new[] { lib, Path.Combine(here, file), Path.Combine(here, twin) })
-				{
-					var s = DwLibrary.Export(cand, name);
-					if (s.Length > 0) return s;
-				}
+				var dir = new[] { lib, Path.Combine(here, file), Path.Combine(here, twin) }.Select(c => DwLibrary.LibraryDir(c)).FirstOrDefault(d => d != null);
+				if (dir != null && !dirs.Contains(dir)) dirs.Add(dir);
 			}
-			// then any library folder here, the bak_ copies last
-			foreach (var d in Directory.GetDirectories(here).OrderBy(x => Path.GetFileName(x).StartsWith("bak_", StringComparison.OrdinalIgnoreCase)).ThenBy(x => x, StringComparer.OrdinalIgnoreCase))
-			{
-				var ext = Path.GetExtension(d).ToLowerInvariant();
-				if (ext != ".pbl" && ext != ".pbd") continue;
-				var s = DwLibrary.Export(d, name);
-				if (s.Length > 0) return s;
-			}
-			return null;
+			dirs.AddRange(Directory.GetDirectories(here)
+				.Where(d => (Path.GetExtension(d).Equals(".pbl", StringComparison.OrdinalIgnoreCase) || Path.GetExtension(d).Equals(".pbd", StringComparison.OrdinalIgnoreCase))
+					&& !Path.GetFileName(d).StartsWith("bak_", StringComparison.OrdinalIgnoreCase) && !dirs.Contains(d))
+				.OrderBy(d => d, StringComparer.OrdinalIgnoreCase));
+			DwLibrary.LibraryList = string.Join(",", dirs);
 		}
 
 		/// <summary>The application's library list (SetLibraryList), where the runtime keeps one.</summary>
