@@ -8,6 +8,8 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using Sybase.PowerBuilder.DataWindowEngine;
 using WF = System.Windows.Forms;
 
@@ -57,7 +59,29 @@ namespace Sybase.PowerBuilder.Win
 		{
 			var k = new PBKeyCodeValue((PBKeyCode)(int)key);
 			var f = new PBULong((uint)(((mods & WF.Keys.Shift) != 0 ? 1 : 0) | ((mods & WF.Keys.Control) != 0 ? 2 : 0)));
-			return KeyDownEvent == null ? new PBLong(0) : KeyDownEvent(k, f);
+			var m = TokenEvent(PBEventTokens.pbm_dwnkey, 2);
+			return Fire(this, KeyDownEvent, m?.Name ?? "", () => m == null ? new PBLong(0) : (PBLong)m.Invoke(this, new object[] { k, f }), k, f);
+		}
+		/// <summary>Runs the user event that a class maps to a DataWindow notification (ue_enter on
+		/// pbm_dwnprocessenter, ue_dropdown on pbm_dwndropdown); 0 when it has none.</summary>
+		internal PBLong FireToken(PBEventTokens token)
+		{
+			var m = TokenEvent(token, 0);
+			return m == null ? new PBLong(0) : (PBLong)m.Invoke(this, new object[0]);
+		}
+		static readonly Dictionary<string, MethodInfo> tokenEvents = new Dictionary<string, MethodInfo>();
+		MethodInfo TokenEvent(PBEventTokens token, int argc)
+		{
+			var key = GetType().FullName + "/" + token;
+			lock (tokenEvents)
+			{
+				if (tokenEvents.TryGetValue(key, out var found)) return found;
+				for (var t = GetType(); t != null && found == null && t != typeof(PBDataWindow); t = t.BaseType)
+					found = t.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly).FirstOrDefault(mi =>
+						mi.GetParameters().Length == argc && mi.ReturnType == typeof(PBLong) && mi.GetCustomAttributes(typeof(PBEventTokenAttribute), false).Cast<PBEventTokenAttribute>()
+							.Any(a => a.Args.Length > 0 && a.Args[0] != null && Convert.ToInt64(a.Args[0]) == (long)token));
+				return tokenEvents[key] = found;
+			}
 		}
 		internal PBLong FireRowFocusChanged(int row)
 			=> Fire(this, RowFocusChangedEvent, "rowfocuschanged", () => rowfocuschanged(new PBLong(row)), new PBLong(row));
@@ -70,7 +94,7 @@ namespace Sybase.PowerBuilder.Win
 		readonly PBDataWindow owner;
 		readonly WF.VScrollBar vbar = new WF.VScrollBar { Dock = WF.DockStyle.Right, Visible = false, SmallChange = 1, LargeChange = 1 };
 		readonly WF.HScrollBar hbar = new WF.HScrollBar { Dock = WF.DockStyle.Bottom, Visible = false, SmallChange = 20 };
-		readonly WF.TextBox editor = new WF.TextBox { Visible = false, BorderStyle = WF.BorderStyle.FixedSingle };
+		readonly WF.TextBox editor = new CellEditor { Visible = false, BorderStyle = WF.BorderStyle.FixedSingle };
 		readonly WF.ComboBox combo = new WF.ComboBox { Visible = false, DropDownStyle = WF.ComboBoxStyle.DropDownList };
 		readonly List<string> comboData = new List<string>();
 		int firstRow = 1, editRow, editCol;
@@ -105,7 +129,14 @@ namespace Sybase.PowerBuilder.Win
 			editor.KeyDown += (s, e) =>
 			{
 				if (e.KeyCode == WF.Keys.Tab) { e.SuppressKeyPress = true; int r = editRow, c = editCol; if (CommitEdit() > 0) EditNext(r, c, e.Shift); }
-				else if (e.KeyCode == WF.Keys.Enter) { e.SuppressKeyPress = true; CommitEdit(); Focus(); }
+				else if (e.KeyCode == WF.Keys.Enter)
+				{
+					e.SuppressKeyPress = true;
+					int r = editRow, c = editCol;
+					if ((int)owner.FireToken(PBEventTokens.pbm_dwnprocessenter) == 1) { if (CommitEdit() > 0) EditNext(r, c, false); }
+					else { CommitEdit(); Focus(); }
+				}
+				else if ((int)owner.FireKeyDown(e.KeyCode, e.Modifiers) == 1) e.SuppressKeyPress = true;
 				else if (e.KeyCode == WF.Keys.Escape) { e.SuppressKeyPress = true; CloseEditor(); Focus(); }
 			};
 			editor.Leave += (s, e) => CommitEdit();
@@ -230,10 +261,11 @@ namespace Sybase.PowerBuilder.Win
 		{
 			base.OnKeyDown(e);
 			if ((int)owner.FireKeyDown(e.KeyCode, e.Modifiers) == 1) return;
-			if (e.KeyCode == WF.Keys.Down) owner.Dw.ScrollNextRow();
+			if (e.KeyCode == WF.Keys.Enter) owner.FireToken(PBEventTokens.pbm_dwnprocessenter);
+			else if (e.KeyCode == WF.Keys.Down) owner.Dw.ScrollNextRow();
 			else if (e.KeyCode == WF.Keys.Up) owner.Dw.ScrollPriorRow();
 		}
-		protected override bool IsInputKey(WF.Keys k) => k == WF.Keys.Up || k == WF.Keys.Down || base.IsInputKey(k);
+		protected override bool IsInputKey(WF.Keys k) => k == WF.Keys.Up || k == WF.Keys.Down || k == WF.Keys.Enter || base.IsInputKey(k);
 
 		/// <summary>Opens the editor over a column with a tab sequence; a check box toggles at once.</summary>
 		void BeginEdit(DwHit h, DwNode node)
@@ -259,7 +291,9 @@ namespace Sybase.PowerBuilder.Win
 				combo.SetBounds(b.X, b.Y, Math.Max(b.Width, 40), b.Height);
 				combo.Font = Font;
 				combo.SelectedIndex = comboData.FindIndex(d => DwValue.Compare(d, cur) == 0);
-				combo.Visible = true; combo.BringToFront(); combo.Focus(); combo.DroppedDown = true;
+				combo.Visible = true; combo.BringToFront(); combo.Focus();
+				owner.FireToken(PBEventTokens.pbm_dwndropdown);
+				combo.DroppedDown = true;
 				return;
 			}
 			editor.SetBounds(b.X, b.Y, Math.Max(b.Width, 20), Math.Max(b.Height, editor.PreferredHeight));
@@ -342,5 +376,11 @@ namespace Sybase.PowerBuilder.Win
 			Invalidate();
 			return true;
 		}
+	}
+
+	/// <summary>The in-place editor: Tab and Enter belong to the DataWindow, not to the form.</summary>
+	internal sealed class CellEditor : WF.TextBox
+	{
+		protected override bool IsInputKey(WF.Keys k) => (k & WF.Keys.KeyCode) == WF.Keys.Tab || (k & WF.Keys.KeyCode) == WF.Keys.Enter || base.IsInputKey(k);
 	}
 }
