@@ -97,7 +97,7 @@ namespace Sybase.PowerBuilder.Win
 		readonly WF.TextBox editor = new CellEditor { Visible = false, BorderStyle = WF.BorderStyle.FixedSingle };
 		readonly WF.ComboBox combo = new WF.ComboBox { Visible = false, DropDownStyle = WF.ComboBoxStyle.DropDownList };
 		readonly List<string> comboData = new List<string>();
-		int firstRow = 1, editRow, editCol;
+		int firstRow = 1, offsetY, editRow, editCol;
 		string editStart;
 		// designer drag
 		string dragName; Point dragFrom; bool dragSize;
@@ -119,9 +119,18 @@ namespace Sybase.PowerBuilder.Win
 			combo.KeyDown += (s, e) => { if (e.KeyCode == WF.Keys.Escape) { e.SuppressKeyPress = true; CloseEditor(); Focus(); } };
 			vbar.Scroll += (s, e) =>
 			{
-				firstRow = Math.Max(1, e.NewValue); CommitEdit(); Invalidate();
-				int.TryParse(E.Describe("datawindow.detail.height"), out int dh);
-				owner.scrollvertical(new PBLong((firstRow - 1) * dh));
+				CommitEdit();
+				int pos;
+				if (Tall)
+				{   // a row taller than the view scrolls by pixels
+					float d = Math.Max(1, DetailPx);
+					pos = Math.Max(0, e.NewValue);
+					firstRow = 1 + (int)((pos - HeaderPx > 0 ? pos - HeaderPx : 0) / d);
+					offsetY = (int)(pos - (firstRow - 1) * d);
+				}
+				else { firstRow = Math.Max(1, e.NewValue); offsetY = 0; pos = (int)((firstRow - 1) * DetailPx); }
+				Invalidate();
+				owner.scrollvertical(new PBLong((int)E.FromPx(pos, true)));
 			};
 			GotFocus += (s, e) => owner.FireGetFocus();
 			LostFocus += (s, e) => { if (!editor.Focused) owner.FireLoseFocus(); };
@@ -165,6 +174,11 @@ namespace Sybase.PowerBuilder.Win
 			}
 			return w;
 		}
+		float Band(string b) => double.TryParse(E.Describe("datawindow." + b + ".height"), out var h) ? E.ToPx(h, true) : 0;
+		float DetailPx => Band("detail");
+		float HeaderPx => Band("header");
+		/// <summary>Whether one row does not fit in the view (a free-form page): it then scrolls by pixels.</summary>
+		bool Tall => DetailPx + HeaderPx > ClientSize.Height - (hbar.Visible ? hbar.Height : 0);
 		bool ReadOnly => string.Equals(E.Describe("datawindow.readonly"), "yes", StringComparison.OrdinalIgnoreCase);
 
 		public void Refresh2()
@@ -172,9 +186,25 @@ namespace Sybase.PowerBuilder.Win
 			if (IsDisposed) return;
 			int n = E.RowCount;
 			if (firstRow > Math.Max(1, n)) firstRow = Math.Max(1, n);
-			bool show = (bool)owner.VScrollBar && n > 1;
-			if (vbar.Visible != show) vbar.Visible = show;
-			if (show) { vbar.Minimum = 1; vbar.Maximum = Math.Max(1, n); vbar.Value = Math.Min(Math.Max(firstRow, 1), vbar.Maximum); }
+			if (Tall)
+			{
+				int total = (int)(HeaderPx + Math.Max(1, n) * DetailPx), view = (int)Client.Height;
+				bool tshow = (bool)owner.VScrollBar && total > view;
+				if (vbar.Visible != tshow) vbar.Visible = tshow;
+				if (!tshow) offsetY = 0;
+				else
+				{
+					vbar.Minimum = 0; vbar.SmallChange = 16; vbar.LargeChange = Math.Max(1, view); vbar.Maximum = total;
+					vbar.Value = Math.Max(0, Math.Min((int)((firstRow - 1) * DetailPx) + offsetY, Math.Max(0, total - view + 1)));
+				}
+			}
+			else
+			{
+				offsetY = 0;
+				bool show = (bool)owner.VScrollBar && n > 1;
+				if (vbar.Visible != show) vbar.Visible = show;
+				if (show) { vbar.Minimum = 1; vbar.SmallChange = 1; vbar.LargeChange = 1; vbar.Maximum = Math.Max(1, n); vbar.Value = Math.Min(Math.Max(firstRow, 1), vbar.Maximum); }
+			}
 			int cw = (int)ContentWidth(), vw = ClientSize.Width - (vbar.Visible ? vbar.Width : 0);
 			bool hshow = (bool)owner.HScrollBar && cw > vw;
 			if (hbar.Visible != hshow) hbar.Visible = hshow;
@@ -185,6 +215,7 @@ namespace Sybase.PowerBuilder.Win
 		public void EnsureVisible(int row)
 		{
 			if (row < 1) return;
+			if (Tall) { if (row != firstRow) { firstRow = row; offsetY = 0; } Refresh2(); return; }
 			if (row < firstRow) firstRow = row;
 			else
 			{
@@ -199,7 +230,11 @@ namespace Sybase.PowerBuilder.Win
 		{
 			var c = Client;
 			if (c.Width <= 0 || c.Height <= 0) return;
-			try { E.RenderView(e.Graphics, c, firstRow, ScrollX); }
+			try
+			{
+				if (offsetY > 0) e.Graphics.TranslateTransform(0, -offsetY);
+				E.RenderView(e.Graphics, new SizeF(c.Width, c.Height + offsetY), firstRow, ScrollX);
+			}
 			// a drawing failure shows its message instead of ending the program's message loop
 			catch (Exception x) { e.Graphics.DrawString(x.GetType().Name + ": " + x.Message, Font, Brushes.Red, 2, 2); }
 		}
@@ -209,12 +244,23 @@ namespace Sybase.PowerBuilder.Win
 		protected override void OnMouseWheel(WF.MouseEventArgs e)
 		{
 			CommitEdit();
-			firstRow = Math.Max(1, Math.Min(E.RowCount, firstRow - Math.Sign(e.Delta) * 3));
+			if (Tall && vbar.Visible)
+			{
+				int pos = Math.Max(vbar.Minimum, Math.Min(vbar.Maximum - vbar.LargeChange + 1, vbar.Value - Math.Sign(e.Delta) * 48));
+				float d = Math.Max(1, DetailPx);
+				firstRow = 1 + (int)(Math.Max(0, pos - HeaderPx) / d); offsetY = (int)(pos - (firstRow - 1) * d);
+			}
+			else firstRow = Math.Max(1, Math.Min(E.RowCount, firstRow - Math.Sign(e.Delta) * 3));
 			Refresh2();
 		}
 
 		PBDWObject Dwo(DwHit h) => new PBDWObject(owner.Dw, h.Object.Length > 0 ? h.Object : "datawindow");
-		DwHit Hit(Point p) => E.HitTest(p, Client, firstRow, ScrollX);
+		DwHit Hit(Point p)
+		{
+			var h = E.HitTest(new PointF(p.X, p.Y + offsetY), new SizeF(Client.Width, Client.Height + offsetY), firstRow, ScrollX);
+			h.Bounds = new RectangleF(h.Bounds.X, h.Bounds.Y - offsetY, h.Bounds.Width, h.Bounds.Height);
+			return h;
+		}
 
 		protected override void OnMouseDown(WF.MouseEventArgs e)
 		{
@@ -341,12 +387,12 @@ namespace Sybase.PowerBuilder.Win
 			int i = cols.FindIndex(kv => E.ColumnIndex(E.Syntax.ObjectName(kv.Value)) == col);
 			var next = cols[((i < 0 ? 0 : i + (back ? -1 : 1)) + cols.Count) % cols.Count].Value;
 			var name = E.Syntax.ObjectName(next);
-			var slot = E.ViewSlots(firstRow, Client.Height).Find(x => x.Band == "detail" && x.Row == row);
+			var slot = E.ViewSlots(firstRow, Client.Height + offsetY).Find(x => x.Band == "detail" && x.Row == row);
 			if (slot == null) return;
 			double.TryParse(next.Get("x") ?? "0", out var x); double.TryParse(next.Get("y") ?? "0", out var y);
 			double.TryParse(next.Get("width") ?? "0", out var w); double.TryParse(next.Get("height") ?? "0", out var h);
 			var hit = new DwHit { Row = row, Object = name, Type = "column", Band = "detail", Column = E.ColumnIndex(name),
-				Bounds = new RectangleF(E.ToPx(x, false) - ScrollX, slot.Top + E.ToPx(y, true), E.ToPx(w, false), E.ToPx(h, true)) };
+				Bounds = new RectangleF(E.ToPx(x, false) - ScrollX, slot.Top - offsetY + E.ToPx(y, true), E.ToPx(w, false), E.ToPx(h, true)) };
 			if (hit.Column != E.CurrentColumn) { E.CurrentColumn = hit.Column; owner.FireItemFocusChanged(row, new PBDWObject(owner.Dw, name)); }
 			BeginEdit(hit, next);
 		}
