@@ -62,12 +62,13 @@ namespace Sybase.PowerBuilder.Win
 			var m = TokenEvent(PBEventTokens.pbm_dwnkey, 2);
 			return Fire(this, KeyDownEvent, m?.Name ?? "", () => m == null ? new PBLong(0) : (PBLong)m.Invoke(this, new object[] { k, f }), k, f);
 		}
-		/// <summary>Runs the user event that a class maps to a DataWindow notification (ue_enter on
-		/// pbm_dwnprocessenter, ue_dropdown on pbm_dwndropdown); 0 when it has none.</summary>
-		internal PBLong FireToken(PBEventTokens token)
+		/// <summary>Runs the user event that a class maps to a DataWindow or mouse notification (ue_enter
+		/// on pbm_dwnprocessenter, ue_dropdown on pbm_dwndropdown, ue_clickup on pbm_lbuttonup); 0 when
+		/// it has none.</summary>
+		internal PBLong FireToken(PBEventTokens token, params object[] args)
 		{
-			var m = TokenEvent(token, 0);
-			return m == null ? new PBLong(0) : (PBLong)m.Invoke(this, new object[0]);
+			var m = TokenEvent(token, args.Length);
+			return m == null ? new PBLong(0) : (PBLong)m.Invoke(this, args);
 		}
 		static readonly Dictionary<string, MethodInfo> tokenEvents = new Dictionary<string, MethodInfo>();
 		MethodInfo TokenEvent(PBEventTokens token, int argc)
@@ -301,7 +302,13 @@ namespace Sybase.PowerBuilder.Win
 			Invalidate();
 		}
 
-		protected override void OnMouseUp(WF.MouseEventArgs e) { base.OnMouseUp(e); dragName = null; }
+		protected override void OnMouseUp(WF.MouseEventArgs e)
+		{
+			base.OnMouseUp(e);
+			dragName = null;
+			if (e.Button == WF.MouseButtons.Left)
+				owner.FireToken(PBEventTokens.pbm_lbuttonup, new PBULong(0), new PBInt((short)WinSupport.XUnits(e.X)), new PBInt((short)WinSupport.YUnits(e.Y)));
+		}
 
 		protected override void OnKeyDown(WF.KeyEventArgs e)
 		{
