@@ -20,7 +20,7 @@ public partial class c__w_main : Sybase.PowerBuilder.Win.PBWindow {
             return;
         }
 
-        ls_data_id = dw_1.Object[new PBString("data_id"), new PBUInt(1), ll_row];
+        ls_data_id = (PBString)dw_1.Object[new PBString("data_id"), new PBUInt(1), ll_row];
 
         // A null or empty template id is blocked here, and focus moves to the data_id cell of that
         // row so it can be filled in.
@@ -80,15 +80,15 @@ public partial class c__w_main : Sybase.PowerBuilder.Win.PBWindow {
 
         // All sender fields are read from the current dw_send row before dw_1.ue_insert runs, so
         // the new order takes the sender selected at that moment.
-        ls_contact_name = dw_send.Object[new PBString("contact_name"), new PBUInt(1), ll_row];
-        ls_seller_company = dw_send.Object[new PBString("seller_company"), new PBUInt(1), ll_row];
-        ls_prov = dw_send.Object[new PBString("province"), new PBUInt(1), ll_row];
-        ls_city = dw_send.Object[new PBString("city"), new PBUInt(1), ll_row];
-        ls_country = dw_send.Object[new PBString("country"), new PBUInt(1), ll_row];
-        ls_address = dw_send.Object[new PBString("addr"), new PBUInt(1), ll_row];
-        ls_zip_code = dw_send.Object[new PBString("zip_code"), new PBUInt(1), ll_row];
-        ls_mobile_phone = dw_send.Object[new PBString("mobile_phone"), new PBUInt(1), ll_row];
-        ls_phone = dw_send.Object[new PBString("phone"), new PBUInt(1), ll_row];
+        ls_contact_name = (PBString)dw_send.Object[new PBString("contact_name"), new PBUInt(1), ll_row];
+        ls_seller_company = (PBString)dw_send.Object[new PBString("seller_company"), new PBUInt(1), ll_row];
+        ls_prov = (PBString)dw_send.Object[new PBString("province"), new PBUInt(1), ll_row];
+        ls_city = (PBString)dw_send.Object[new PBString("city"), new PBUInt(1), ll_row];
+        ls_country = (PBString)dw_send.Object[new PBString("country"), new PBUInt(1), ll_row];
+        ls_address = (PBString)dw_send.Object[new PBString("addr"), new PBUInt(1), ll_row];
+        ls_zip_code = (PBString)dw_send.Object[new PBString("zip_code"), new PBUInt(1), ll_row];
+        ls_mobile_phone = (PBString)dw_send.Object[new PBString("mobile_phone"), new PBUInt(1), ll_row];
+        ls_phone = (PBString)dw_send.Object[new PBString("phone"), new PBUInt(1), ll_row];
 
         dw_1.ue_insert();
 
@@ -159,8 +159,8 @@ public partial class c__w_main : Sybase.PowerBuilder.Win.PBWindow {
         dw_print.Reset();
         //插入已选择的数据
         for (ll_row = 1; (bool)(ll_row <= dw_1.RowCount()); ll_row++) {
-            ls_print_flag = dw_1.Object[new PBString("printsale_flag"), new PBUInt(1), ll_row];
-            ls_sum_flag = dw_1.Object[new PBString("sum_flag"), new PBUInt(1), ll_row];
+            ls_print_flag = (PBString)dw_1.Object[new PBString("printsale_flag"), new PBUInt(1), ll_row];
+            ls_sum_flag = (PBString)dw_1.Object[new PBString("sum_flag"), new PBUInt(1), ll_row];
             if ((bool)(PBSystemFunctions.IsNull(ls_print_flag) | ls_print_flag == new PBString("")))
                 ls_print_flag = new PBString("0");
             if ((bool)(PBSystemFunctions.IsNull(ls_sum_flag) | ls_sum_flag == new PBString("")))
