@@ -1,6 +1,7 @@
 using System;
 using Sybase.PowerBuilder;
 using static Sybase.PowerBuilder.Win.PBSystemFunctions;
+using static Sybase.PowerBuilder.PBSystemFunctions;
 
 
 [PBGroup("u_sms", PBGroupType.Library, @"d:\fprint\public.pbl", null)]

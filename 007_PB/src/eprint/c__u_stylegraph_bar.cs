@@ -1,5 +1,6 @@
 using System;
 using Sybase.PowerBuilder;
+using PBSession = Sybase.PowerBuilder.Win.PBSession;
     [PBGroup("u_stylegraph_bar", PBGroupType.UserObject, @"d:\fprint\public.pbl", null)]
     public partial class c__u_stylegraph_bar : Sybase.PowerBuilder.Win.PBUserObject {
         /// <summary>
