@@ -8,6 +8,8 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using Sybase.PowerBuilder.DataWindowEngine;
 using WF = System.Windows.Forms;
 
@@ -47,6 +49,8 @@ namespace Sybase.PowerBuilder.Win
 		internal PBLong FireButtonClicked(int row, PBDWObject dwo) => buttonclicked(new PBLong(row), new PBLong(0), dwo);
 		internal PBLong FireItemChanged(int row, PBDWObject dwo, string data)
 			=> Fire(this, ItemChangedEvent, "itemchanged", () => itemchanged(new PBLong(row), dwo, new PBString(data)), new PBLong(row), dwo, new PBString(data));
+		internal PBLong FireItemError(int row, PBDWObject dwo, string data)
+			=> Fire(this, ItemErrorEvent, "itemerror", () => itemerror(new PBLong(row), dwo, new PBString(data)), new PBLong(row), dwo, new PBString(data));
 		internal PBLong FireItemFocusChanged(int row, PBDWObject dwo)
 			=> Fire(this, ItemFocusChangedEvent, "itemfocuschanged", () => itemfocuschanged(new PBLong(row), dwo), new PBLong(row), dwo);
 		internal PBLong FireEditChanged(int row, PBDWObject dwo, string data)
@@ -55,21 +59,46 @@ namespace Sybase.PowerBuilder.Win
 		{
 			var k = new PBKeyCodeValue((PBKeyCode)(int)key);
 			var f = new PBULong((uint)(((mods & WF.Keys.Shift) != 0 ? 1 : 0) | ((mods & WF.Keys.Control) != 0 ? 2 : 0)));
-			return KeyDownEvent == null ? new PBLong(0) : KeyDownEvent(k, f);
+			var m = TokenEvent(PBEventTokens.pbm_dwnkey, 2);
+			return Fire(this, KeyDownEvent, m?.Name ?? "", () => m == null ? new PBLong(0) : (PBLong)m.Invoke(this, new object[] { k, f }), k, f);
+		}
+		/// <summary>Runs the user event that a class maps to a DataWindow or mouse notification (ue_enter
+		/// on pbm_dwnprocessenter, ue_dropdown on pbm_dwndropdown, ue_clickup on pbm_lbuttonup); 0 when
+		/// it has none.</summary>
+		internal PBLong FireToken(PBEventTokens token, params object[] args)
+		{
+			var m = TokenEvent(token, args.Length);
+			return m == null ? new PBLong(0) : (PBLong)m.Invoke(this, args);
+		}
+		static readonly Dictionary<string, MethodInfo> tokenEvents = new Dictionary<string, MethodInfo>();
+		MethodInfo TokenEvent(PBEventTokens token, int argc)
+		{
+			var key = GetType().FullName + "/" + token;
+			lock (tokenEvents)
+			{
+				if (tokenEvents.TryGetValue(key, out var found)) return found;
+				for (var t = GetType(); t != null && found == null && t != typeof(PBDataWindow); t = t.BaseType)
+					found = t.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly).FirstOrDefault(mi =>
+						mi.GetParameters().Length == argc && mi.ReturnType == typeof(PBLong) && mi.GetCustomAttributes(typeof(PBEventTokenAttribute), false).Cast<PBEventTokenAttribute>()
+							.Any(a => a.Args.Length > 0 && a.Args[0] != null && Convert.ToInt64(a.Args[0]) == (long)token));
+				return tokenEvents[key] = found;
+			}
 		}
 		internal PBLong FireRowFocusChanged(int row)
 			=> Fire(this, RowFocusChangedEvent, "rowfocuschanged", () => rowfocuschanged(new PBLong(row)), new PBLong(row));
 	}
 
-	/// <summary>The drawn DataWindow with its scroll bar and in-place editor.</summary>
-	internal sealed class DwView : WF.Control
+	/// <summary>The drawn DataWindow with its scroll bars and in-place editor (a panel, so that the
+	/// control's BorderStyle applies).</summary>
+	internal sealed class DwView : WF.Panel
 	{
 		readonly PBDataWindow owner;
 		readonly WF.VScrollBar vbar = new WF.VScrollBar { Dock = WF.DockStyle.Right, Visible = false, SmallChange = 1, LargeChange = 1 };
-		readonly WF.TextBox editor = new WF.TextBox { Visible = false, BorderStyle = WF.BorderStyle.FixedSingle };
+		readonly WF.HScrollBar hbar = new WF.HScrollBar { Dock = WF.DockStyle.Bottom, Visible = false, SmallChange = 20 };
+		readonly WF.TextBox editor = new CellEditor { Visible = false, BorderStyle = WF.BorderStyle.FixedSingle };
 		readonly WF.ComboBox combo = new WF.ComboBox { Visible = false, DropDownStyle = WF.ComboBoxStyle.DropDownList };
 		readonly List<string> comboData = new List<string>();
-		int firstRow = 1, editRow, editCol;
+		int firstRow = 1, offsetY, editRow, editCol;
 		string editStart;
 		// designer drag
 		string dragName; Point dragFrom; bool dragSize;
@@ -79,28 +108,78 @@ namespace Sybase.PowerBuilder.Win
 			this.owner = owner;
 			SetStyle(WF.ControlStyles.OptimizedDoubleBuffer | WF.ControlStyles.AllPaintingInWmPaint | WF.ControlStyles.UserPaint | WF.ControlStyles.Selectable, true);
 			BackColor = Color.White;
-			Controls.Add(vbar); Controls.Add(editor); Controls.Add(combo);
+			Controls.Add(vbar); Controls.Add(hbar); Controls.Add(editor);
+			hbar.Scroll += (s, e) =>
+			{
+				CommitEdit();
+				E.Runtime["horizontalscrollposition"] = ((long)Math.Round(E.FromPx(e.NewValue, false))).ToString();
+				Invalidate();
+				owner.scrollhorizontal(new PBLong((int)E.FromPx(e.NewValue, false)), new PBInt(1));
+			}; Controls.Add(combo);
 			combo.SelectionChangeCommitted += (s, e) => { CommitEdit(); Focus(); };
 			combo.KeyDown += (s, e) => { if (e.KeyCode == WF.Keys.Escape) { e.SuppressKeyPress = true; CloseEditor(); Focus(); } };
 			vbar.Scroll += (s, e) =>
 			{
-				firstRow = Math.Max(1, e.NewValue); CommitEdit(); Invalidate();
-				int.TryParse(E.Describe("datawindow.detail.height"), out int dh);
-				owner.scrollvertical(new PBLong((firstRow - 1) * dh));
+				CommitEdit();
+				int pos;
+				if (Tall)
+				{   // a row taller than the view scrolls by pixels
+					float d = Math.Max(1, DetailPx);
+					pos = Math.Max(0, e.NewValue);
+					firstRow = 1 + (int)((pos - HeaderPx > 0 ? pos - HeaderPx : 0) / d);
+					offsetY = (int)(pos - (firstRow - 1) * d);
+				}
+				else { firstRow = Math.Max(1, e.NewValue); offsetY = 0; pos = (int)((firstRow - 1) * DetailPx); }
+				Invalidate();
+				owner.scrollvertical(new PBLong((int)E.FromPx(pos, true)));
 			};
 			GotFocus += (s, e) => owner.FireGetFocus();
 			LostFocus += (s, e) => { if (!editor.Focused) owner.FireLoseFocus(); };
 			editor.TextChanged += (s, e) => { if (editor.Visible && editRow > 0) owner.FireEditChanged(editRow, new PBDWObject(owner.Dw, E.ColumnName(editCol)), editor.Text); };
 			editor.KeyDown += (s, e) =>
 			{
-				if (e.KeyCode == WF.Keys.Enter || e.KeyCode == WF.Keys.Tab) { e.SuppressKeyPress = true; CommitEdit(); Focus(); }
+				if (e.KeyCode == WF.Keys.Tab) { e.SuppressKeyPress = true; int r = editRow, c = editCol; if (CommitEdit() > 0) EditNext(r, c, e.Shift); }
+				else if (e.KeyCode == WF.Keys.Enter)
+				{
+					e.SuppressKeyPress = true;
+					int r = editRow, c = editCol;
+					if ((int)owner.FireToken(PBEventTokens.pbm_dwnprocessenter) == 1) { if (CommitEdit() > 0) EditNext(r, c, false); }
+					else { CommitEdit(); Focus(); }
+				}
+				else if ((int)owner.FireKeyDown(e.KeyCode, e.Modifiers) == 1) e.SuppressKeyPress = true;
 				else if (e.KeyCode == WF.Keys.Escape) { e.SuppressKeyPress = true; CloseEditor(); Focus(); }
 			};
 			editor.Leave += (s, e) => CommitEdit();
+			// a double-click on the cell being edited is still the DataWindow's double-click
+			editor.MouseDoubleClick += (s, e) =>
+			{
+				int r = editRow; string name = E.ColumnName(editCol);
+				CommitEdit(); Focus();
+				owner.FireDoubleClicked(editor.Left + e.X, editor.Top + e.Y, r, new PBDWObject(owner.Dw, name));
+			};
 		}
 
 		DwEngine E => owner.Dw.Engine;
-		SizeF Client => new SizeF(ClientSize.Width - (vbar.Visible ? vbar.Width : 0), ClientSize.Height);
+		SizeF Client => new SizeF(ClientSize.Width - (vbar.Visible ? vbar.Width : 0), ClientSize.Height - (hbar.Visible ? hbar.Height : 0));
+		/// <summary>The horizontal scroll position (DataWindow.HorizontalScrollPosition) in pixels.</summary>
+		float ScrollX => E.Runtime.TryGetValue("horizontalscrollposition", out var h) && double.TryParse(h, out var u) ? Math.Max(0, E.ToPx(u, false)) : 0;
+		/// <summary>The width of the objects in pixels: the rightmost edge.</summary>
+		float ContentWidth()
+		{
+			float w = 0;
+			foreach (var o in E.Syntax.Objects)
+			{
+				double.TryParse(o.Get(o.Is("line") ? "x2" : "x") ?? "0", out var x);
+				double.TryParse(o.Get("width") ?? "0", out var wd);
+				w = Math.Max(w, E.ToPx(x + wd, false));
+			}
+			return w;
+		}
+		float Band(string b) => double.TryParse(E.Describe("datawindow." + b + ".height"), out var h) ? E.ToPx(h, true) : 0;
+		float DetailPx => Band("detail");
+		float HeaderPx => Band("header");
+		/// <summary>Whether one row does not fit in the view (a free-form page): it then scrolls by pixels.</summary>
+		bool Tall => DetailPx + HeaderPx > ClientSize.Height - (hbar.Visible ? hbar.Height : 0);
 		bool ReadOnly => string.Equals(E.Describe("datawindow.readonly"), "yes", StringComparison.OrdinalIgnoreCase);
 
 		public void Refresh2()
@@ -108,15 +187,36 @@ namespace Sybase.PowerBuilder.Win
 			if (IsDisposed) return;
 			int n = E.RowCount;
 			if (firstRow > Math.Max(1, n)) firstRow = Math.Max(1, n);
-			bool show = (bool)owner.VScrollBar && n > 1;
-			if (vbar.Visible != show) vbar.Visible = show;
-			if (show) { vbar.Minimum = 1; vbar.Maximum = Math.Max(1, n); vbar.Value = Math.Min(Math.Max(firstRow, 1), vbar.Maximum); }
+			if (Tall)
+			{
+				int total = (int)(HeaderPx + Math.Max(1, n) * DetailPx), view = (int)Client.Height;
+				bool tshow = (bool)owner.VScrollBar && total > view;
+				if (vbar.Visible != tshow) vbar.Visible = tshow;
+				if (!tshow) offsetY = 0;
+				else
+				{
+					vbar.Minimum = 0; vbar.SmallChange = 16; vbar.LargeChange = Math.Max(1, view); vbar.Maximum = total;
+					vbar.Value = Math.Max(0, Math.Min((int)((firstRow - 1) * DetailPx) + offsetY, Math.Max(0, total - view + 1)));
+				}
+			}
+			else
+			{
+				offsetY = 0;
+				bool show = (bool)owner.VScrollBar && n > 1;
+				if (vbar.Visible != show) vbar.Visible = show;
+				if (show) { vbar.Minimum = 1; vbar.SmallChange = 1; vbar.LargeChange = 1; vbar.Maximum = Math.Max(1, n); vbar.Value = Math.Min(Math.Max(firstRow, 1), vbar.Maximum); }
+			}
+			int cw = (int)ContentWidth(), vw = ClientSize.Width - (vbar.Visible ? vbar.Width : 0);
+			bool hshow = (bool)owner.HScrollBar && cw > vw;
+			if (hbar.Visible != hshow) hbar.Visible = hshow;
+			if (hshow) { hbar.Minimum = 0; hbar.LargeChange = Math.Max(1, vw); hbar.Maximum = cw; hbar.Value = Math.Min((int)ScrollX, Math.Max(0, cw - vw + 1)); }
 			Invalidate();
 		}
 
 		public void EnsureVisible(int row)
 		{
 			if (row < 1) return;
+			if (Tall) { if (row != firstRow) { firstRow = row; offsetY = 0; } Refresh2(); return; }
 			if (row < firstRow) firstRow = row;
 			else
 			{
@@ -131,8 +231,13 @@ namespace Sybase.PowerBuilder.Win
 		{
 			var c = Client;
 			if (c.Width <= 0 || c.Height <= 0) return;
-			try { E.RenderView(e.Graphics, c, firstRow); }
-			catch (Exception x) when (x is DwExprException || x is ArgumentException) { e.Graphics.DrawString(x.Message, Font, Brushes.Red, 2, 2); }
+			try
+			{
+				if (offsetY > 0) e.Graphics.TranslateTransform(0, -offsetY);
+				E.RenderView(e.Graphics, new SizeF(c.Width, c.Height + offsetY), firstRow, ScrollX);
+			}
+			// a drawing failure shows its message instead of ending the program's message loop
+			catch (Exception x) { e.Graphics.DrawString(x.GetType().Name + ": " + x.Message, Font, Brushes.Red, 2, 2); }
 		}
 
 		protected override void OnResize(EventArgs e) { base.OnResize(e); Refresh2(); }
@@ -140,12 +245,23 @@ namespace Sybase.PowerBuilder.Win
 		protected override void OnMouseWheel(WF.MouseEventArgs e)
 		{
 			CommitEdit();
-			firstRow = Math.Max(1, Math.Min(E.RowCount, firstRow - Math.Sign(e.Delta) * 3));
+			if (Tall && vbar.Visible)
+			{
+				int pos = Math.Max(vbar.Minimum, Math.Min(vbar.Maximum - vbar.LargeChange + 1, vbar.Value - Math.Sign(e.Delta) * 48));
+				float d = Math.Max(1, DetailPx);
+				firstRow = 1 + (int)(Math.Max(0, pos - HeaderPx) / d); offsetY = (int)(pos - (firstRow - 1) * d);
+			}
+			else firstRow = Math.Max(1, Math.Min(E.RowCount, firstRow - Math.Sign(e.Delta) * 3));
 			Refresh2();
 		}
 
 		PBDWObject Dwo(DwHit h) => new PBDWObject(owner.Dw, h.Object.Length > 0 ? h.Object : "datawindow");
-		DwHit Hit(Point p) => E.HitTest(p, Client, firstRow);
+		DwHit Hit(Point p)
+		{
+			var h = E.HitTest(new PointF(p.X, p.Y + offsetY), new SizeF(Client.Width, Client.Height + offsetY), firstRow, ScrollX);
+			h.Bounds = new RectangleF(h.Bounds.X, h.Bounds.Y - offsetY, h.Bounds.Width, h.Bounds.Height);
+			return h;
+		}
 
 		protected override void OnMouseDown(WF.MouseEventArgs e)
 		{
@@ -186,16 +302,23 @@ namespace Sybase.PowerBuilder.Win
 			Invalidate();
 		}
 
-		protected override void OnMouseUp(WF.MouseEventArgs e) { base.OnMouseUp(e); dragName = null; }
+		protected override void OnMouseUp(WF.MouseEventArgs e)
+		{
+			base.OnMouseUp(e);
+			dragName = null;
+			if (e.Button == WF.MouseButtons.Left)
+				owner.FireToken(PBEventTokens.pbm_lbuttonup, new PBULong(0), new PBInt((short)WinSupport.XUnits(e.X)), new PBInt((short)WinSupport.YUnits(e.Y)));
+		}
 
 		protected override void OnKeyDown(WF.KeyEventArgs e)
 		{
 			base.OnKeyDown(e);
 			if ((int)owner.FireKeyDown(e.KeyCode, e.Modifiers) == 1) return;
-			if (e.KeyCode == WF.Keys.Down) owner.Dw.ScrollNextRow();
+			if (e.KeyCode == WF.Keys.Enter) owner.FireToken(PBEventTokens.pbm_dwnprocessenter);
+			else if (e.KeyCode == WF.Keys.Down) owner.Dw.ScrollNextRow();
 			else if (e.KeyCode == WF.Keys.Up) owner.Dw.ScrollPriorRow();
 		}
-		protected override bool IsInputKey(WF.Keys k) => k == WF.Keys.Up || k == WF.Keys.Down || base.IsInputKey(k);
+		protected override bool IsInputKey(WF.Keys k) => k == WF.Keys.Up || k == WF.Keys.Down || k == WF.Keys.Enter || base.IsInputKey(k);
 
 		/// <summary>Opens the editor over a column with a tab sequence; a check box toggles at once.</summary>
 		void BeginEdit(DwHit h, DwNode node)
@@ -221,7 +344,9 @@ namespace Sybase.PowerBuilder.Win
 				combo.SetBounds(b.X, b.Y, Math.Max(b.Width, 40), b.Height);
 				combo.Font = Font;
 				combo.SelectedIndex = comboData.FindIndex(d => DwValue.Compare(d, cur) == 0);
-				combo.Visible = true; combo.BringToFront(); combo.Focus(); combo.DroppedDown = true;
+				combo.Visible = true; combo.BringToFront(); combo.Focus();
+				owner.FireToken(PBEventTokens.pbm_dwndropdown);
+				combo.DroppedDown = true;
 				return;
 			}
 			editor.SetBounds(b.X, b.Y, Math.Max(b.Width, 20), Math.Max(b.Height, editor.PreferredHeight));
@@ -257,6 +382,28 @@ namespace Sybase.PowerBuilder.Win
 			return null;
 		}
 
+		/// <summary>Tab: edits the next (Shift: previous) column of the row in tab order.</summary>
+		void EditNext(int row, int col, bool back)
+		{
+			var cols = new List<KeyValuePair<int, DwNode>>();
+			foreach (var o in E.Syntax.Objects)
+				if (o.Is("column") && int.TryParse(E.Describe(E.Syntax.ObjectName(o) + ".tabsequence"), out int t) && t > 0 && (o.Get("band") ?? "detail").Equals("detail", StringComparison.OrdinalIgnoreCase))
+					cols.Add(new KeyValuePair<int, DwNode>(t, o));
+			if (cols.Count == 0 || row < 1 || row > E.RowCount) return;
+			cols.Sort((a, b) => a.Key.CompareTo(b.Key));
+			int i = cols.FindIndex(kv => E.ColumnIndex(E.Syntax.ObjectName(kv.Value)) == col);
+			var next = cols[((i < 0 ? 0 : i + (back ? -1 : 1)) + cols.Count) % cols.Count].Value;
+			var name = E.Syntax.ObjectName(next);
+			var slot = E.ViewSlots(firstRow, Client.Height + offsetY).Find(x => x.Band == "detail" && x.Row == row);
+			if (slot == null) return;
+			double.TryParse(next.Get("x") ?? "0", out var x); double.TryParse(next.Get("y") ?? "0", out var y);
+			double.TryParse(next.Get("width") ?? "0", out var w); double.TryParse(next.Get("height") ?? "0", out var h);
+			var hit = new DwHit { Row = row, Object = name, Type = "column", Band = "detail", Column = E.ColumnIndex(name),
+				Bounds = new RectangleF(E.ToPx(x, false) - ScrollX, slot.Top - offsetY + E.ToPx(y, true), E.ToPx(w, false), E.ToPx(h, true)) };
+			if (hit.Column != E.CurrentColumn) { E.CurrentColumn = hit.Column; owner.FireItemFocusChanged(row, new PBDWObject(owner.Dw, name)); }
+			BeginEdit(hit, next);
+		}
+
 		void CloseEditor() { editor.Visible = false; combo.Visible = false; editRow = editCol = 0; }
 
 		/// <summary>Commits the open edit: itemchanged decides (0 takes the value, 1 and 2 refuse it); 1 or -1.</summary>
@@ -272,11 +419,21 @@ namespace Sybase.PowerBuilder.Win
 
 		bool Apply(int row, int col, string objName, string text)
 		{
-			var r = owner.FireItemChanged(row, new PBDWObject(owner.Dw, objName), text);
+			var dwo = new PBDWObject(owner.Dw, objName);
+			var c = E.Columns[col - 1];
+			bool bad = text.Trim().Length > 0 && (c.IsNumber && !decimal.TryParse(text.Trim(), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out _) || c.IsDate && !DwValue.TryDate(text, out _));
+			var r = bad ? new PBLong(1) : owner.FireItemChanged(row, dwo, text);
+			if ((int)r == 1) owner.FireItemError(row, dwo, text);
 			if ((int)r != 0) { Invalidate(); return (int)r == 2; }
 			E.SetItem(row, col, text);
 			Invalidate();
 			return true;
 		}
+	}
+
+	/// <summary>The in-place editor: Tab and Enter belong to the DataWindow, not to the form.</summary>
+	internal sealed class CellEditor : WF.TextBox
+	{
+		protected override bool IsInputKey(WF.Keys k) => (k & WF.Keys.KeyCode) == WF.Keys.Tab || (k & WF.Keys.KeyCode) == WF.Keys.Enter || base.IsInputKey(k);
 	}
 }

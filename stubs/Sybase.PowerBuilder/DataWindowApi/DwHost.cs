@@ -32,6 +32,21 @@ namespace Sybase.PowerBuilder
 		/// <summary>Retrieve starts / ends with the row count (the control raises retrievestart/retrieveend).</summary>
 		public Action<int> Retrieved = n => { };
 
+		/// <summary>Hosts that show the same rows (ShareData); they repaint together.</summary>
+		readonly List<DwHost> sharing = new List<DwHost>();
+		/// <summary>Tells this host and the hosts sharing its rows that something changed.</summary>
+		public void Touch()
+		{
+			Changed();
+			foreach (var h in sharing) h.Changed();
+		}
+
+		void Unshare()
+		{
+			foreach (var h in sharing) { h.sharing.Remove(this); h.Changed(); }
+			sharing.Clear();
+		}
+
 		public DwHost() { Engine = new DwEngine(); }
 		public DwHost(DwEngine e) { Engine = e ?? new DwEngine(); }
 
@@ -77,34 +92,36 @@ namespace Sybase.PowerBuilder
 		static string S(PBString s) => (string)s ?? "";
 
 		// ---------------------------------------------------------------- object
-		/// <summary>Finds a DataWindow object along the library list, then in the library folders
-		/// (name.pbl, name.pbd) of the current directory; null when there is none.</summary>
+		/// <summary>Finds a DataWindow object along the library list; null when there is none.</summary>
 		public static string FindSyntax(string name)
 		{
 			if (string.IsNullOrWhiteSpace(name)) return null;
-			LibraryListOf(ref DwLibrary.LibraryList);
-			name = name.Trim();
+			ResolveLibraryList();
+			return DwLibrary.FindSyntax(name.Trim());
+		}
+
+		/// <summary>Gives the engine (DataObject and drop-down lookups) the application's library list
+		/// as folders here: each library as given, else the folder of its name (or of its .pbl/.pbd
+		/// twin) in the current directory; then the other library folders here (not the bak_ copies of
+		/// "restore defaults", which the program reads by name).</summary>
+		static void ResolveLibraryList()
+		{
+			string list = DwLibrary.LibraryList;
+			LibraryListOf(ref list);
 			var here = Directory.GetCurrentDirectory();
-			// each library of the list: as given, else a folder of its name (or its .pbl/.pbd twin) here
-			foreach (var lib in (DwLibrary.LibraryList ?? "").Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
+			var dirs = new List<string>();
+			foreach (var lib in (list ?? "").Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
 			{
 				var file = Path.GetFileName(lib.Trim().Replace('\\', '/'));
 				var twin = Path.ChangeExtension(file, Path.GetExtension(file).Equals(".pbd", StringComparison.OrdinalIgnoreCase) ? ".pbl" : ".pbd");
-				foreach (var cand in new[] { lib, Path.Combine(here, file), Path.Combine(here, twin) })
-				{
-					var s = DwLibrary.Export(cand, name);
-					if (s.Length > 0) return s;
-				}
+				var dir = new[] { lib, Path.Combine(here, file), Path.Combine(here, twin) }.Select(c => DwLibrary.LibraryDir(c)).FirstOrDefault(d => d != null);
+				if (dir != null && !dirs.Contains(dir)) dirs.Add(dir);
 			}
-			// then any library folder here, the bak_ copies last
-			foreach (var d in Directory.GetDirectories(here).OrderBy(x => Path.GetFileName(x).StartsWith("bak_", StringComparison.OrdinalIgnoreCase)).ThenBy(x => x, StringComparer.OrdinalIgnoreCase))
-			{
-				var ext = Path.GetExtension(d).ToLowerInvariant();
-				if (ext != ".pbl" && ext != ".pbd") continue;
-				var s = DwLibrary.Export(d, name);
-				if (s.Length > 0) return s;
-			}
-			return null;
+			dirs.AddRange(Directory.GetDirectories(here)
+				.Where(d => (Path.GetExtension(d).Equals(".pbl", StringComparison.OrdinalIgnoreCase) || Path.GetExtension(d).Equals(".pbd", StringComparison.OrdinalIgnoreCase))
+					&& !Path.GetFileName(d).StartsWith("bak_", StringComparison.OrdinalIgnoreCase) && !dirs.Contains(d))
+				.OrderBy(d => d, StringComparer.OrdinalIgnoreCase));
+			DwLibrary.LibraryList = string.Join(",", dirs);
 		}
 
 		/// <summary>The application's library list (SetLibraryList), where the runtime keeps one.</summary>
@@ -115,17 +132,19 @@ namespace Sybase.PowerBuilder
 			name = (name ?? "").Trim();
 			var src = FindSyntax(name);
 			var e = Engine;
+			Unshare();
 			if (src == null || e.Create(src, out _) != 1) e.SetSyntax(DwSyntax.Parse("release 9; datawindow(units=0 processing=0) table()"));
 			DataObject = e.DataObject = name;
 			PendingText = null;
-			Changed();
+			Touch();
 		}
 
 		public PBInt Create(PBString syntax, ref PBString error)
 		{
 			int r = Engine.Create(S(syntax), out string err);
+			if (r == 1) Unshare();
 			error = new PBString(err);
-			if (r == 1) { DataObject = Engine.DataObject = ""; PendingText = null; Changed(); }
+			if (r == 1) { DataObject = Engine.DataObject = ""; PendingText = null; Touch(); }
 			return new PBInt((short)r);
 		}
 
@@ -133,13 +152,13 @@ namespace Sybase.PowerBuilder
 		public PBString Modify(PBString text)
 		{
 			var r = Engine.Modify(S(text));
-			Changed();
+			Touch();
 			return new PBString(r);
 		}
 		public PBInt SetPosition(PBString name, PBString band, PBBoolean front)
 		{
 			int r = Engine.SetPosition(S(name), S(band), front);
-			Changed();
+			Touch();
 			return new PBInt((short)r);
 		}
 
@@ -147,13 +166,12 @@ namespace Sybase.PowerBuilder
 		public PBLong RowCount() => new PBLong(Engine.RowCount);
 		public PBLong DeletedCount() => new PBLong(Engine.DeletedCount);
 		public PBLong FilteredCount() => new PBLong(Engine.FilteredCount);
-		public PBLong ModifiedCount() => new PBLong(Engine.ModifiedCount);
 
 		public PBLong InsertRow(PBLong before)
 		{
 			int r = Engine.InsertRow((int)before);
 			if (r > 0 && Engine.CurrentRow == 0) SetCurrent(r);
-			Changed();
+			Touch();
 			return new PBLong(r);
 		}
 		public PBInt DeleteRow(PBLong row)
@@ -162,15 +180,14 @@ namespace Sybase.PowerBuilder
 			int r = Engine.DeleteRow((int)row);
 			if (r == 1 && Engine.CurrentRow == 0 && Engine.RowCount > 0) Engine.CurrentRow = 1;
 			if (cur != Engine.CurrentRow) RowChanged(Engine.CurrentRow);
-			Changed();
+			Touch();
 			return new PBInt((short)r);
 		}
 		public PBInt Reset()
 		{
-			Engine.Reset(); PendingText = null; Changed();
+			Engine.Reset(); PendingText = null; Touch();
 			return new PBInt(1);
 		}
-		public PBInt ResetUpdate() => new PBInt((short)Engine.ResetUpdate());
 
 		public PBLong GetRow() => new PBLong(Engine.CurrentRow);
 		void SetCurrent(int row)
@@ -184,7 +201,7 @@ namespace Sybase.PowerBuilder
 			int r = (int)row;
 			if (r < 1 || r > Engine.RowCount) return new PBInt(-1);
 			if (CommitEdit() < 0) return new PBInt(-1);
-			SetCurrent(r); Changed();
+			SetCurrent(r); Touch();
 			return new PBInt(1);
 		}
 		public PBInt ScrollToRow(PBLong row)
@@ -192,7 +209,7 @@ namespace Sybase.PowerBuilder
 			int r = Math.Min(Math.Max((int)row, 1), Engine.RowCount);
 			if (Engine.RowCount == 0) return new PBInt(-1);
 			if (CommitEdit() < 0) return new PBInt(-1);
-			SetCurrent(r); Changed();
+			SetCurrent(r); Touch();
 			return new PBInt(1);
 		}
 		public PBLong ScrollNextRow() { ScrollToRow(new PBLong(Engine.CurrentRow + 1)); return new PBLong(Engine.CurrentRow); }
@@ -203,7 +220,7 @@ namespace Sybase.PowerBuilder
 			int c = Col(Engine, column);
 			if (c < 1 || c > Engine.ColumnCount) return new PBInt(-1);
 			if (CommitEdit() < 0) return new PBInt(-1);
-			Engine.CurrentColumn = c; Changed();
+			Engine.CurrentColumn = c; Touch();
 			return new PBInt(1);
 		}
 		public PBInt GetColumn() => new PBInt((short)Engine.CurrentColumn);
@@ -212,7 +229,7 @@ namespace Sybase.PowerBuilder
 		public PBInt SelectRow(PBLong row, PBBoolean select)
 		{
 			int r = Engine.SelectRow((int)row, select);
-			Changed();
+			Touch();
 			return new PBInt((short)r);
 		}
 		public PBBoolean IsSelected(PBLong row) => new PBBoolean(Engine.IsSelected((int)row));
@@ -223,15 +240,7 @@ namespace Sybase.PowerBuilder
 			var t = Of(target);
 			if (t == null) return new PBInt(-1);
 			int r = Engine.RowsCopy((int)start, (int)end, Buf(from), t.Engine, (int)before, Buf(to));
-			t.Changed();
-			return new PBInt((short)r);
-		}
-		public PBInt RowsMove(PBLong start, PBLong end, PBDWBufferValue from, PBPowerObject target, PBLong before, PBDWBufferValue to)
-		{
-			var t = Of(target);
-			if (t == null) return new PBInt(-1);
-			int r = Engine.RowsMove((int)start, (int)end, Buf(from), t.Engine, (int)before, Buf(to));
-			Changed(); t.Changed();
+			t.Touch();
 			return new PBInt((short)r);
 		}
 		public PBInt ShareData(PBPowerObject secondary)
@@ -239,16 +248,20 @@ namespace Sybase.PowerBuilder
 			var t = Of(secondary);
 			if (t == null) return new PBInt(-1);
 			int r = Engine.ShareData(t.Engine);
-			t.Changed();
+			if (r == 1)
+			{
+				foreach (var h in sharing.Concat(new[] { this }).ToList())
+					if (h != t && !h.sharing.Contains(t)) { h.sharing.Add(t); t.sharing.Add(h); }
+			}
+			t.Touch();
 			return new PBInt((short)r);
 		}
-		public PBInt ShareDataOff() { int r = Engine.ShareDataOff(); Changed(); return new PBInt((short)r); }
 
 		// ---------------------------------------------------------------- items
 		public PBInt SetItem(PBLong row, PBAny column, PBAny value)
 		{
 			int r = Engine.SetItem((int)row, Col(Engine, column), Plain(value));
-			if (r == 1) Changed();
+			if (r == 1) Touch();
 			return new PBInt((short)r);
 		}
 		/// <summary>The item as the column's PowerBuilder type; a bad row or column is a runtime error.</summary>
@@ -292,13 +305,6 @@ namespace Sybase.PowerBuilder
 		{ var d = When(row, column, buffer, original); return d == null ? PBTime.NullValue : new PBTime(d.Value.TimeOfDay); }
 
 		public PBInt SetText(PBString text) { PendingText = (string)text ?? ""; return new PBInt(1); }
-		public PBString GetText()
-		{
-			if (PendingText != null) return new PBString(PendingText);
-			int r = Engine.CurrentRow, c = Engine.CurrentColumn;
-			if (r < 1 || c < 1) return new PBString("");
-			return new PBString(DwValue.ToStr(Engine.GetItem(r, c)) ?? "");
-		}
 		/// <summary>Commits the open edit (the control's editor, or text given by SetText) to the current item.</summary>
 		public PBInt AcceptText()
 		{
@@ -307,15 +313,15 @@ namespace Sybase.PowerBuilder
 			var t = PendingText; PendingText = null;
 			int r = Engine.CurrentRow, c = Engine.CurrentColumn;
 			if (r < 1 || c < 1) return new PBInt(1);
-			Engine.SetItem(r, c, t); Changed();
+			Engine.SetItem(r, c, t); Touch();
 			return new PBInt(1);
 		}
 
 		// ---------------------------------------------------------------- filter, sort, find
 		public PBInt SetFilter(PBString f) => new PBInt((short)Engine.SetFilter((string)f ?? ""));
-		public PBInt Filter() { int r = Engine.Filter(); Changed(); return new PBInt((short)r); }
+		public PBInt Filter() { int r = Engine.Filter(); Touch(); return new PBInt((short)r); }
 		public PBInt SetSort(PBString s) => new PBInt((short)Engine.SetSort((string)s ?? ""));
-		public PBInt Sort() { int r = Engine.Sort(); Changed(); return new PBInt((short)r); }
+		public PBInt Sort() { int r = Engine.Sort(); Touch(); return new PBInt((short)r); }
 		public PBLong Find(PBString expr, PBLong start, PBLong end) => new PBLong(Engine.Find(S(expr), (int)start, (int)end));
 
 		// ---------------------------------------------------------------- data in and out
@@ -359,7 +365,7 @@ namespace Sybase.PowerBuilder
 			var r = Range(more);
 			int n = WithImportTemplate(() => Engine.ImportString(type == null ? DwFormat.Text : Format(type), (string)text ?? "", r[0], r[1], r[2], r[3], r[4]));
 			if (n > 0 && Engine.CurrentRow == 0) SetCurrent(1);
-			Changed();
+			Touch();
 			return new PBLong(n);
 		}
 		public PBLong ImportFile(PBSaveAsTypeValue type, PBString path, PBAny[] more)
@@ -369,7 +375,7 @@ namespace Sybase.PowerBuilder
 			var f = type == null ? (p.EndsWith(".xml", StringComparison.OrdinalIgnoreCase) ? DwFormat.XML : DwFormat.Text) : Format(type);
 			int n = WithImportTemplate(() => Engine.ImportFile(f, p, r[0], r[1], r[2], r[3], r[4]));
 			if (n > 0 && Engine.CurrentRow == 0) SetCurrent(1);
-			Changed();
+			Touch();
 			return new PBLong(n);
 		}
 		/// <summary>A file name as the program writes it (backslashes, maybe a drive) as a path here.</summary>
@@ -397,7 +403,7 @@ namespace Sybase.PowerBuilder
 		{
 			int r = Engine.SetFullState(PBAny.Plain(state) as byte[]);
 			if (r == 1) DataObject = Engine.DataObject;
-			Changed();
+			Touch();
 			return new PBLong(r);
 		}
 
@@ -429,18 +435,18 @@ namespace Sybase.PowerBuilder
 			Engine.CurrentRow = Engine.RowCount > 0 ? 1 : 0;
 			if (Engine.FilterText.Trim().Length > 0) Engine.Filter();
 			if (Engine.SortText.Trim().Length > 0) Engine.Sort();
-			Changed(); RowChanged(Engine.CurrentRow); Retrieved(Engine.RowCount);
+			Touch(); RowChanged(Engine.CurrentRow); Retrieved(Engine.RowCount);
 			return new PBLong(Engine.RowCount);
 		}
 
-		/// <summary>Writes deleted, new and changed rows through the transaction; 1, or -1 when a statement fails.</summary>
-		public PBInt Update(bool accept = true, bool resetFlags = true)
+		/// <summary>Accepts the edit, writes deleted, new and changed rows through the transaction and
+		/// clears the update flags; 1, or -1 when a statement fails.</summary>
+		public PBInt Update()
 		{
-			if (Trans == null) return new PBInt(-1);
-			if (accept && AcceptText() < 0) return new PBInt(-1);
+			if (Trans == null || AcceptText() < 0) return new PBInt(-1);
 			foreach (var s in Engine.BuildUpdate())
 				if (PBTransaction.Execute(Trans, s.Sql, s.Params.ToArray()) < 0) { DbError((int)Trans.SQLDBCode, (string)Trans.SQLErrText, s.Sql); return new PBInt(-1); }
-			if (resetFlags) Engine.ResetUpdate();
+			Engine.ResetUpdate();
 			return new PBInt(1);
 		}
 
