@@ -38,10 +38,13 @@ namespace Sybase.PowerBuilder.Win
 		}
 	}
 
-	/// <summary>A static text that is a link; clicking it runs clicked (no browser is started).</summary>
+	/// <summary>A static text that is a link: clicking it runs clicked, then opens the URL the way
+	/// HyperlinkToURL does (the stand-in records it).</summary>
 	public partial class PBStaticHyperLink
 	{
 		public PBString URL { get; set; } = new PBString("");
+		internal override PBLong FireClicked() { PBLong r = base.FireClicked(); OpenLink(URL); return r; }
+		internal static void OpenLink(PBString url) { if (((string)url ?? "").Length > 0) new PBInet().HyperlinkToURL(url); }
 		internal override WF.Control CreateWinControl()
 		{
 			var l = new WF.LinkLabel { AutoSize = false, UseMnemonic = false };
@@ -163,9 +166,11 @@ namespace Sybase.PowerBuilder.Win
 		}
 	}
 
+	/// <summary>A picture that is a link (see the static hyperlink).</summary>
 	public partial class PBPictureHyperLink
 	{
 		public PBString URL { get; set; } = new PBString("");
+		internal override PBLong FireClicked() { PBLong r = base.FireClicked(); PBStaticHyperLink.OpenLink(URL); return r; }
 	}
 
 	public partial class PBGroupBox
