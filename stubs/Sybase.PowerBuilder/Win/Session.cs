@@ -103,10 +103,16 @@ namespace Sybase.PowerBuilder.Win
 			CurrentSession = s;
 			PBApplication.LibraryList = (libraryList ?? "").Replace(';', ',');
 			if (MainAssembly == null) MainAssembly = appType.Assembly;
-			PBSystemFunctions.WatchKeys();
-			marshal = new Control();
-			marshal.CreateControl();
-			IntPtr unused = marshal.Handle;
+			// An error in an event shows PowerBuilder's error box and the application goes on; this is
+			// set before the first control exists.
+			if (marshal == null)
+			{
+				Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+				Application.ThreadException += (sender, e) => ShowError(e.Exception);
+				PBSystemFunctions.WatchKeys();
+				marshal = new Control();
+				_ = marshal.Handle;
+			}
 			s.app = (PBApplication)Activator.CreateInstance(appType, true);
 			PBApplication.CurrentApplication = s.app;
 			s.app.create();
@@ -117,8 +123,6 @@ namespace Sybase.PowerBuilder.Win
 		/// while a window is open; then the application's close and destroy events.</summary>
 		public void RunWinForm()
 		{
-			Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
-			Application.ThreadException += (s, e) => ShowError(e.Exception);
 			string[] args = Environment.GetCommandLineArgs();
 			app.open(new PBString(string.Join(" ", args, 1, args.Length - 1)));
 			if (PBWindow.OpenWindows.Count > 0) Application.Run(new WindowsContext());
