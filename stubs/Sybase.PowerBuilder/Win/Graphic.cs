@@ -310,6 +310,7 @@ namespace Sybase.PowerBuilder.Win
 		internal PBLong FireGetFocus() => Fire(this, GetFocusEvent, "getfocus", () => getfocus());
 		internal PBLong FireLoseFocus() => Fire(this, LoseFocusEvent, "losefocus", () => losefocus());
 		internal PBLong FireConstructor() => Fire(this, ConstructorEvent, "constructor", () => constructor());
+		internal PBLong FireDestructor() => Fire(this, DestructorEvent, "destructor", () => destructor());
 		internal PBLong FireSelectionChanged(int index) => Fire(this, SelectionChangedEvent, "selectionchanged", () => selectionchanged(new PBInt((short)index)), new PBInt((short)index));
 		internal PBLong FireMoved(int pos) => Fire(this, MovedEvent, "moved", () => moved(new PBInt((short)pos)), new PBInt((short)pos));
 		internal void FireScroll(WF.ScrollEventType t, int pos, bool horizontal)

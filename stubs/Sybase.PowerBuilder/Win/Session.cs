@@ -39,7 +39,7 @@ namespace Sybase.PowerBuilder
 		{
 			if (!(o is PBPowerObject p) || p.destroyed) return;
 			p.destroyed = true;
-			if (p is PBDragObject d) d.destructor();
+			if (p is PBDragObject d) d.FireDestructor();
 			p.destroy();
 			if (p is PBGraphicObject g) g.Release();
 		}
