@@ -16,7 +16,7 @@ namespace Sybase.PowerBuilder
 	public partial class PBDynamicStagingArea : PBNonVisualObject { }
 	public partial class PBDynamicDescriptionArea : PBNonVisualObject { }
 	public partial class PBInternetResult : PBNonVisualObject { }
-	public partial class PBRuntimeError : Exception { }
+	public partial class PBRuntimeError : PBThrowable { }
 	public partial class PBRuntimeErrorE : PBRuntimeError { }
 	public partial class PBExtObject { }
 	public partial class PBOleObject : PBExtObject { }

@@ -4,10 +4,18 @@ using System;
 
 namespace Sybase.PowerBuilder
 {
+	/// <summary>Throwable, the ancestor of RuntimeError: what every thrown object has, its Text.</summary>
+	public partial class PBThrowable : Exception
+	{
+		public PBString Text = new PBString("");
+
+		public PBThrowable() { }
+		public PBThrowable(string text) : base(text) { Text = new PBString(text); }
+	}
+
 	public partial class PBRuntimeError
 	{
 		public PBLong Number = new PBLong(0);
-		public PBString Text = new PBString("");
 		public PBString Class = new PBString("");
 		public PBString RoutineName = new PBString("");
 		public PBLong Line = new PBLong(0);
@@ -15,7 +23,7 @@ namespace Sybase.PowerBuilder
 		public object Session;
 
 		public PBRuntimeError() { }
-		public PBRuntimeError(string text) : base(text) { Text = new PBString(text); }
+		public PBRuntimeError(string text) : base(text) { }
 
 		public override string Message => (string)Text ?? base.Message;
 
