@@ -120,7 +120,7 @@ public partial class c__w_main : Sybase.PowerBuilder.Win.PBWindow {
 			// missing file leaves the list empty.
 			ls_values = (PBString)((PBAny)ls_values + (PBAny)((PBExtObject)dw_invoice.Object)[new PBString("name"), (PBUInt)1, new PBUnboundedLongArray(ll_i), PBBoolean.True] + (PBAny)new PBString("\t") + (PBAny)((PBExtObject)dw_invoice.Object)[new PBString("data_id"), (PBUInt)1, new PBUnboundedLongArray(ll_i), PBBoolean.True] + (PBAny)new PBString("/"));
 		}
-		((PBExtObject)(PBAny)((PBExtObject)dw_1.Object)[new PBString("data_id"), 
+		((PBExtObject)((PBExtObject)dw_1.Object)[new PBString("data_id"), 
 		PBBoolean.False].Value)[new PBString("values")] = (PBAny)ls_values;
 	}
 	
