@@ -28,7 +28,7 @@ public class c__gf_conv_date : PBFunction_Object
 		// A month ending in 0, such as 10, takes the tens digit plus 拾 and no units digit.
 		if ((bool) (PBSystemFunctions.Mid(astr_date, (PBLong) new PBInt(6), (PBLong) new PBInt(1)) == (PBString) "0"))
 		{
-			as_date = as_date + "º£" + c__gf_convnum.gf_convnum (PBSystemFunctions.Mid(astr_date, (PBLong) new PBInt(5), (PBLong) new PBInt(1))) + "拾";
+			as_date = as_date + "零" + c__gf_convnum.gf_convnum (PBSystemFunctions.Mid(astr_date, (PBLong) new PBInt(5), (PBLong) new PBInt(1))) + "拾";
 		}
 		else if ((bool) (PBSystemFunctions.Mid(astr_date, (PBLong) new PBInt(5), (PBLong) new PBInt(1)) == (PBString) "0"))
 		{
