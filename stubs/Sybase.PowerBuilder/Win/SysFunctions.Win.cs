@@ -109,10 +109,14 @@ namespace Sybase.PowerBuilder
 		public static PBInt MessageBox(PBString title, PBAny text, PBIconValue icon) => MessageBox(title, PBAny.ToPBString(text), icon);
 		public static PBInt MessageBox(PBString title, PBAny text, PBIconValue icon, PBButtonValue button) => MessageBox(title, PBAny.ToPBString(text), icon, button);
 
+		/// <summary>When a test sets it, answers message boxes (title, text, buttons) instead of showing them.</summary>
+		public static Func<string, string, string, int> MessageBoxAnswer;
+
 		/// <summary>Shows a message box; gives the number of the button pressed (1 for the first).</summary>
 		public static PBInt MessageBox(PBString title, PBString text, PBIconValue icon, PBButtonValue button, PBInt defaultButton)
 		{
 			string b = button == null ? "ok!" : button.ToString();
+			if (MessageBoxAnswer != null) return new PBInt((short)MessageBoxAnswer((string)title ?? "", (string)text ?? "", b));
 			WF.MessageBoxButtons buttons = b == "yesno!" ? WF.MessageBoxButtons.YesNo : b == "retrycancel!" ? WF.MessageBoxButtons.RetryCancel
 				: b == "okcancel!" ? WF.MessageBoxButtons.OKCancel : b == "yesnocancel!" ? WF.MessageBoxButtons.YesNoCancel
 				: b == "abortretryignore!" ? WF.MessageBoxButtons.AbortRetryIgnore : WF.MessageBoxButtons.OK;
