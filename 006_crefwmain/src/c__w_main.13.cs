@@ -235,9 +235,8 @@ public partial class c__w_main : Sybase.PowerBuilder.Win.PBWindow
 				Sybase.PowerBuilder.Win.PBSystemFunctions.OpenWithParm(ref c__eprint.GetCurrentApplication().w_showtaobaopic, ls_tid);
 			}
 
-			// The column name is compared literally, so it must match the DataWindow column name
-			// exactly, Chinese text included.
-			if ((bool) ((Sybase.PowerBuilder.PBString) dwo["name", true] == "快递单号"))
+			// The tracking number column: its header reads 快递单号, the column is logistics_id.
+			if ((bool) ((Sybase.PowerBuilder.PBString) dwo["name", true] == "logistics_id"))
 			{
 				ls_tid = (Sybase.PowerBuilder.PBString) ((c__w_main) this.Parent).dw_1.Object["tid", 1, new PBUnboundedLongArray(new Sybase.PowerBuilder.PBLong[] {
 					ll_row

@@ -86,6 +86,9 @@ public partial class c__w_main : Sybase.PowerBuilder.Win.PBWindow
 				ls_data_id = (Sybase.PowerBuilder.PBString)((Sybase.PowerBuilder.PBExtObject)this.dw_1.Object)[new Sybase.PowerBuilder.PBString("data_id"), new Sybase.PowerBuilder.PBUInt((ushort)1), new Sybase.PowerBuilder.PBUnboundedLongArray(new Sybase.PowerBuilder.PBLong[]{li_i}), Sybase.PowerBuilder.PBBoolean.True];
 				ls_logistics_id = (Sybase.PowerBuilder.PBString)((Sybase.PowerBuilder.PBExtObject)this.dw_1.Object)[new Sybase.PowerBuilder.PBString("logistics_id"), new Sybase.PowerBuilder.PBUInt((ushort)1), new Sybase.PowerBuilder.PBUnboundedLongArray(new Sybase.PowerBuilder.PBLong[]{li_i}), Sybase.PowerBuilder.PBBoolean.True];
 				ls_new_id = ls_logistics_id;
+				// The group's own number is where its later rows continue, even when its first row
+				// gets none (printed or not waiting): the last group's number no longer carries over.
+				ls_temp = ls_logistics_id;
 				lb_new = new Sybase.PowerBuilder.PBBoolean(true);
 			}
 			else
