@@ -109,7 +109,12 @@ public partial class c__w_main : Sybase.PowerBuilder.Win.PBWindow
 				if ((bool)(li_pos > new Sybase.PowerBuilder.PBInt(0)))
 				{
 					ls_logistics_id = (Sybase.PowerBuilder.PBString)((Sybase.PowerBuilder.PBExtObject)this.dw_invoice.Object)[new Sybase.PowerBuilder.PBString("快递单号"), new Sybase.PowerBuilder.PBUInt((ushort)1), new Sybase.PowerBuilder.PBUnboundedLongArray(new Sybase.PowerBuilder.PBLong[]{li_pos}), Sybase.PowerBuilder.PBBoolean.True];
-					ls_logistics_id = this.of_add_one(ls_logistics_id);
+					// Only a group's first row takes the next number as it is; a later row adds one
+					// to the last number itself (below), so adding it here too skipped a number.
+					if ((bool)lb_new)
+					{
+						ls_logistics_id = this.of_add_one(ls_logistics_id);
+					}
 				}
 			}
 			// Only orders awaiting shipment or payment that have not been printed get a number.
