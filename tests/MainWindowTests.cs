@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Sybase.PowerBuilder;
+using Xunit;
+using PBWin = Sybase.PowerBuilder.Win.PBSystemFunctions;
+
+// Jobs 2, 3, 7 and 9: the main window w_main as the program opens it after the login, against the
+// stand-in shop platform: download, courier numbers and merge, shipping, the settings check boxes,
+// the grid's double-click.
+public class MainWindowTests
+{
+	/// <summary>w_main opened (modeless) with the shop credentials w_login reads from app.ini.</summary>
+	static c__w_main Main()
+	{
+		var app = ProgramSession.App;
+		StandInServers.Start();
+		string ini = Path.Combine(ProgramSession.Folder, "app.ini");
+		app.gs_nicks = new PBString("测试分销商");
+		app.gs_app_key = PBWin.ProfileString(ini, "login", "appkey", "");
+		app.gs_sign = PBWin.ProfileString(ini, "login", "sign", "");
+		app.gs_session = PBWin.ProfileString(ini, "login", "session", "");
+		if (app.w_main == null || !(bool)PBWin.IsValid(app.w_main)) PBWin.Open<c__w_main>(ref app.w_main);
+		return app.w_main;
+	}
+
+	static string Get(c__w_main w, int row, string column) => (string)(PBString)w.dw_1.Object[new PBString(column), 1, new PBUnboundedLongArray(new PBLong[] { row }), true];
+	static void Set(c__w_main w, int row, string column, string value) => w.dw_1.Object[new PBString(column), 1, new PBUnboundedLongArray(new PBLong[] { row })] = new PBString(value);
+
+	/// <summary>Runs the action with message boxes answered 1 (OK / Retry / Yes) and returns their texts.</summary>
+	static List<string> Messages(Action action)
+	{
+		var messages = new List<string>();
+		PBWin.MessageBoxAnswer = (title, text, buttons) => { messages.Add(text); return 1; };
+		try { action(); }
+		finally { PBWin.MessageBoxAnswer = null; }
+		return messages;
+	}
+
+	static void Download(c__w_main w, string start, string end, Sybase.PowerBuilder.Win.PBRadioButton radio)
+	{
+		w.uo_start.em_1.Text = new PBString(start);
+		w.uo_end.em_1.Text = new PBString(end);
+		foreach (var rb in new Sybase.PowerBuilder.Win.PBRadioButton[] { w.rb_1, w.rb_2, w.rb_3, w.rb_4 }) rb.Checked = new PBBoolean(rb == radio);
+		w.cb_fenxiao.clicked();
+	}
+
+	static string Week(int back) => DateTime.Today.AddDays(-back).ToString("yyyy-MM-dd");
+
+	[Fact]
+	public void DownloadFiltersByStatusAndFillsSenderAndPrintLog()
+	{
+		var w = Main();
+		string log = Path.Combine(ProgramSession.Folder, "printlog.xml");
+		File.WriteAllText(log, "<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"no\"?>\r\n<d_print_log>\r\n <d_print_log_row>\r\n  <all_id>2000000000003</all_id>\r\n  <data_id>0001</data_id>\r\n  <kuaidi_no>368000000077</kuaidi_no>\r\n  <printdate>2026-01-02T10:00:00</printdate>\r\n </d_print_log_row>\r\n</d_print_log>\r\n");
+		try
+		{
+			var statuses = new Dictionary<Sybase.PowerBuilder.Win.PBRadioButton, string> { { w.rb_1, "WAIT_SELLER_SEND_GOODS" }, { w.rb_2, "WAIT_BUYER_PAY" }, { w.rb_3, "WAIT_BUYER_CONFIRM_GOODS" } };
+			int sum = 0;
+			foreach (var s in statuses)
+			{
+				Assert.Empty(Messages(() => Download(w, Week(6), Week(0), s.Key)));
+				Assert.True((int)w.dw_1.RowCount() > 0);
+				for (int r = 1; r <= (int)w.dw_1.RowCount(); r++)
+				{
+					Assert.Equal(s.Value, Get(w, r, "status"));
+					Assert.Equal("陈发货", Get(w, r, "send_name"));
+				}
+				sum += (int)w.dw_1.RowCount();
+			}
+			// Order 3 (waiting for payment) was printed: the log gives its template, number and flag.
+			Download(w, Week(6), Week(0), w.rb_2);
+			Assert.Equal(("1", "368000000077", "0001"), (Get(w, 1, "print_flag"), Get(w, 1, "logistics_id"), Get(w, 1, "data_id")));
+			Download(w, Week(6), Week(0), w.rb_4);
+			Assert.Equal(sum, (int)w.dw_1.RowCount());
+			int other = (int)w.dw_1.Find(new PBString("all_id='2000000000004'"), 1, w.dw_1.RowCount());
+			Assert.Equal("0", Get(w, other, "print_flag"));
+		}
+		finally { File.Delete(log); }
+	}
+
+	[Fact]
+	public void DownloadOfAnEmptyRangeShowsTheCodesMessage()
+	{
+		var w = Main();
+		var messages = Messages(() => Download(w, "2020-01-01", "2020-01-05", w.rb_4));
+		Assert.Contains("未找到符合条件的淘宝订单！", messages);
+		Assert.Equal(0, (int)w.dw_1.RowCount());
+	}
+
+	[Fact]
+	public void CheckBoxesWriteTheTaobaoSettings()
+	{
+		var w = Main();
+		string ini = Path.Combine(ProgramSession.Folder, "app.ini");
+		foreach (var (box, key) in new (Sybase.PowerBuilder.Win.PBCheckBox, string)[] { (w.cbx_auto, "auto"), (w.cbx_sort, "sort"), (w.cbx_sortflag, "sortflag") })
+		{
+			bool was = (bool)box.Checked;
+			box.Checked = new PBBoolean(!was);
+			box.clicked();
+			Assert.Equal(was ? "n" : "y", (string)PBWin.ProfileString(ini, "taobao", key, ""));
+			box.Checked = new PBBoolean(was);
+			box.clicked();
+			Assert.Equal(was ? "y" : "n", (string)PBWin.ProfileString(ini, "taobao", key, ""));
+		}
+	}
+
+	/// <summary>Rows for of_set_kuaidi: (template, status, print_flag, number, created, address).</summary>
+	static void Rows(c__w_main w, params (string data, string status, string flag, string number, int day, string address)[] rows)
+	{
+		w.dw_1.Reset();
+		foreach (var r in rows)
+		{
+			int row = (int)w.dw_1.InsertRow(0);
+			Set(w, row, "data_id", r.data);
+			Set(w, row, "status", r.status);
+			Set(w, row, "print_flag", r.flag);
+			if (r.number != null) Set(w, row, "logistics_id", r.number);
+			Set(w, row, "all_fenxiao_id", "30000000" + row);
+			Set(w, row, "tc_order_id", "20000000" + row);
+			Set(w, row, "name", "王小明"); Set(w, row, "state", "浙江省"); Set(w, row, "city", "杭州市"); Set(w, row, "district", "西湖区");
+			Set(w, row, "address", r.address);
+			var day = new PBDateTime(new DateTime(2026, 1, r.day, 9, 0, 0));
+			w.dw_1.Object[new PBString("all_created"), 1, new PBUnboundedLongArray(new PBLong[] { row })] = day;
+			w.dw_1.Object[new PBString("pay_time"), 1, new PBUnboundedLongArray(new PBLong[] { row })] = day;
+			w.dw_1.Object[new PBString("post_fee"), 1, new PBUnboundedLongArray(new PBLong[] { row })] = new PBDecimal(10m);
+		}
+	}
+
+	static string Number(c__w_main w, string fenxiao)
+	{
+		int row = (int)w.dw_1.Find(new PBString("all_fenxiao_id='" + fenxiao + "'"), 1, w.dw_1.RowCount());
+		return Get(w, row, "logistics_id");
+	}
+
+	[Fact]
+	public void CourierNumbersFollowEachTemplateAndMergeTheSameAddress()
+	{
+		var w = Main();
+		string invoice = Path.Combine(ProgramSession.Folder, "invoice.xml"), kept = File.ReadAllText(invoice);
+		bool auto = (bool)w.cbx_auto.Checked, sort = (bool)w.cbx_sort.Checked, flag = (bool)w.cbx_sortflag.Checked;
+		try
+		{
+			w.of_getdata();
+			string last = (string)(PBString)w.dw_invoice.Object[new PBString("快递单号"), 1, new PBUnboundedLongArray(new PBLong[] { 1 }), true];
+			long next = long.Parse(last) + 1;
+			w.cbx_auto.Checked = new PBBoolean(true); w.cbx_sort.Checked = new PBBoolean(false); w.cbx_sortflag.Checked = new PBBoolean(false);
+			Rows(w,
+				("0001", "WAIT_BUYER_CONFIRM_GOODS", "0", null, 1, "文三路1号"),  // 300000001: not waiting, first of its template
+				("0001", "WAIT_SELLER_SEND_GOODS", "0", null, 2, "文三路2号"),    // 300000002: the template's next number
+				("0001", "WAIT_BUYER_PAY", "0", null, 3, "文三路3号"),            // 300000003: one more
+				("0001", "WAIT_SELLER_SEND_GOODS", "0", null, 4, "文三路2号"),    // 300000004: same address as 2: merged
+				("0002", "WAIT_SELLER_SEND_GOODS", "1", "777", 5, "文三路5号"),   // 300000005: printed, first of its template
+				("0002", "WAIT_SELLER_SEND_GOODS", "0", null, 6, "文三路6号"));   // 300000006: continues its own template
+			w.cb_sort.clicked();
+			Assert.Null(Number(w, "300000001"));
+			Assert.Equal(next.ToString(), Number(w, "300000002"));
+			Assert.Equal((next + 1).ToString(), Number(w, "300000003"));
+			Assert.Equal(next.ToString(), Number(w, "300000004"));
+			Assert.Equal("778", Number(w, "300000006"));
+			int merged = (int)w.dw_1.Find(new PBString("all_fenxiao_id='300000004'"), 1, w.dw_1.RowCount());
+			Assert.Equal("y", Get(w, merged, "sum_flag"));
+			string log = File.ReadAllText(Path.Combine(ProgramSession.Folder, "sumlog.xml"));
+			Assert.Contains("<all_fenxiao_id>300000002</all_fenxiao_id>", log);
+			Assert.Contains("<add_all_fenxiao_id>300000004</add_all_fenxiao_id>", log);
+		}
+		finally
+		{
+			File.WriteAllText(invoice, kept);
+			w.cbx_auto.Checked = new PBBoolean(auto); w.cbx_sort.Checked = new PBBoolean(sort); w.cbx_sortflag.Checked = new PBBoolean(flag);
+		}
+	}
+
+	[Fact]
+	public void ShippingSendsTheOrderAndRefusesARowWithoutNumber()
+	{
+		var w = Main();
+		string invoice = Path.Combine(ProgramSession.Folder, "invoice.xml"), kept = File.ReadAllText(invoice);
+		try
+		{
+			Download(w, Week(6), Week(0), w.rb_1);
+			Assert.True((int)w.dw_1.RowCount() >= 2);
+			string shipped = Get(w, 1, "all_id");
+			Set(w, 1, "logistics_id", "368000000555");
+			Set(w, 2, "logistics_id", "");
+			w.dw_1.SelectRow(0, false); w.dw_1.SelectRow(1, true); w.dw_1.SelectRow(2, true);
+			var messages = Messages(() => w.TriggerEvent(new PBString("ue_send")));
+			Assert.Contains("请填入快递单号！", messages);
+			Assert.Contains("发货成功1笔淘宝订单！", messages);
+			Assert.Equal("WAIT_BUYER_CONFIRM_GOODS", Get(w, 1, "status"));
+			Assert.Equal("WAIT_SELLER_SEND_GOODS", Get(w, 2, "status"));
+			Assert.Contains("368000000555", File.ReadAllText(invoice));
+			// The platform has the order as shipped: it is gone from the waiting list.
+			Download(w, Week(6), Week(0), w.rb_1);
+			Assert.Equal(0, (int)w.dw_1.Find(new PBString("all_id='" + shipped + "'"), 1, w.dw_1.RowCount()));
+		}
+		finally { File.WriteAllText(invoice, kept); }
+	}
+
+	[Fact]
+	public void DoubleClickOnTheTrackingNumberChecksTheOrderStatus()
+	{
+		var w = Main();
+		Rows(w, ("0001", "WAIT_SELLER_SEND_GOODS", "0", "368000000001", 1, "文三路1号"), ("0001", "TRADE_CLOSED", "0", "368000000002", 2, "文三路2号"));
+		var column = (PBDWObject)PBAny.Plain(w.dw_1.Object[new PBString("logistics_id"), PBBoolean.False]);
+		Assert.Equal(new[] { "未发货的交易不能查物流信息！" }, Messages(() => w.dw_1.doubleclicked(0, 0, 1, column)));
+		Assert.Equal(new[] { "已关闭的交易不能查物流信息！" }, Messages(() => w.dw_1.doubleclicked(0, 0, 2, column)));
+	}
+}
