@@ -206,4 +206,20 @@ public class MainWindowTests
 		Assert.Equal(new[] { "未发货的交易不能查物流信息！" }, Messages(() => w.dw_1.doubleclicked(0, 0, 1, column)));
 		Assert.Equal(new[] { "已关闭的交易不能查物流信息！" }, Messages(() => w.dw_1.doubleclicked(0, 0, 2, column)));
 	}
+	[Fact]
+	public void PictureWindowShowsTheOrdersItemOrSaysItHasNone()
+	{
+		var app = ProgramSession.App;
+		Main();
+		var messages = Messages(() => PBWin.OpenWithParm(ref app.w_showtaobaopic, new PBString("3000000001")));
+		try
+		{
+			Assert.Empty(messages);
+			Assert.Equal("宝贝图片：纯棉短袖T恤", (string)app.w_showtaobaopic.Title);
+			Assert.Equal(1, (int)app.w_showtaobaopic.p_1.SetPicture(app.w_main.of_get_pictemppath(new PBString("http://img.example/t1.jpg"))));
+		}
+		finally { PBWin.Close(app.w_showtaobaopic); }
+		Assert.Contains("该订单的宝贝没有图片！", Messages(() => PBWin.OpenWithParm(ref app.w_showtaobaopic, new PBString("3999999999"))));
+		PBWin.Close(app.w_showtaobaopic);
+	}
 }

@@ -106,9 +106,24 @@ namespace Servers
                     break;
                 case "www.ip138.com": if (req.Path == "/ip2city.asp") return Soap.IpPage(req); break;
                 case "203.0.113.10": if (req.Path == "/houtai/sms.php") return Soap.SmsPhp(req); break;
+                case "img.example": return Picture(req.Path);
             }
             string addr = "http://" + req.Host + req.Path + (http.RawUrl.Contains("?") ? http.RawUrl.Substring(http.RawUrl.IndexOf('?')) : "");
             return Reply.Html(req.Host, "<h1>" + Reply.Esc(req.Host) + "</h1><p>" + Reply.Esc(addr) + "</p>");
+        }
+
+        // The item pictures the orders name (pic_path on img.example): a 96x96 bitmap in a colour
+        // taken from the path, so each item has its own picture.
+        static Reply Picture(string path)
+        {
+            const int n = 96;
+            int h = path.GetHashCode();
+            var b = new byte[54 + n * n * 3];
+            void Put(int at, int v) { for (int i = 0; i < 4; i++) b[at + i] = (byte)(v >> (8 * i)); }
+            b[0] = (byte)'B'; b[1] = (byte)'M'; Put(2, b.Length); Put(10, 54); Put(14, 40); Put(18, n); Put(22, n);
+            b[26] = 1; b[28] = 24; Put(34, n * n * 3);
+            for (int p = 0; p < n * n; p++) { b[54 + p * 3] = (byte)h; b[55 + p * 3] = (byte)(h >> 8); b[56 + p * 3] = (byte)(h >> 16); }
+            return new Reply { Type = "image/bmp", Bytes = b };
         }
 
         // POST /standin/points?nick=..&point=..&smspoint=.. sets a login-service user's points (tests only);

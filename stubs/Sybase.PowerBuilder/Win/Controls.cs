@@ -150,8 +150,10 @@ namespace Sybase.PowerBuilder.Win
 		/// <summary>Shows the picture held in a blob (bmp, gif, jpg, png).</summary>
 		public PBInt SetPicture(PBBlob data)
 		{
-			try { Show(new Bitmap(new MemoryStream(data.Value))); return new PBInt(1); }
-			catch (ArgumentException) { return new PBInt(-1); }
+			Bitmap img = null;
+			// Mono's GDI+ can take bytes that are no picture and fail only when the image is used.
+			try { img = new Bitmap(new MemoryStream(data.Value)); var _ = img.FrameDimensionsList; Show(img); return new PBInt(1); }
+			catch (ArgumentException) { img?.Dispose(); return new PBInt(-1); }
 		}
 
 		/// <summary>The picture file (backslash paths, relative to the current folder), or none when it
