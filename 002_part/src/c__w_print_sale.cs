@@ -256,4 +256,95 @@ public partial class c__w_print_sale : PBWindow {
         }
         return new PBInt(0);
     }
+    // No piece of this window carried an open event, so nothing filled idw_input, il_count,
+    // is_filter or it_trade and printing ran on empty arrays. This open is written from what the
+    // other events read and from w_print's open, the nearest copy: the caller (w_main.ue_print_sale)
+    // passes st_parms with dw = w_main.dw_print. is_filter holds the bare all_fenxiao_id here,
+    // since of_setprint passes it as purchase_order_id and of_printlog_input logs it as all_id.
+    // it_trade takes the caller row's columns that st_trade names; the rest keep their defaults.
+    [PBEventAttribute("open")]
+    [PBEventTokenAttribute(PBEventTokens.pbm_open)]
+    public override PBLong open() {
+        c__st_parms lst_parms = null;
+        c__st_trade lst_trade = null;
+        PBString ls_file = PBString.DefaultValue;
+        PBLong ll_pos = PBLong.DefaultValue;
+        lst_parms = (c__st_parms) PBSystemFunctions.PBClone(c__eprint.GetCurrentApplication().message.PowerObjectParm);
+        this.idw_input = lst_parms.dw;
+        ls_file = c__eprint.GetCurrentApplication().gs_path + new PBString("\\sname.xml");
+        if ((bool) Sybase.PowerBuilder.Win.PBSystemFunctions.FileExists(ls_file)) {
+            this.dw_sname.Reset();
+            this.dw_sname.ImportFile(new PBSaveAsTypeValue(PBSaveAsType.XML), ls_file, new PBAny[0]);
+        }
+        ls_file = c__eprint.GetCurrentApplication().gs_path + new PBString("\\sumlog.xml");
+        if ((bool) Sybase.PowerBuilder.Win.PBSystemFunctions.FileExists(ls_file)) {
+            this.dw_sum_log.Reset();
+            this.dw_sum_log.ImportFile(new PBSaveAsTypeValue(PBSaveAsType.XML), ls_file, new PBAny[0]);
+        }
+        // The layout radio follows app.ini [taobao] saleflag, which the radios write: "1" is the
+        // free-form d_sale1, anything else the table d_sale.
+        if (Sybase.PowerBuilder.Win.PBSystemFunctions.ProfileString(c__eprint.GetCurrentApplication().gs_path + new PBString("\\app.ini"), new PBString("taobao"), new PBString("saleflag"), new PBString("0")) == new PBString("1")) {
+            this.rb_2.Checked = new PBBoolean(true);
+        } else {
+            this.rb_1.Checked = new PBBoolean(true);
+        }
+        this.il_count = new PBInt(0);
+        for (ll_pos = new PBInt(1); ll_pos <= this.idw_input.RowCount(); ll_pos = ll_pos + new PBInt(1)) {
+            this.il_count = this.il_count + new PBInt(1);
+            this.is_filter[this.is_filter.Extend((int) this.il_count)] = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("all_fenxiao_id"));
+            lst_trade = new c__st_trade();
+            lst_trade.status = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("status"));
+            lst_trade.data_id = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("data_id"));
+            lst_trade.logistics_id = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("logistics_id"));
+            lst_trade.all_id = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("all_id"));
+            lst_trade.distributor_username = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("distributor_username"));
+            lst_trade.memo = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("memo"));
+            lst_trade.tc_order_id = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("tc_order_id"));
+            lst_trade.state = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("state"));
+            lst_trade.city = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("city"));
+            lst_trade.district = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("district"));
+            lst_trade.address = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("address"));
+            lst_trade.name = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("name"));
+            lst_trade.mobile_phone = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("mobile_phone"));
+            lst_trade.phone = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("phone"));
+            lst_trade.zip = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("zip"));
+            lst_trade.item_id = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("item_id"));
+            lst_trade.item_outer_id = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("item_outer_id"));
+            lst_trade.sku_properties = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("sku_properties"));
+            lst_trade.title = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("title"));
+            lst_trade.send_name = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("send_name"));
+            lst_trade.send_company = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("send_company"));
+            lst_trade.send_state = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("send_state"));
+            lst_trade.send_city = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("send_city"));
+            lst_trade.send_district = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("send_district"));
+            lst_trade.send_address = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("send_address"));
+            lst_trade.send_zip = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("send_zip"));
+            lst_trade.send_mobile = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("send_mobile"));
+            lst_trade.send_phone = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("send_phone"));
+            lst_trade.remark = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("remark"));
+            lst_trade.str1 = this.idw_input.GetItemString(ll_pos, (PBAny) new PBString("str1"));
+            lst_trade.all_total_fee = this.idw_input.GetItemDecimal(ll_pos, (PBAny) new PBString("all_total_fee"));
+            lst_trade.post_fee = this.idw_input.GetItemDecimal(ll_pos, (PBAny) new PBString("post_fee"));
+            lst_trade.all_distributor_payment = this.idw_input.GetItemDecimal(ll_pos, (PBAny) new PBString("all_distributor_payment"));
+            lst_trade.all_created = this.idw_input.GetItemDateTime(ll_pos, (PBAny) new PBString("all_created"));
+            lst_trade.pay_time = this.idw_input.GetItemDateTime(ll_pos, (PBAny) new PBString("pay_time"));
+            lst_trade.print_date = this.idw_input.GetItemDateTime(ll_pos, (PBAny) new PBString("print_date"));
+            lst_trade.printsale_date = this.idw_input.GetItemDateTime(ll_pos, (PBAny) new PBString("printsale_date"));
+            lst_trade.num = (PBInt) this.idw_input.GetItemNumber(ll_pos, (PBAny) new PBString("num"));
+            this.it_trade[this.it_trade.Extend((int) this.il_count)] = lst_trade;
+        }
+        if (this.il_count == new PBInt(0)) {
+            return new PBLong(0);
+        }
+        this.il_row = new PBInt(1);
+        // The radio's clicked loads the layout into dw_print and shows note 1 through of_setprint.
+        if ((bool) this.rb_2.Checked) {
+            this.rb_2.clicked();
+        } else {
+            this.rb_1.clicked();
+        }
+        this.of_print_log();
+        this.it_window = (c__st_window) PBSystemFunctions.PBClone(c__gf_openwindow.gf_openwindow(this));
+        return new PBLong(0);
+    }
 }
