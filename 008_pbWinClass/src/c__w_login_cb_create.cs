@@ -47,6 +47,8 @@ public partial class c__w_login
 				{
 					((c__w_login)Parent).sle_nicks.Text = (PBString)local_st_parms.stringarr[1];
 					((c__w_login)Parent).sle_appkey.Text = (PBString)local_st_parms.stringarr[2];
+					// the new password goes into name_t before the save, as cb_ok does (it was saved unfilled)
+					((PBExtObject)((PBExtObject)((PBDataWindow)((c__w_login)Parent).dw_password).Object)["name_t", false].Value)["text"] = (PBString)local_st_parms.stringarr[2];
 					((c__w_login)Parent).dw_password.ue_savereport();
 				}
 				return 0;

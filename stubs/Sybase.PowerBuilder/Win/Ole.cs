@@ -1,9 +1,10 @@
 // Stand-in for the PowerBuilder .NET runtime: the OLE controls that host a web browser. A plain
-// control that shows the page address the code navigates to; its Object answers
+// control that shows the page address the code navigates to (and the text of a stand-in server's page); its Object answers
 // __invoke_method("navigate", ...) (PBExtObject's dot notation) by recording and showing it.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Text.RegularExpressions;
 using WF = System.Windows.Forms;
 
 namespace Sybase.PowerBuilder.Win
@@ -47,11 +48,28 @@ namespace Sybase.PowerBuilder.Win
 		{
 			var p = new PBPanel { BackColor = SystemColors.Window };
 			var address = new WF.Label { UseMnemonic = false, Dock = WF.DockStyle.Top, Height = 24, BackColor = SystemColors.Control, TextAlign = ContentAlignment.MiddleLeft };
-			var page = new WF.Label { UseMnemonic = false, Dock = WF.DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
+			var page = new WF.TextBox { ReadOnly = true, Multiline = true, BorderStyle = WF.BorderStyle.None, Dock = WF.DockStyle.Fill, BackColor = SystemColors.Window };
 			p.Controls.Add(page);
 			p.Controls.Add(address);
-			browser.Shown = url => { address.Text = url; page.Text = "Web page (browser stand-in):\n" + url; };
+			browser.Shown = url => { address.Text = url; page.Text = "Web page (browser stand-in):\r\n" + url + "\r\n\r\n" + PageText(url); };
 			return p;
+		}
+
+		// The text of a page of a stand-in server (its fields' values as text), so a user can read and
+		// copy it; nothing for other addresses.
+		static string PageText(string url)
+		{
+			string local = StandIn.RewriteUrl(url);
+			if (local == url) return "";
+			try
+			{
+				string html;
+				using (var web = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 }) html = web.DownloadString(local);
+				html = Regex.Replace(html, "<input[^>]*value=\"([^\"]*)\"[^>]*>", "\r\n$1\r\n", RegexOptions.IgnoreCase);
+				html = Regex.Replace(html, "</(p|tr|title)>|<br ?/?>", "\r\n", RegexOptions.IgnoreCase);
+				return System.Net.WebUtility.HtmlDecode(Regex.Replace(html, "<[^>]*>", " "));
+			}
+			catch (Exception e) { return e.Message; }
 		}
 	}
 
