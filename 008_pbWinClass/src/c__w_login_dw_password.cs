@@ -5,12 +5,7 @@ using TaobaoAPI_BasicModule;
 using PBWinFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 public partial class c__w_login
 {
-	// Tag names the library that ue_savereport imports d_pwtest into (it lives in report.pbl);
-	// without it "remember password" saved nothing.
 	[PBFieldInfoCollection(new object[] {
-	"Tag", 
-	"report.pbl", 
-	typeof(Sybase.PowerBuilder.PBString), 
 	"Visible", 
 	false, 
 	typeof(Sybase.PowerBuilder.PBBoolean), 
@@ -48,7 +43,6 @@ public partial class c__w_login
 			}
 	private void _init()
 	{
-		Tag = "report.pbl";
 		Visible = false;
 		X = 1280;
 		Y = 192;

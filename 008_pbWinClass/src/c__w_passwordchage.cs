@@ -78,8 +78,7 @@ public partial class c__w_passwordchage : PBWindow
         _init();
     }
 
-    // Tag names the library ue_savereport imports d_pwtest into (report.pbl); it was missing.
-    [Sybase.PowerBuilder.PBFieldInfoCollectionAttribute(new object[] { "Tag", "report.pbl", typeof(Sybase.PowerBuilder.PBString), "Visible", false, typeof(Sybase.PowerBuilder.PBBoolean), "X", 768, typeof(Sybase.PowerBuilder.PBInt), "Y", 204, typeof(Sybase.PowerBuilder.PBInt), "TabOrder", 40, typeof(Sybase.PowerBuilder.PBInt), "DataObject", "d_pwtest", typeof(Sybase.PowerBuilder.PBString) })]
+    [Sybase.PowerBuilder.PBFieldInfoCollectionAttribute(new object[] { "Visible", false, typeof(Sybase.PowerBuilder.PBBoolean), "X", 768, typeof(Sybase.PowerBuilder.PBInt), "Y", 204, typeof(Sybase.PowerBuilder.PBInt), "TabOrder", 40, typeof(Sybase.PowerBuilder.PBInt), "DataObject", "d_pwtest", typeof(Sybase.PowerBuilder.PBString) })]
     public class c__dw_password : c__d_dw_report
     {
         [Sybase.PowerBuilder.PBEventAttribute("ue_savereport")]
@@ -100,7 +99,6 @@ public partial class c__w_passwordchage : PBWindow
         }
         private void _init()
         {
-            this.Tag = new PBString("report.pbl");
             this.Visible = new PBBoolean(false);
             this.X = new PBInt(768);
             this.Y = new PBInt(204);

@@ -183,7 +183,8 @@ public partial class c__w_sname_set : PBWindow {
         timestamp = PBSystemFunctions.String(PBSystemFunctions.Today(), new PBString("yyyy-mm-dd hh:mm:ss"));
         url = new PBString("http://gw.api.taobao.com/router/rest?");
         postData = "app_key=" + c__eprint.GetCurrentApplication().gs_app_key;
-        postData += "&fields=pid,name,orders_count,postage_type,quantity,standard_price";
+        // pictures is read by the add buttons (pic_url) and so is asked for as well
+        postData += "&fields=pid,name,orders_count,postage_type,quantity,standard_price,pictures";
         postData += "&format=xml";
         postData += "&method=taobao.fenxiao.products.get";
         signParams = postData + "&nick=" + c__eprint.GetCurrentApplication().gs_nicks;

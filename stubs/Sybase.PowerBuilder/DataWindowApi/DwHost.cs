@@ -144,7 +144,9 @@ namespace Sybase.PowerBuilder
 			int r = Engine.Create(S(syntax), out string err);
 			if (r == 1) Unshare();
 			error = new PBString(err);
-			if (r == 1) { DataObject = Engine.DataObject = ""; PendingText = null; Touch(); }
+			// The control keeps its DataObject name: the program's templates are loaded by name,
+			// rebuilt by Create from the library's source, and saved back under that name.
+			if (r == 1) { Engine.DataObject = DataObject; PendingText = null; Touch(); }
 			return new PBInt((short)r);
 		}
 
