@@ -420,9 +420,11 @@ public partial class c__w_column_change : Sybase.PowerBuilder.Win.PBWindow
 			{
 				// The three checks are separate if statements, not else-if. Each one compares the
 				// same edittype, so at most one of them runs, and any other type is ignored.
+				// The style is written as Edit.Style, the property open reads back (Edit.Name names a
+				// stored edit style and does not switch it).
 				if ((bool)(((c__w_column_change)this.Parent).io_style.edittype == new Sybase.PowerBuilder.PBString("edit")))
 				{
-					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".Edit.name='edit'"));
+					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".Edit.Style='edit'"));
 					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".edit.limit=0"));
 					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".edit.case=any"));
 					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".edit.focusrectangle=no"));
@@ -433,7 +435,7 @@ public partial class c__w_column_change : Sybase.PowerBuilder.Win.PBWindow
 				// the column must use those letters.
 				if ((bool)(((c__w_column_change)this.Parent).io_style.edittype == new Sybase.PowerBuilder.PBString("checkbox")))
 				{
-					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".Edit.name='") + Sybase.PowerBuilder.PBSystemFunctions.String(((c__w_column_change)this.Parent).io_style.edittype) + new Sybase.PowerBuilder.PBString("'"));
+					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".Edit.Style='") + Sybase.PowerBuilder.PBSystemFunctions.String(((c__w_column_change)this.Parent).io_style.edittype) + new Sybase.PowerBuilder.PBString("'"));
 					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".checkbox.text=''"));
 					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".checkbox.on='y'"));
 					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".checkbox.off='n'"));
@@ -444,7 +446,7 @@ public partial class c__w_column_change : Sybase.PowerBuilder.Win.PBWindow
 				// The data column of the drop-down is also used as its display column.
 				if ((bool)(((c__w_column_change)this.Parent).io_style.edittype == new Sybase.PowerBuilder.PBString("dddw")))
 				{
-					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".Edit.name='") + Sybase.PowerBuilder.PBSystemFunctions.String(((c__w_column_change)this.Parent).io_style.edittype) + new Sybase.PowerBuilder.PBString("'"));
+					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".Edit.Style='") + Sybase.PowerBuilder.PBSystemFunctions.String(((c__w_column_change)this.Parent).io_style.edittype) + new Sybase.PowerBuilder.PBString("'"));
 					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".DDDW.Name='") + Sybase.PowerBuilder.PBSystemFunctions.String(((c__w_column_change)this.Parent).io_style.editdatawindow) + new Sybase.PowerBuilder.PBString("'"));
 					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".dddw.vscrollbar=yes"));
 					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".DDDW.DataColumn='") + Sybase.PowerBuilder.PBSystemFunctions.String(((c__w_column_change)this.Parent).io_style.editdatacolumn) + new Sybase.PowerBuilder.PBString("'"));

@@ -338,6 +338,7 @@ public class c__w_compute_change : PBWindow
 					((c__w_compute_change)this.Parent).idw_1.is_oldborder=((c__w_compute_change)this.Parent).io_style.border;
 					((PBDataWindow)((c__w_compute_change)this.Parent).idw_1).Modify(((c__w_compute_change)this.Parent).is_controlname+new PBString(".border='")+((c__w_compute_change)this.Parent).io_style.border+new PBString("'"));
 					((c__w_compute_change)this.Parent).idw_1.ib_ismodify=new PBBoolean(true);
+					((Sybase.PowerBuilder.PBArray)((c__w_compute_change)this.Parent).idw_1.is_mcontrolborder)[((Sybase.PowerBuilder.PBUnboundedArray)((c__w_compute_change)this.Parent).idw_1.is_mcontrolborder).Extend((int)((c__w_compute_change)this.Parent).idw_1.il_select)]=((c__w_compute_change)this.Parent).io_style.border;
 					break;
 				case "BOUND" :
 					// ib_above picks the second SetPosition argument. The band comes from

@@ -196,6 +196,7 @@ public partial class c__w_text_change : PBWindow
 				((c__w_text_change) this.Parent).idw_1.is_oldborder = ((c__w_text_change) this.Parent).io_style.border;
 				((c__w_text_change) this.Parent).idw_1.Modify(((c__w_text_change) this.Parent).is_controlname + ".border='" + ((c__w_text_change) this.Parent).io_style.border + "'");
 				((c__w_text_change) this.Parent).idw_1.ib_ismodify = PBBoolean.TRUE;
+				((Sybase.PowerBuilder.PBArray) ((c__w_text_change) this.Parent).idw_1.is_mcontrolborder)[((Sybase.PowerBuilder.PBUnboundedArray) ((c__w_text_change) this.Parent).idw_1.is_mcontrolborder).Extend((int) ((c__w_text_change) this.Parent).idw_1.il_select)] = ((c__w_text_change) this.Parent).io_style.border;
 			}
 			else if ((bool) (as_type_PBCASE == "BOUND"))
 			{

@@ -13,8 +13,8 @@ public partial class c__w_rsort : PBWindow {
 		public override PBLong clicked() {
 			PBLong li_Return = PBLong.DefaultValue;
 			base.clicked();
-			// Plain Close passes no value back, so the caller receives no sort string.
-			PBSystemFunctions.Close((PBWindow)((c__w_rsort)(object)this.@Parent));
+			// An empty sort string goes back: the caller (of_sort) sorts by whatever StringParm holds.
+			PBSystemFunctions.CloseWithReturn((PBWindow)((c__w_rsort)(object)this.@Parent), "");
 			return new PBLong((int)0);
 		}
 

@@ -228,13 +228,13 @@ public partial class c__w_sort : PBWindow
 	public class c__cb_cancel : PBCommandButton
 	{
 		#region PB Events
-		// Closes without a return value, so the caller gets nothing back, unlike the string
-		// returned by cb_ok.
+		// Returns an empty sort string: the caller (of_sort) applies whatever StringParm holds, and
+		// an empty one leaves the rows as they are.
 		[PBEvent("clicked"), PBEventToken(PBEventTokens.TOKEN_Clicked)]
 		public override PBLong clicked()
 		{
 			PBLong lrc = PBLong.DefaultValue;
-			Sybase.PowerBuilder.Win.PBSystemFunctions.Close(((c__w_sort) this.Parent));
+			Sybase.PowerBuilder.Win.PBSystemFunctions.CloseWithReturn(((c__w_sort) this.Parent), "");
 			return new PBLong(0);
 		}
 		#endregion
