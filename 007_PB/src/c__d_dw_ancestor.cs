@@ -1589,6 +1589,8 @@ public partial class c__d_dw_ancestor: Sybase.PowerBuilder.Win.PBDataWindow
 			}
 		}
 		
+		// sqlca is connected (once; gf_connecttodb probes it first) with the program's app.ini.
+		c__gf_connecttodb.gf_connecttodb(c__eprint.GetCurrentApplication().gs_path + "\\app.ini");
 		this.SetTransObject(c__eprint.GetCurrentApplication().sqlca);
 		
 		// The first of_getcolumnlist runs before the decorations; the second runs after the serial

@@ -391,19 +391,19 @@ public partial class c__d_dw_report : Sybase.PowerBuilder.Win.PBDataWindow {
       {
          if ((bool)((l_screen == new Sybase.PowerBuilder.PBString((string)"1"))))
          {
-            il_unit_conv = (Sybase.PowerBuilder.PBLong)new Sybase.PowerBuilder.PBDecimal((decimal)(0.219));
+            il_unit_conv = new Sybase.PowerBuilder.PBDecimal((decimal)(0.219));
          }
          else
          {
             if ((bool)((l_screen == new Sybase.PowerBuilder.PBString((string)"2"))))
             {
-               il_unit_conv = (Sybase.PowerBuilder.PBLong)new Sybase.PowerBuilder.PBDecimal((decimal)(2.28));
+               il_unit_conv = new Sybase.PowerBuilder.PBDecimal((decimal)(2.28));
             }
             else
             {
                if ((bool)((l_screen == new Sybase.PowerBuilder.PBString((string)"3"))))
                {
-                  il_unit_conv = (Sybase.PowerBuilder.PBLong)new Sybase.PowerBuilder.PBDecimal((decimal)(5.793));
+                  il_unit_conv = new Sybase.PowerBuilder.PBDecimal((decimal)(5.793));
                }
             }
          }

@@ -56,8 +56,9 @@ public class c__gf_conv_ebigwrite : PBFunction_Object
 		else if ((bool) (PBSystemFunctions.Len(ls_yang) >= (PBLong) new PBInt(4) & PBSystemFunctions.Len(ls_yang) <= (PBLong) new PBInt(6)))
 		{
 			ls_jiao2 = PBSystemFunctions.Right(ls_yang, (PBLong) new PBInt(3));
-			// A group led by 0 gets AND before it, so 1050 reads as one thousand and fifty.
-			if ((bool) (PBSystemFunctions.Left(ls_jiao2, (PBLong) new PBInt(1)) == (PBString) "0"))
+			// A group led by 0 gets AND before it, so 1050 reads as one thousand and fifty; an all-zero
+			// group reads as nothing and gets none.
+			if ((bool) (PBSystemFunctions.Left(ls_jiao2, (PBLong) new PBInt(1)) == (PBString) "0" & PBSystemFunctions.Long(ls_jiao2) != (PBLong) new PBInt(0)))
 			{
 				ls_yang2 = " AND ";
 			}
@@ -73,7 +74,7 @@ public class c__gf_conv_ebigwrite : PBFunction_Object
 		else if ((bool) (PBSystemFunctions.Len(ls_yang) >= (PBLong) new PBInt(7) & PBSystemFunctions.Len(ls_yang) <= (PBLong) new PBInt(9)))
 		{
 			ls_jiao2 = PBSystemFunctions.Right(ls_yang, (PBLong) new PBInt(3));
-			if ((bool) (PBSystemFunctions.Left(ls_jiao2, (PBLong) new PBInt(1)) == (PBString) "0"))
+			if ((bool) (PBSystemFunctions.Left(ls_jiao2, (PBLong) new PBInt(1)) == (PBString) "0" & PBSystemFunctions.Long(ls_jiao2) != (PBLong) new PBInt(0)))
 			{
 				ls_yang2 = " AND ";
 			}
@@ -86,7 +87,7 @@ public class c__gf_conv_ebigwrite : PBFunction_Object
 			// is left as millions, for example 1234567 as 1, 234, 567.
 			ls_yang = PBSystemFunctions.Left(ls_yang, (PBSystemFunctions.Len(ls_yang) - (PBLong) new PBInt(3)));
 			ls_rightjiao = PBSystemFunctions.Right(ls_yang, (PBLong) new PBInt(3));
-			if ((bool) (PBSystemFunctions.Left(ls_rightjiao, (PBLong) new PBInt(1)) == (PBString) "0"))
+			if ((bool) (PBSystemFunctions.Left(ls_rightjiao, (PBLong) new PBInt(1)) == (PBString) "0" & PBSystemFunctions.Long(ls_rightjiao) != (PBLong) new PBInt(0)))
 			{
 				ls_jiao3 = " AND ";
 			}
@@ -98,7 +99,7 @@ public class c__gf_conv_ebigwrite : PBFunction_Object
 			ls_yang = PBSystemFunctions.Left(ls_yang, (PBSystemFunctions.Len(ls_yang) - (PBLong) new PBInt(3)));
 			ls_leftjiao = PBSystemFunctions.Right(ls_yang, (PBLong) new PBInt(3));
 			ls_leftjiao = c__uf_money2estring.uf_money2estring (ls_leftjiao);
-			ls_yang = ls_leftjiao + " MILLION " + ls_jiao3 + ls_rightjiao + " THOUSAND " + ls_yang2 + ls_jiao2;
+			ls_yang = ls_leftjiao + " MILLION " + ls_jiao3 + ls_rightjiao + ((bool) (ls_rightjiao == "") ? "" : " THOUSAND ") + ls_yang2 + ls_jiao2;
 		}
 		else
 			return "数值超限!";

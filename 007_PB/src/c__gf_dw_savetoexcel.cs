@@ -198,7 +198,7 @@ public class c__gf_dw_savetoexcel : PBFunction_Object
                         case "LONG":
                         case "NUMBER":
                         case "REAL":
-                        case "UNLONG":
+                        case "ULONG":
                         case "DECIMAL":
                             str_ds_text = Sybase.PowerBuilder.Win.PBSystemFunctions.String(dw_1.GetItemNumber(l_Row, ls_Item));
                             break;
@@ -272,7 +272,7 @@ public class c__gf_dw_savetoexcel : PBFunction_Object
                     case "LONG":
                     case "NUMBER":
                     case "REAL":
-                    case "UNLONG":
+                    case "ULONG":
                     case "DECIMAL":
                         str_ds_text = Sybase.PowerBuilder.Win.PBSystemFunctions.String(dw_1.GetItemNumber(1, ls_Item));
                         break;

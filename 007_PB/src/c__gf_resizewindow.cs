@@ -65,6 +65,7 @@ public class c__gf_resizewindow:PBFunction_Object
         // moved or sized.
         if(PBSystemFunctions.UpperBound(at_window.ir_x)==0)
         {
+            w_this.SetRedraw(true); // painting was paused above; it is turned back on here too
             return ;
         }
         // The window's own controls are walked by position, starting at 1, to match the 1-based

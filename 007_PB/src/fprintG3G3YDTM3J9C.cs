@@ -29,7 +29,7 @@ using PBDataStore = Sybase.PowerBuilder.Win.PBDataStore;
 	[PBVariableAttribute(VariableTypeKind.instance, "il_vscrollpos", null, "d_dw_report", null, null, PBModifier.@default, "")]
 	public PBLong il_vscrollpos = PBLong.DefaultValue;
 	[PBVariableAttribute(VariableTypeKind.instance, "il_unit_conv", null, "d_dw_report", null, null, PBModifier.@default, "")]
-	public PBLong il_unit_conv = PBLong.DefaultValue;
+	public PBDecimal il_unit_conv = PBDecimal.DefaultValue; // a decimal: it takes 0.219, 2.28, 5.793 (a long cut them to 0, 2, 6)
 	[PBVariableAttribute(VariableTypeKind.instance, "is_controlname", null, "d_dw_report", null, null, PBModifier.@default, "")]
 	public PBString is_controlname = PBString.DefaultValue;
 	[PBVariableAttribute(VariableTypeKind.instance, "is_controltype", null, "d_dw_report", null, null, PBModifier.@default, "")]
