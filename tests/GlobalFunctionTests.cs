@@ -27,3 +27,65 @@ public class GlobalFunctionTests
 		Assert.Equal("a1b2", (string)c__getsign.getsign(new PBString("a=1&b=2")));
 	}
 }
+
+// Job 11 continued: the other global functions the templates and windows call, and the slips
+// that a run of them showed.
+public class GlobalFunctionMoreTests
+{
+	static PBDecimal Dec(string s) => new PBDecimal(decimal.Parse(s, System.Globalization.CultureInfo.InvariantCulture), 2);
+
+	[Theory]
+	[InlineData("1000", "USD ONE THOUSAND ONLY.")]
+	[InlineData("1050", "USD ONE THOUSAND AND FIFTY ONLY.")]
+	[InlineData("1000000", "USD ONE MILLION ONLY.")]
+	[InlineData("0.45", "USD FORTY-FIVE CENTS ONLY.")]
+	[InlineData("1234567890", "数值超限!")]
+	public void MoneyInEnglishWordsLeavesOutEmptyGroups(string amount, string expected)
+	{
+		var app = ProgramSession.App;
+		string text = (string)c__gf_conv_ebigwrite.gf_conv_ebigwrite(Dec(amount), new PBString("USD"));
+		Assert.Equal(expected, System.Text.RegularExpressions.Regex.Replace(text, " +", " "));
+	}
+
+	[Fact]
+	public void MoneyConversionObjectGivesNothingForZeroAndMarksNegatives()
+	{
+		var app = ProgramSession.App;
+		var conv = (c__u_ncs_conv)app.CreateInstance(typeof(c__u_ncs_conv));
+		Assert.Equal("", (string)conv.uf_conversion(Dec("0"), new PBString("")));
+		Assert.StartsWith("负", (string)conv.uf_conversion(Dec("-5"), new PBString("")));
+	}
+
+	[Fact]
+	public void DigitsInBoxesArePaddedWithZeroCapitals()
+	{
+		var app = ProgramSession.App;
+		string boxes = (string)c__gf_conv_fpbig.gf_conv_fpbig(Dec("12.34"), new PBInt(8));
+		Assert.Equal("零零零零壹贰叁肆", boxes.Replace(" ", ""));
+		Assert.Equal("叁", (string)c__gf_convnum.gf_convnum(new PBString("3")));
+	}
+
+	[Fact]
+	public void StringHelpersOfTheTagEditors()
+	{
+		var app = ProgramSession.App;
+		Assert.Equal("ABE", (string)c__gf_del_str.gf_del_str(new PBString("abcde"), new PBString("cd")));
+		Assert.Equal("aab", (string)c__gf_replace_str.gf_replace_str(new PBString("ab"), new PBString("a"), new PBString("aa")));
+		Assert.True((bool)c__gf_find_str.gf_find_str(new PBString("x;NUM_CHG;y"), new PBString("num_chg")));
+		Assert.False((bool)c__gf_find_str.gf_find_str(new PBString("x;DATE"), new PBString("ndat")));
+		Assert.Equal("000042", (string)c__gf_add_zero.gf_add_zero(new PBLong(42), new PBLong(5)));
+		Assert.Equal("202501", (string)c__gf_addmonth.gf_addmonth(new PBString("202412"), new PBBoolean(true)));
+		Assert.Equal("202412", (string)c__gf_addmonth.gf_addmonth(new PBString("202501"), new PBBoolean(false)));
+		Assert.Equal("4006381333931", (string)c__gf_generatebarcode.gf_generatebarcode(new PBString("400638133393")));
+		Assert.Equal("1      0      0      0      0      1      ", (string)c__gf_conv_postid.gf_conv_postid(new PBString("100001")));
+	}
+
+	[Fact]
+	public void LogIsAppendedToTheDaysFileUnderLog()
+	{
+		var app = ProgramSession.App;
+		c__gf_write_log.gf_write_log(new PBString("job5-log-line"));
+		string file = System.IO.Path.Combine(ProgramSession.Folder, "log", "Log" + System.DateTime.Today.ToString("MMdd") + ".txt");
+		Assert.Contains("job5-log-line", System.IO.File.ReadAllText(file));
+	}
+}

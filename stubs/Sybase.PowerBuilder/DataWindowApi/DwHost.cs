@@ -144,7 +144,8 @@ namespace Sybase.PowerBuilder
 			int r = Engine.Create(S(syntax), out string err);
 			if (r == 1) Unshare();
 			error = new PBString(err);
-			if (r == 1) { DataObject = Engine.DataObject = ""; PendingText = null; Touch(); }
+			// The DataObject name stays: the program saves, restores and decorates by it after Create.
+			if (r == 1) { Engine.DataObject = DataObject; PendingText = null; Touch(); }
 			return new PBInt((short)r);
 		}
 
