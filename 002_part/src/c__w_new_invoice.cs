@@ -5,7 +5,9 @@ using PBSystemFunctions = Sybase.PowerBuilder.PBSystemFunctions;
 using PBWinSystemFunctions = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
 [PBGroup("w_new_invoice", PBGroupType.Window, @"d:\fprint\print.pbl", null)]
-[PBFieldInfoCollection("Width", 2505, typeof(PBInt), "Height", 1696, typeof(PBInt), "TitleBar", true, typeof(PBBoolean), "Title", "新增模板", typeof(PBString), "ControlMenu", true, typeof(PBBoolean), "BackColor", 67108864, typeof(PBLong), "Icon", "AppIcon!", typeof(PBString), "Center", true, typeof(PBBoolean))]
+// A response window: w_invoice.cb_new saves invoice.xml right after OpenWithParm returns, so
+// the new row must be in place by then. The type sat in the _init that was not shipped.
+[PBFieldInfoCollection("Width", 2505, typeof(PBInt), "Height", 1696, typeof(PBInt), "TitleBar", true, typeof(PBBoolean), "Title", "新增模板", typeof(PBString), "ControlMenu", true, typeof(PBBoolean), "BackColor", 67108864, typeof(PBLong), "Icon", "AppIcon!", typeof(PBString), "Center", true, typeof(PBBoolean), "WindowType", "response!", typeof(PBString))]
 public partial class c__w_new_invoice : PBWindow
 {
     public c__w_new_invoice.c__st_6 st_6;

@@ -259,10 +259,12 @@ public partial class c__w_sms : PBWindow
 		signSource += c__getsign.getsign(signParams);
 		signSource += c__eprint.GetCurrentApplication().gs_sign;
 		postData = postData + new PBString("&sign=") + PBSystemFunctions.Upper((PBString)basicClass.GenMD5((string)signSource));
-		ret = (PBLong)inet.PostURL(url, PBSystemFunctions.Blob(postData, new PBEncodingValue(PBEncoding.EncodingUTF16LE)).ToPBBlob(-1), header, internetResult);
+		// The form body is UTF-8 as in every other shop API call; a UTF-16 body reached the server
+		// as unreadable parameters ("Missing method").
+		ret = (PBLong)inet.PostURL(url, PBSystemFunctions.Blob(postData, new PBEncodingValue(PBEncoding.EncodingUTF8)).ToPBBlob(-1), header, internetResult);
 		if (ret != new PBInt(1))
 		{
-			ret = (PBLong)inet.PostURL(url, PBSystemFunctions.Blob(postData, new PBEncodingValue(PBEncoding.EncodingUTF16LE)).ToPBBlob(-1), header, internetResult);
+			ret = (PBLong)inet.PostURL(url, PBSystemFunctions.Blob(postData, new PBEncodingValue(PBEncoding.EncodingUTF8)).ToPBBlob(-1), header, internetResult);
 			if (ret != new PBInt(1))
 			{
 				PBWinFunctions.MessageBox(new PBString("提示"), new PBString("连接淘宝服务器失败！请检查互联网是否连通，然后再次下载！"));
@@ -512,9 +514,11 @@ public partial class c__w_sms : PBWindow
 		points = new PBInt(0) - al_send;
 		connection = (c__soapconnection)base.CreateInstance(typeof(c__soapconnection));
 		connection.createinstance_Sybase_PowerBuilder_PBPowerObject(ref loginService, new PBString("n_eprint_loginsoap"));
+		// The refund goes back through cf_sms_fenxiao, the operation that charged the points
+		// (u_bprint.of_sms); cf_sms credited another ledger than the one charged.
 		try
 		{
-			result = (c__tns__st_message)PBSystemFunctions.PBClone(loginService.cf_sms(c__eprint.GetCurrentApplication().gs_nicks, (PBInt)(points * new PBInt(10))));
+			result = (c__tns__st_message)PBSystemFunctions.PBClone(loginService.cf_sms_fenxiao(c__eprint.GetCurrentApplication().gs_nicks, (PBInt)(points * new PBInt(10))));
 		}
 		catch (c__soapexceptionE ex)
 		{

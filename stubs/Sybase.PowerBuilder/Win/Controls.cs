@@ -134,7 +134,9 @@ namespace Sybase.PowerBuilder.Win
 	{
 		string picture = "";
 		bool originalSize;
-		public PBString PictureName { get => new PBString(picture); set { picture = value; Show(Load(picture)); } }
+		// With OriginalSize the control takes the picture's own size, as the code reads it back
+		// (w_new_invoice sizes a template from it).
+		public PBString PictureName { get => new PBString(picture); set { picture = value; var img = Load(picture); Show(img); if (originalSize && img != null) { Width = new PBInt((short)WinSupport.XUnits(img.Width)); Height = new PBInt((short)WinSupport.YUnits(img.Height)); } } }
 		public PBBoolean OriginalSize { get => originalSize; set { originalSize = value; ((WF.PictureBox)ctl).SizeMode = originalSize ? WF.PictureBoxSizeMode.Normal : WF.PictureBoxSizeMode.StretchImage; } }
 		public PBBoolean Invert { get; set; } = new PBBoolean(false);
 

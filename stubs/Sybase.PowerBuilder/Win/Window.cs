@@ -100,11 +100,17 @@ namespace Sybase.PowerBuilder.Win
 		internal PBWindow owner;
 		public PBInt SetMicroHelp(PBString text) => new PBInt(1);
 
-		/// <summary>A response window: one whose code returns a value with CloseWithReturn.</summary>
+		/// <summary>The window type where a class's attributes name it ("response!"); the others
+		/// stay modeless.</summary>
+		public PBString WindowType { get; set; } = new PBString("main!");
+
+		/// <summary>A response window: one whose type says so or whose code returns a value with
+		/// CloseWithReturn.</summary>
 		internal bool IsResponse
 		{
 			get
 			{
+				if ((string)WindowType == "response!") return true;
 				Type t = GetType();
 				lock (responseTypes)
 					if (!responseTypes.TryGetValue(t, out bool r))
