@@ -416,7 +416,9 @@ public partial class c__w_invoice : Sybase.PowerBuilder.Win.PBWindow {
 			if ((bool)( PBSystemFunctions.MessageBox ( "提示" , "删除 " + ls_name + " 快递模板？" , new PBIconValue ( PBIcon.Question ) , new PBButtonValue ( PBButton.YesNo ) , 2 ) == new PBInt ( 1 ) )){
 				// The report object is removed from report.pbl before the row is dropped. If
 				// removal fails, the list is left untouched so that it still matches the library.
-				if ((bool)( PBSystemFunctions.LibraryDelete ( "report.pbl" , "d_" + ls_data_id , new PBLibImportTypeValue ( PBLibImportType.ImportDataWindow ) ) != new PBInt ( 1 ) )){
+				// The library is named under gs_path as import and w_new_invoice name it: a bare
+				// "report.pbl" followed the current folder, which a file dialog may have moved.
+				if ((bool)( PBSystemFunctions.LibraryDelete ( c__eprint.GetCurrentApplication().gs_path + "\\report.pbl" , "d_" + ls_data_id , new PBLibImportTypeValue ( PBLibImportType.ImportDataWindow ) ) != new PBInt ( 1 ) )){
 					PBSystemFunctions.MessageBox ( "提示" , "删除快递模版失败！" ) ;
 					return 0 ;
 				}
@@ -426,6 +428,9 @@ public partial class c__w_invoice : Sybase.PowerBuilder.Win.PBWindow {
 				// object removed above is not restored.
 				if ((bool)( ((c__w_invoice)this.Parent).of_save ( "删除" ) == new PBInt ( -1 ) )){
 					ls_path = c__eprint.GetCurrentApplication().gs_path + "\\invoice.xml" ;
+					// ImportFile appends: the rows left in the list go first, or the reload
+					// doubled them.
+					((c__w_invoice)this.Parent).dw_1.Reset (  ) ;
 					((c__w_invoice)this.Parent).dw_1.ImportFile ( new PBSaveAsTypeValue ( PBSaveAsType.XML ) , ls_path , new PBAny[0] ) ;
 				}
 			}

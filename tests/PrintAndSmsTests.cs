@@ -1,0 +1,258 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Sybase.PowerBuilder;
+using Xunit;
+using PBWin = Sybase.PowerBuilder.Win.PBSystemFunctions;
+
+// Jobs 4, 6, 8 and 10 (part 002): courier templates (w_invoice), courier slips (w_print), delivery
+// notes (w_print_sale), SMS to buyers (w_sms) and to phone lists (w_msms), quick help and version,
+// each opened from the main window as the program does, on the stand-in shop's orders.
+public class PrintAndSmsTests
+{
+	const string Nick = "测试分销商";
+	static readonly List<string> messages = new List<string>();
+
+	// The logged-in state: the login service object signs in, the shop session comes from app.ini
+	// as w_login reads it, and the main window downloads the orders.
+	static c__eprint Main()
+	{
+		var app = ProgramSession.App;
+		StandInServers.Start();
+		PBWin.MessageBoxAnswer = (title, text, buttons) => { messages.Add((string)text); return 1; };
+		if (app.w_main == null || !(bool)PBWin.IsValid(app.w_main))
+		{
+			string ini = Path.Combine(ProgramSession.Folder, "app.ini");
+			app.gs_nicks = new PBString(Nick);
+			app.gs_app_key = PBWin.ProfileString(ini, "login", "appkey", "");
+			app.gs_sign = PBWin.ProfileString(ini, "login", "sign", "");
+			app.gs_session = PBWin.ProfileString(ini, "login", "session", "");
+			app.gnv_appservice = (c__u_bprint)app.CreateInstance(typeof(c__u_bprint));
+			Assert.Equal(0, (int)app.gnv_appservice.of_login(new PBString("123456")));
+			PBWin.Open<c__w_main>(ref app.w_main);
+			app.w_main.cb_fenxiao.clicked();
+		}
+		Assert.Equal(2, (int)app.w_main.dw_1.RowCount());
+		app.w_main.dw_1.SelectRow(0, true);
+		messages.Clear();
+		return app;
+	}
+
+	static string Text(PBString s) => (string)s ?? "";
+	static string State() => StandInServers.State();
+
+	[Fact]
+	public void CourierSlipsShowEachOrderSaveMarginsAndPrintingEndsAtTheLicenceRefusal()
+	{
+		var app = Main();
+		try
+		{
+			app.w_main.ue_print();
+			var w = app.w_print;
+			Assert.Equal(2, (int)w.il_count);
+			Assert.Equal(1, (int)w.dw_print.RowCount());
+			string first = Text(w.dw_print.GetItemString(1, new PBString("all_fenxiao_id")));
+			Assert.Equal("0", Text(w.sle_left.Text));
+			w.cb_next.clicked();
+			Assert.Equal(2, (int)w.il_row);
+			Assert.NotEqual(first, Text(w.dw_print.GetItemString(1, new PBString("all_fenxiao_id"))));
+
+			// Save margins writes the template back under its own name in report.pbl.
+			w.sle_left.Text = new PBString("300");
+			w.cb_save.clicked();
+			Assert.Contains("保存成功!", messages);
+			Assert.Contains("print.margin.left=300", File.ReadAllText(Path.Combine(ProgramSession.Folder, "report.pbl", "d_0001.srd")).ToLowerInvariant().Replace("\"", ""));
+
+			// The licence is refused by the sign-in service, so nothing is printed or logged.
+			messages.Clear();
+			w.cb_print.clicked();
+			w.cb_mprint.clicked();
+			Assert.Equal(2, messages.FindAll(m => m == "有效期已过，请续费！").Count);
+			Assert.False(File.Exists(Path.Combine(ProgramSession.Folder, "printlog.xml")));
+		}
+		finally { PBWin.Close(app.w_print); PBWin.MessageBoxAnswer = null; }
+	}
+
+	[Fact]
+	public void DeliveryNotesFillEachOrderFromTheCallerAndTheSaleflagChoosesTheLayout()
+	{
+		var app = Main();
+		string ini = Path.Combine(ProgramSession.Folder, "app.ini");
+		PBWin.SetProfileString(ini, "taobao", "saleflag", "1");
+		try
+		{
+			app.w_main.ue_print_sale();
+			var w = app.w_print_sale;
+			Assert.Equal(2, (int)w.il_count);
+			Assert.True((bool)w.rb_2.Checked);
+			Assert.Equal("d_sale1", Text(w.dw_print.DataObject));
+			string[] names = { Text(app.w_main.dw_1.GetItemString(1, new PBString("name"))), Text(app.w_main.dw_1.GetItemString(2, new PBString("name"))) };
+			Assert.Equal(Text(app.w_main.dw_1.GetItemString(1, new PBString("all_fenxiao_id"))), Text((PBString)w.is_filter[1]));
+			Assert.Equal(names[0], Text(w.dw_print.Describe(new PBString("t_name.text"))));
+			Assert.True((int)w.dw_print.RowCount() > 0);
+			w.cb_next.clicked();
+			Assert.Equal(names[1], Text(w.dw_print.Describe(new PBString("t_name.text"))));
+
+			// The table radio writes saleflag 0 and loads d_sale.
+			w.rb_2.Checked = new PBBoolean(false);
+			w.rb_1.Checked = new PBBoolean(true);
+			w.rb_1.clicked();
+			Assert.Equal("0", Text(PBWin.ProfileString(ini, "taobao", "saleflag", "")));
+			Assert.Equal("d_sale", Text(w.dw_print.DataObject));
+
+			messages.Clear();
+			w.cb_print.clicked();
+			Assert.Contains("有效期已过，请续费！", messages);
+			Assert.False(File.Exists(Path.Combine(ProgramSession.Folder, "printsalelog.xml")));
+		}
+		finally { PBWin.Close(app.w_print_sale); PBWin.MessageBoxAnswer = null; }
+	}
+
+	[Fact]
+	public void SmsTemplatesBuildTheMessageAndSendingChargesOnlyPaidPoints()
+	{
+		var app = Main();
+		try
+		{
+			app.w_main.ue_sms();
+			var w = app.w_sms;
+			w.cb_add.clicked();
+			w.dw_1.SetItem(1, new PBString("text"), new PBString("您好，"));
+			w.cb_add.clicked();
+			w.dw_1.SetItem(2, new PBString("flag"), new PBString("2"));
+			w.dw_1.SetItem(2, new PBString("fromorder"), new PBString("name"));
+			w.cb_add.clicked();
+			w.dw_1.SetItem(3, new PBString("flag"), new PBString("2"));
+			w.dw_1.SetItem(3, new PBString("fromorder"), new PBString("title"));
+			w.cb_save.clicked();
+			Assert.Contains("<fromorder>title</fromorder>", File.ReadAllText(Path.Combine(ProgramSession.Folder, "sms.xml")));
+
+			// The title comes from the shop API (posted as UTF-8) for the current order.
+			messages.Clear();
+			w.of_getsms();
+			string name = Text(app.w_main.dw_1.GetItemString((PBLong)((PBArray)w.il_inputrow)[w.il_row], new PBString("name")));
+			Assert.Empty(messages);
+			Assert.StartsWith("您好，" + name, Text(w.sle_sms.Text));
+			Assert.True(Text(w.sle_sms.Text).Length > ("您好，" + name).Length);
+
+			// Without points: the code's refusal, no message reaches the gateway.
+			app.gl_smspoint = new PBLong(0);
+			w.cb_send.clicked();
+			Assert.Contains("您的短信积分已不足，不能发送短信，请购买短信积分！", messages);
+			Assert.DoesNotContain("tos=\"" + Text(w.sle_tel.Text) + "\"", State());
+
+			// With points set by the sign-in service: sent, recorded and charged.
+			StandInServers.SetPoints(Nick, 0, 100);
+			app.gl_smspoint = new PBLong(100);
+			w.cb_send.clicked();
+			Assert.Contains("共发送1条短信！", messages);
+			Assert.Equal(90, (int)app.gl_smspoint);
+			Assert.Contains("tos=\"" + Text(w.sle_tel.Text) + "\"", State());
+
+			// A number the gateway refuses: the points come back through the charging operation.
+			w.sle_tel.Text = new PBString("12345");
+			messages.Clear();
+			w.cb_send.clicked();
+			Assert.Contains("共发送0条短信！", messages);
+			Assert.Equal(90, (int)app.gl_smspoint);
+			Assert.Contains("op=\"cf_sms_fenxiao\" nick=\"" + Nick + "\" amount=\"-10\"", State());
+		}
+		finally { PBWin.Close(app.w_sms); PBWin.MessageBoxAnswer = null; }
+	}
+
+	[Fact]
+	public void PhoneListDropsInvalidAndRepeatedNumbersAndBulkSendChargesPerNumber()
+	{
+		var app = Main();
+		try
+		{
+			app.w_main.cb_msms.clicked();
+			var w = app.w_msms;
+			foreach (string tel in new[] { "13800000011", "12345", "13800000011", "13900000022" })
+				w.dw_1.SetItem(w.dw_1.InsertRow(0), new PBString("tel"), new PBString(tel));
+			w.cb_delno.clicked();
+			Assert.Equal(3, (int)w.dw_1.RowCount());
+			w.cb_delre.clicked();
+			Assert.Equal(2, (int)w.dw_1.RowCount());
+
+			w.sle_sms.Text = new PBString("新品上架，欢迎选购");
+			app.gl_smspoint = new PBLong(0);
+			w.cb_msend.clicked();
+			Assert.Contains("您的短信积分已不足，不能发送短信，请购买短信积分！", messages);
+			Assert.DoesNotContain("tos=\"13800000011", State());
+
+			StandInServers.SetPoints(Nick, 0, 50);
+			app.gl_smspoint = new PBLong(50);
+			messages.Clear();
+			w.cb_msend.clicked();
+			Assert.Contains("共发送2条短信！", messages);
+			Assert.Equal(30, (int)app.gl_smspoint);
+			Assert.Contains("tos=\"13800000011,13900000022\"", State());
+		}
+		finally { PBWin.Close(app.w_msms); PBWin.MessageBoxAnswer = null; }
+	}
+
+	[Fact]
+	public void TemplateListKeepsOneDefaultDeletesFromTheAppFolderAndHandsTheDefaultBack()
+	{
+		var app = Main();
+		string folder = ProgramSession.Folder, lib = Path.Combine(folder, "report.pbl");
+		try
+		{
+			PBWin.Open<c__w_invoice>(ref app.w_invoice);
+			var w = app.w_invoice;
+			Assert.Equal(1, (int)w.dw_1.RowCount());
+			w.dw_1.ue_insert();
+			Assert.Equal("0002", Text(w.dw_1.GetItemString(2, new PBString("data_id"))));
+			w.dw_1.SetItem(1, new PBString("默认"), new PBString("y"));
+			w.dw_1.SetItem(2, new PBString("默认"), new PBString("y"));
+			Assert.Equal(-1, (int)w.of_save(new PBString("保存")));
+			Assert.Contains("默认快递模板只能一个！", messages);
+			w.dw_1.SetItem(2, new PBString("默认"), new PBString("n"));
+			Assert.Equal(1, (int)w.of_save(new PBString("保存")));
+
+			// Delete removes d_0002 from the app folder's library wherever the current folder is.
+			File.Copy(Path.Combine(lib, "d_0001.srd"), Path.Combine(lib, "d_0002.srd"), true);
+			w.dw_1.SetRow(2);
+			Directory.SetCurrentDirectory(Path.GetTempPath());
+			w.cb_del.clicked();
+			Assert.False(File.Exists(Path.Combine(lib, "d_0002.srd")));
+			Assert.Equal(1, (int)w.dw_1.RowCount());
+
+			// Deleting the only default is refused by the save check and the saved list comes back
+			// as it was.
+			w.dw_1.ue_insert();
+			w.dw_1.SetItem(2, new PBString("默认"), new PBString("n"));
+			Assert.Equal(1, (int)w.of_save(new PBString("保存")));
+			messages.Clear();
+			w.dw_1.SetRow(1);
+			w.cb_del.clicked();
+			Assert.Contains("至少有一个默认快递模板！", messages);
+			Assert.Equal(2, (int)w.dw_1.RowCount());
+			Assert.Equal("y", Text(w.dw_1.GetItemString(1, new PBString("默认"))));
+			Assert.True(PBWin.Close(w) == 1);
+			Assert.Equal("0001", Text(app.gs_data_id));
+		}
+		finally { Directory.SetCurrentDirectory(folder); if ((bool)PBWin.IsValid(app.w_invoice)) PBWin.Close(app.w_invoice); PBWin.MessageBoxAnswer = null; }
+	}
+
+	[Fact]
+	public void QuickHelpCheckBoxWritesTheSettingAndVersionShowsTheUser()
+	{
+		var app = Main();
+		string ini = Path.Combine(ProgramSession.Folder, "app.ini");
+		try
+		{
+		PBWin.Open<c__w_quickhelp>(ref app.w_quickhelp);
+		app.w_quickhelp.cbx_show.Checked = new PBBoolean(true);
+		app.w_quickhelp.cbx_show.clicked();
+		Assert.Equal("0", Text(PBWin.ProfileString(ini, "print", "quickhelp", "")));
+		PBWin.Close(app.w_quickhelp);
+		PBWin.Open<c__w_ver>(ref app.w_ver);
+		Assert.Equal(Nick, Text(app.w_ver.st_4.Text));
+		Assert.Contains("短信积分:", Text(app.w_ver.st_5.Text));
+		PBWin.Close(app.w_ver);
+		}
+		finally { PBWin.MessageBoxAnswer = null; }
+	}
+}
