@@ -17,7 +17,9 @@ public partial class c__n_ipinternetresult : PBInternetResult
 		PBString ls_ip = PBString.DefaultValue;
 		PBString ls_res = PBString.DefaultValue;
 
-		ls_res = Sybase.PowerBuilder.PBSystemFunctions.Trim(Sybase.PowerBuilder.PBSystemFunctions.String(data.ToPBBlob(-1), new PBEncodingValue(PBEncoding.UTF16LE_0)));
+		// The lookup page is GB2312 text (the ANSI code page), read as such; read as UTF-16LE it gave
+		// no brackets and gs_ip was garbage.
+		ls_res = Sybase.PowerBuilder.PBSystemFunctions.Trim(Sybase.PowerBuilder.PBSystemFunctions.String(data.ToPBBlob(-1), new PBEncodingValue(PBEncoding.EncodingANSI)));
 		ls_ipleft = Sybase.PowerBuilder.Win.PBSystemFunctions.ProfileString(c__eprint.GetCurrentApplication().gs_path + new PBString("\\app.ini"), new PBString("ip"), new PBString("ipleft"), new PBString("["));
 		ls_ipright = Sybase.PowerBuilder.Win.PBSystemFunctions.ProfileString(c__eprint.GetCurrentApplication().gs_path + new PBString("\\app.ini"), new PBString("ip"), new PBString("ipright"), new PBString("]"));
 		ll_posleft = Sybase.PowerBuilder.PBSystemFunctions.Pos(ls_res, ls_ipleft);

@@ -52,7 +52,8 @@ public partial class c__w_area_show : PBWindow
 		// getsign must follow that order for the signature to match.
 		ls_data = new PBString("app_key=") + c__eprint.GetCurrentApplication().gs_app_key;
 
-		ls_data = ls_data + new PBString("&fields=cover_remark,partner.company_name,uncover_remark");
+		// partner.wangwang_id is asked for too: dw_1's doubleclicked reads it.
+		ls_data = ls_data + new PBString("&fields=cover_remark,partner.company_name,partner.wangwang_id,uncover_remark");
 
 		ls_data = ls_data + new PBString("&format=xml");
 
@@ -133,8 +134,9 @@ public partial class c__w_area_show : PBWindow
 			}
 		}
 
-		// Reply is imported as tab-separated text into d_area_show's columns.
-		this.dw_1.ImportString(new PBSaveAsTypeValue(PBSaveAsType.Text_15), ls_res, new PBAny[0]);
+		// The reply (format=xml) is imported as XML into d_area_show's columns; imported as tab text
+		// it gave one row holding the XML declaration.
+		this.dw_1.ImportString(new PBSaveAsTypeValue(PBSaveAsType.XML), ls_res, new PBAny[0]);
 
 		return new PBInt(0);
 	}
