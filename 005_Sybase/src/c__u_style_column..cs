@@ -68,6 +68,9 @@ public partial class c__u_style_column : PBUserObject
                 public c__ddplb_border()
                 {
                     _init();
+                    // The list's items, which no piece sets: the border labels uf_set_style and uf_get_style map
+                    // to the border values 0 to 6.
+                    foreach (string ls_item in new string[] { "无边框", "阴影边框", "矩形边框", "双线边框", "下划线边框", "凹下边框", "凸起边框" }) AddItem(new PBString(ls_item));
                 }
             }
 

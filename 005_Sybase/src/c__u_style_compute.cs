@@ -1245,6 +1245,9 @@ public partial class c__u_style_compute : Sybase.PowerBuilder.Win.PBUserObject
 				public c__ddplb_border()
 				{
 				this._init();	
+				// The list's items, which no piece sets: the border labels uf_set_style and uf_get_style map
+				// to the border values 0 to 6.
+				foreach (string ls_item in new string[] { "无边框", "阴影边框", "矩形边框", "双线边框", "下划线边框", "凹下边框", "凸起边框" }) AddItem(new PBString(ls_item));
 				}
 			}
 			[Sybase.PowerBuilder.PBFieldInfoCollectionAttribute( new object[] {"X", 750, typeof(Sybase.PowerBuilder.PBInt), "Y", 704, typeof(Sybase.PowerBuilder.PBInt), "Width", 325, typeof(Sybase.PowerBuilder.PBInt), "Height", 72, typeof(Sybase.PowerBuilder.PBInt), "TextSize", -8, typeof(Sybase.PowerBuilder.PBInt), "Weight", 400, typeof(Sybase.PowerBuilder.PBInt), "FaceName", "Arial", typeof(Sybase.PowerBuilder.PBString), "TextColor", 33554432, typeof(Sybase.PowerBuilder.PBLong), "BackColor", 67108864, typeof(Sybase.PowerBuilder.PBLong), "Text", "置于下层", typeof(Sybase.PowerBuilder.PBString)} )]

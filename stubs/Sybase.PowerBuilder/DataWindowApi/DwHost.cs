@@ -144,7 +144,8 @@ namespace Sybase.PowerBuilder
 			int r = Engine.Create(S(syntax), out string err);
 			if (r == 1) Unshare();
 			error = new PBString(err);
-			if (r == 1) { DataObject = Engine.DataObject = ""; PendingText = null; Touch(); }
+			// Create leaves the DataObject name as it was (the designer saves and restores under it)
+			if (r == 1) { PendingText = null; Touch(); }
 			return new PBInt((short)r);
 		}
 

@@ -1,0 +1,105 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Sybase.PowerBuilder;
+using Sybase.PowerBuilder.Win;
+using Xunit;
+using PBWin = Sybase.PowerBuilder.Win.PBSystemFunctions;
+
+// Jobs 2, 5 and 6: the template designer (w_design on d_dw_report) with its style dialogs, and the
+// dialogs of the grid (w_sort) and of printing (w_printla), run through the program's own classes.
+public class DesignerAndDialogTests
+{
+	// Opens the designer as w_invoice's 修改 does ("invoice": the template of data_id 0001 with
+	// sample data) and answers every message box with the given button.
+	static c__w_design OpenDesigner(c__eprint app)
+	{
+		var parms = (c__st_parms)app.CreateInstance(typeof(c__st_parms));
+		parms.stringparm = new PBString("invoice");
+		parms.stringarr[parms.stringarr.Extend(1)] = new PBString("0001");
+		PBWin.OpenWithParm<c__w_design>(ref app.w_design, parms);
+		return app.w_design;
+	}
+
+	static void Close(c__w_design w) { w.dw_1.ib_ismodify = new PBBoolean(false); PBWin.Close(w); }
+
+	static PBDWObject Dwo(PBDataWindow dw, string name) =>
+		(PBDWObject)((PBExtObject)dw.Object)[new PBString(name), PBBoolean.False].Value;
+
+	// Runs act inside the next modal loop (a response window the program opens), once ready says so.
+	static void WhenOpen(Func<bool> ready, Action act)
+	{
+		EventHandler h = null;
+		h = (s, e) => { if (!ready()) return; Application.Idle -= h; act(); };
+		Application.Idle += h;
+	}
+
+	static string Library(string entry) => File.ReadAllText(Path.Combine(ProgramSession.Folder, entry));
+
+	[Fact]
+	public void DesignerSavesIntoTheLibraryAndRestoresTheDefault()
+	{
+		var app = ProgramSession.App;
+		PBWin.MessageBoxAnswer = (title, text, buttons) => 1;
+		var w = OpenDesigner(app);
+		try
+		{
+			Assert.Equal("d_0001", (string)w.dw_1.DataObject);
+			Assert.Equal(1, (int)w.dw_1.RowCount());
+			w.dw_1.Modify(new PBString("t_send_name.x=999"));
+			w.ue_save();
+			// saved under the template's own name (the DataObject survives the designer's Create)
+			Assert.Contains("x=\"999\"", Library("report.pbl/d_0001.srd").Split('\n')[Array.FindIndex(Library("report.pbl/d_0001.srd").Split('\n'), l => l.Contains("name=t_send_name "))]);
+			Assert.Equal("d_0001", (string)w.dw_1.DataObject);
+			w.dw_1.of_restore_report();
+			Assert.Equal(Library("bak_report.pbl/d_0001.srd"), Library("report.pbl/d_0001.srd"));
+		}
+		finally { PBWin.MessageBoxAnswer = null; Close(w); }
+	}
+
+	[Fact]
+	public void BorderChosenInTheTextDialogSurvivesTheNextClick()
+	{
+		var app = ProgramSession.App;
+		var w = OpenDesigner(app);
+		try
+		{
+			var dw = w.dw_1;
+			dw.clicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "t_send_name"));
+			Assert.Equal("2", (string)dw.Describe(new PBString("t_send_name.border")));
+			dw.doubleclicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "t_send_name"));
+			var t = app.w_text_change;
+			((PBDropDownListBox)t.uo_1.ddplb_border).Text = new PBString("阴影边框");
+			t.uo_1.ue_style_changed(new PBString("BORDER"));
+			Assert.Equal("1|1|1|t_send_name|1", (string)dw.Describe(new PBString("t_send_name.border")) + "|" + (string)t.io_style.border + "|" + (int)dw.il_select + "|" + (string)(PBString)((PBArray)dw.is_mcontrolname)[1] + "|" + (string)(PBString)((PBArray)dw.is_mcontrolborder)[1]);
+			PBWin.Close(t);
+			// a click elsewhere gives the text back the border recorded for it
+			dw.clicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "send_name"));
+			Assert.Equal("1", (string)dw.Describe(new PBString("t_send_name.border")));
+		}
+		finally { Close(w); }
+	}
+
+	[Fact]
+	public void ColumnDialogSwitchesTheEditStyleBackToAPlainEdit()
+	{
+		var app = ProgramSession.App;
+		var w = OpenDesigner(app);
+		try
+		{
+			var dw = w.dw_1;
+			dw.Modify(new PBString("send_name.checkbox.on='y' send_name.checkbox.off='n'"));
+			Assert.Equal("checkbox", (string)dw.Describe(new PBString("send_name.edit.style")));
+			dw.clicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "send_name"));
+			dw.doubleclicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "send_name"));
+			var c = app.w_column_change;
+			Assert.Equal("checkbox", (string)c.io_style.edittype);
+			c.uo_1.t.p4.rb_checkbox.Checked = new PBBoolean(false);
+			c.uo_1.t.p4.rb_edit.Checked = new PBBoolean(true);
+			c.uo_1.ue_style_changed(new PBString("EDITSELECT"));
+			PBWin.Close(c);
+			Assert.Equal("edit", (string)dw.Describe(new PBString("send_name.edit.style")));
+		}
+		finally { Close(w); }
+	}
+}
