@@ -145,4 +145,47 @@ public class DataWindowAndDatabaseTests
 			Assert.Contains("字段名在数据中已经存在！", InsertField(app, "remark", "文本", "20"));
 		}
 	}
+
+	static c__d_dw_report Report(string dataObject)
+	{
+		var report = new c__d_dw_report();
+		report.DataObject = new PBString(dataObject);
+		report.constructor();
+		return report;
+	}
+
+	[Fact]
+	public void DesignedTemplateIsSavedToItsLibraryAndRestoredFromTheBackup()
+	{
+		lock (gate)
+		{
+			var app = ProgramSession.App;
+			string original = (string)Report("d_0001").Describe(new PBString("all_id.x"));
+			var saved = Answering(() =>
+			{
+				var report = Report("d_0001");
+				Assert.Equal("", (string)report.Modify(new PBString("all_id.x='777'")));
+				report.of_savereport();
+			});
+			Assert.Contains("报表保存成功!", saved);
+			// A new report on the template (as after a restart) reads the saved layout.
+			Assert.Equal("777", (string)Report("d_0001").Describe(new PBString("all_id.x")));
+
+			var restored = Answering(() => Assert.Equal(1, (int)Report("d_0001").of_restore_report()));
+			Assert.Contains("恢复成功!", restored);
+			Assert.Equal(original, (string)Report("d_0001").Describe(new PBString("all_id.x")));
+		}
+	}
+
+	[Fact]
+	public void TemplateInPixelUnitsKeepsItsFractionalUnitFactor()
+	{
+		lock (gate)
+		{
+			var app = ProgramSession.App;
+			string pixels = File.ReadAllText(Path.Combine(ProgramSession.Folder, "report.pbl", "d_default.srd")).Replace("units=0", "units=1");
+			File.WriteAllText(Path.Combine(ProgramSession.Folder, "report.pbl", "d_pixels.srd"), pixels);
+			Assert.Equal(0.219m, (decimal)Report("d_pixels").il_unit_conv);
+		}
+	}
 }
