@@ -41,21 +41,45 @@ public class DataWindowAndDatabaseTests
 		return rows == null || rows.Count == 0 ? -1 : Convert.ToInt64(rows[0][0]);
 	}
 
+	static c__d_dw_ancestor PredataGridOnAWindow()
+	{
+		Directory.CreateDirectory(Path.Combine(ProgramSession.Folder, "test.pbl"));
+		File.WriteAllText(Path.Combine(ProgramSession.Folder, "test.pbl", "d_predata_edit.srd"), PredataGrid);
+		// The grid sits on a window (w_sort's), as d_dw_ancestor looks for its parent window.
+		var w = new c__w_sort();
+		w.create();
+		c__d_dw_ancestor dw = w.dw_1;
+		dw.Tag = new PBString("test.pbl");
+		dw.DataObject = new PBString("d_predata_edit");
+		dw.constructor();
+		return dw;
+	}
+
+	[Fact]
+	public void GridExportWritesTitlesAndShownValues()
+	{
+		lock (gate)
+		{
+			var app = ProgramSession.App;
+			var dw = PredataGridOnAWindow();
+			PBLong r = dw.InsertRow(new PBLong(0));
+			dw.SetItem(r, "name", new PBString("收件人"));
+			dw.SetItem(r, "dataobject", new PBString("d_predata_search"));
+			string file = Path.Combine(ProgramSession.Folder, "export.txt");
+			Assert.True((bool)c__gf_dw_savetoexcel.gf_dw_savetoexcel(dw, new PBString(file)));
+			string[] lines = File.ReadAllLines(file, System.Text.Encoding.Default).Where(l => l.Trim().Length > 0).ToArray();
+			Assert.Contains("名称", lines[0]);
+			Assert.Contains(lines, l => l.Contains("收件人") && l.Contains("d_predata_search"));
+		}
+	}
+
 	[Fact]
 	public void AncestorGridConnectsThroughAppIniAndSaveCommitsOrRollsBackAFailingRow()
 	{
 		lock (gate)
 		{
 			var app = ProgramSession.App;
-			Directory.CreateDirectory(Path.Combine(ProgramSession.Folder, "test.pbl"));
-			File.WriteAllText(Path.Combine(ProgramSession.Folder, "test.pbl", "d_predata_edit.srd"), PredataGrid);
-			// The grid sits on a window (w_sort's), as d_dw_ancestor looks for its parent window.
-			var w = new c__w_sort();
-			w.create();
-			c__d_dw_ancestor dw = w.dw_1;
-			dw.Tag = new PBString("test.pbl");
-			dw.DataObject = new PBString("d_predata_edit");
-			dw.constructor();
+			var dw = PredataGridOnAWindow();
 			// The grid's constructor connected sqlca with the [database] keys of app.ini.
 			Assert.True(app.sqlca.IsConnected);
 			Assert.Equal("OLE DB", (string)app.sqlca.DBMS);
