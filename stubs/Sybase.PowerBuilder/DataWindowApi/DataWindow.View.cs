@@ -134,7 +134,8 @@ namespace Sybase.PowerBuilder.Win
 				owner.scrollvertical(new PBLong((int)E.FromPx(pos, true)));
 			};
 			GotFocus += (s, e) => owner.FireGetFocus();
-			LostFocus += (s, e) => { if (!editor.Focused) owner.FireLoseFocus(); };
+			// focus moving into the open cell editor is no losefocus (an AcceptText there would close it)
+			LostFocus += (s, e) => { if (!editor.Focused && !editor.Visible && !combo.Visible) owner.FireLoseFocus(); };
 			editor.TextChanged += (s, e) => { if (editor.Visible && editRow > 0) owner.FireEditChanged(editRow, new PBDWObject(owner.Dw, E.ColumnName(editCol)), editor.Text); };
 			editor.KeyDown += (s, e) =>
 			{
