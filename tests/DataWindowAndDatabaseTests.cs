@@ -41,21 +41,45 @@ public class DataWindowAndDatabaseTests
 		return rows == null || rows.Count == 0 ? -1 : Convert.ToInt64(rows[0][0]);
 	}
 
+	static c__d_dw_ancestor PredataGridOnAWindow()
+	{
+		Directory.CreateDirectory(Path.Combine(ProgramSession.Folder, "test.pbl"));
+		File.WriteAllText(Path.Combine(ProgramSession.Folder, "test.pbl", "d_predata_edit.srd"), PredataGrid);
+		// The grid sits on a window (w_sort's), as d_dw_ancestor looks for its parent window.
+		var w = new c__w_sort();
+		w.create();
+		c__d_dw_ancestor dw = w.dw_1;
+		dw.Tag = new PBString("test.pbl");
+		dw.DataObject = new PBString("d_predata_edit");
+		dw.constructor();
+		return dw;
+	}
+
+	[Fact]
+	public void GridExportWritesTitlesAndShownValues()
+	{
+		lock (gate)
+		{
+			var app = ProgramSession.App;
+			var dw = PredataGridOnAWindow();
+			PBLong r = dw.InsertRow(new PBLong(0));
+			dw.SetItem(r, "name", new PBString("收件人"));
+			dw.SetItem(r, "dataobject", new PBString("d_predata_search"));
+			string file = Path.Combine(ProgramSession.Folder, "export.txt");
+			Assert.True((bool)c__gf_dw_savetoexcel.gf_dw_savetoexcel(dw, new PBString(file)));
+			string[] lines = File.ReadAllLines(file, System.Text.Encoding.Default).Where(l => l.Trim().Length > 0).ToArray();
+			Assert.Contains("名称", lines[0]);
+			Assert.Contains(lines, l => l.Contains("收件人") && l.Contains("d_predata_search"));
+		}
+	}
+
 	[Fact]
 	public void AncestorGridConnectsThroughAppIniAndSaveCommitsOrRollsBackAFailingRow()
 	{
 		lock (gate)
 		{
 			var app = ProgramSession.App;
-			Directory.CreateDirectory(Path.Combine(ProgramSession.Folder, "test.pbl"));
-			File.WriteAllText(Path.Combine(ProgramSession.Folder, "test.pbl", "d_predata_edit.srd"), PredataGrid);
-			// The grid sits on a window (w_sort's), as d_dw_ancestor looks for its parent window.
-			var w = new c__w_sort();
-			w.create();
-			c__d_dw_ancestor dw = w.dw_1;
-			dw.Tag = new PBString("test.pbl");
-			dw.DataObject = new PBString("d_predata_edit");
-			dw.constructor();
+			var dw = PredataGridOnAWindow();
 			// The grid's constructor connected sqlca with the [database] keys of app.ini.
 			Assert.True(app.sqlca.IsConnected);
 			Assert.Equal("OLE DB", (string)app.sqlca.DBMS);
@@ -143,6 +167,49 @@ public class DataWindowAndDatabaseTests
 			}
 			// The same name again stops at the code's exists check.
 			Assert.Contains("字段名在数据中已经存在！", InsertField(app, "remark", "文本", "20"));
+		}
+	}
+
+	static c__d_dw_report Report(string dataObject)
+	{
+		var report = new c__d_dw_report();
+		report.DataObject = new PBString(dataObject);
+		report.constructor();
+		return report;
+	}
+
+	[Fact]
+	public void DesignedTemplateIsSavedToItsLibraryAndRestoredFromTheBackup()
+	{
+		lock (gate)
+		{
+			var app = ProgramSession.App;
+			string original = (string)Report("d_0001").Describe(new PBString("all_id.x"));
+			var saved = Answering(() =>
+			{
+				var report = Report("d_0001");
+				Assert.Equal("", (string)report.Modify(new PBString("all_id.x='777'")));
+				report.of_savereport();
+			});
+			Assert.Contains("报表保存成功!", saved);
+			// A new report on the template (as after a restart) reads the saved layout.
+			Assert.Equal("777", (string)Report("d_0001").Describe(new PBString("all_id.x")));
+
+			var restored = Answering(() => Assert.Equal(1, (int)Report("d_0001").of_restore_report()));
+			Assert.Contains("恢复成功!", restored);
+			Assert.Equal(original, (string)Report("d_0001").Describe(new PBString("all_id.x")));
+		}
+	}
+
+	[Fact]
+	public void TemplateInPixelUnitsKeepsItsFractionalUnitFactor()
+	{
+		lock (gate)
+		{
+			var app = ProgramSession.App;
+			string pixels = File.ReadAllText(Path.Combine(ProgramSession.Folder, "report.pbl", "d_default.srd")).Replace("units=0", "units=1");
+			File.WriteAllText(Path.Combine(ProgramSession.Folder, "report.pbl", "d_pixels.srd"), pixels);
+			Assert.Equal(0.219m, (decimal)Report("d_pixels").il_unit_conv);
 		}
 	}
 }
