@@ -219,7 +219,8 @@ public class MainWindowTests
 			Assert.Equal(1, (int)app.w_showtaobaopic.p_1.SetPicture(app.w_main.of_get_pictemppath(new PBString("http://img.example/t1.jpg"))));
 		}
 		finally { PBWin.Close(app.w_showtaobaopic); }
+		// An order with no picture: the window says so and closes.
 		Assert.Contains("该订单的宝贝没有图片！", Messages(() => PBWin.OpenWithParm(ref app.w_showtaobaopic, new PBString("3999999999"))));
-		PBWin.Close(app.w_showtaobaopic);
+		Assert.False((bool)PBWin.IsValid(app.w_showtaobaopic));
 	}
 }

@@ -132,24 +132,28 @@ public partial class c__w_showtaobaopic : PBWindow
 		ls_tid = c__eprint.GetCurrentApplication().message.StringParm;
 		// The order's first line names the item: its title and the address of its picture.
 		ls_data = of_api_get(new PBString("&format=xml&method=taobao.fenxiao.orders.get"), new PBString("&purchase_order_id=") + ls_tid);
+		// Where there is nothing to show, the window closes after the user was told why, so a
+		// later open starts afresh instead of finding it still open and empty.
 		if (ls_data == new PBString(""))
 		{
+			PBWinFunctions.Close(this);
 			return new PBLong(0);
 		}
 		ls_pic = of_get_tag(ls_data, new PBString("pic_path"));
 		if (ls_pic == new PBString(""))
 		{
 			PBWinFunctions.MessageBox(new PBString("提示"), new PBString("该订单的宝贝没有图片！"));
+			PBWinFunctions.Close(this);
 			return new PBLong(0);
 		}
 		this.Title = this.Title + new PBString("：") + of_get_tag(ls_data, new PBString("title"));
 		lb_pic.AssignFrom(c__eprint.GetCurrentApplication().w_main.of_get_pictemppath(ls_pic));
-		if (PBSystemFunctions.IsNull(lb_pic))
+		if (PBSystemFunctions.IsNull(lb_pic) || p_1.SetPicture(lb_pic.ToPBBlob(-1)) != new PBInt(1))
 		{
 			PBWinFunctions.MessageBox(new PBString("提示"), new PBString("下载宝贝图片失败！"));
+			PBWinFunctions.Close(this);
 			return new PBLong(0);
 		}
-		p_1.SetPicture(lb_pic.ToPBBlob(-1));
 		return new PBLong(0);
 	}
 
