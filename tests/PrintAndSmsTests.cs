@@ -193,6 +193,26 @@ public class PrintAndSmsTests
 	}
 
 	[Fact]
+	public void BulkSendChargesTheFullAmountWhereItExceedsASixteenBitInteger()
+	{
+		var app = Main();
+		try
+		{
+			app.w_main.cb_msms.clicked();
+			var w = app.w_msms;
+			for (int i = 0; i < 500; i++)
+				w.dw_1.SetItem(w.dw_1.InsertRow(0), new PBString("tel"), new PBString("137" + i.ToString("D8")));
+			w.sle_sms.Text = new PBString(new string('促', 421));
+			StandInServers.SetPoints(Nick, 0, 40000);
+			app.gl_smspoint = new PBLong(40000);
+			w.cb_msend.clicked();
+			Assert.Contains("共发送3500条短信！", messages);
+			Assert.Equal(5000, (int)app.gl_smspoint);
+		}
+		finally { PBWin.Close(app.w_msms); PBWin.MessageBoxAnswer = null; }
+	}
+
+	[Fact]
 	public void TemplateListKeepsOneDefaultDeletesFromTheAppFolderAndHandsTheDefaultBack()
 	{
 		var app = Main();
