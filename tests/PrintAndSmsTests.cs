@@ -213,6 +213,35 @@ public class PrintAndSmsTests
 	}
 
 	[Fact]
+	public void SenderAddressesAreListedAndTheChosenOneGoesOntoTheSelectedOrders()
+	{
+		var app = Main();
+		try
+		{
+			PBWin.Open<c__w_send>(ref app.w_send);
+			Assert.Equal(2, (int)app.w_send.dw_1.RowCount());
+			PBWin.Close(app.w_send);
+
+			app.w_main.dw_1.SelectRow(2, false);
+			app.w_main.ue_modify_send();
+			var w = app.w_send_select;
+			int row = (int)w.dw_1.Find(new PBString("contact_name='陈退货'"), 1, w.dw_1.RowCount());
+			w.dw_1.SetRow(row);
+			w.cb_search.clicked();
+			Assert.Equal("陈退货", Text(app.w_main.dw_1.GetItemString(1, new PBString("send_name"))));
+			Assert.Equal("良渚路9号", Text(app.w_main.dw_1.GetItemString(1, new PBString("send_address"))));
+			Assert.Equal("余杭区", Text(app.w_main.dw_1.GetItemString(1, new PBString("send_district"))));
+			Assert.Equal("陈发货", Text(app.w_main.dw_1.GetItemString(2, new PBString("send_name"))));
+		}
+		finally
+		{
+			if ((bool)PBWin.IsValid(app.w_send_select)) PBWin.Close(app.w_send_select);
+			app.w_main.dw_1.SetItem(1, new PBString("send_name"), new PBString("陈发货"));
+			PBWin.MessageBoxAnswer = null;
+		}
+	}
+
+	[Fact]
 	public void TemplateListKeepsOneDefaultDeletesFromTheAppFolderAndHandsTheDefaultBack()
 	{
 		var app = Main();
