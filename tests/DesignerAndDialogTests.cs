@@ -34,6 +34,10 @@ public class DesignerAndDialogTests
 		Application.Idle += h;
 	}
 
+	// The window the runtime opened last (a window opened by name is held in no global).
+	static PBWindow Active() => (PBWindow)typeof(Sybase.PowerBuilder.PBSystemFunctions)
+		.GetField("lastActive", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+
 	static string Library(string entry) => File.ReadAllText(Path.Combine(ProgramSession.Folder, entry));
 
 	[Fact]
@@ -101,5 +105,70 @@ public class DesignerAndDialogTests
 			Assert.Equal("edit", (string)dw.Describe(new PBString("send_name.edit.style")));
 		}
 		finally { Close(w); }
+	}
+
+	// The main grid's DataWindow (d_9999, as w_main holds it) with three orders.
+	static c__d_dw_ancestor Grid()
+	{
+		var dw = new c__d_dw_ancestor();
+		dw.DataObject = new PBString("d_9999");
+		dw.of_getcolumnlist();
+		foreach (var (tid, status) in new[] { ("2", "WAIT_SELLER_SEND_GOODS"), ("3", "WAIT_BUYER_PAY"), ("1", "TRADE_FINISHED") })
+		{
+			long r = (int)dw.InsertRow(new PBInt(0));
+			dw.SetItem(new PBLong(r), new PBString("tid"), new PBString(tid));
+			dw.SetItem(new PBLong(r), new PBString("status"), new PBString(status));
+		}
+		return dw;
+	}
+
+	static string Column(PBDataWindow dw, string col)
+	{
+		var l = new System.Collections.Generic.List<string>();
+		for (int r = 1; r <= (int)dw.RowCount(); r++) l.Add((string)dw.GetItemString(new PBLong(r), new PBString(col)));
+		return string.Join(",", l);
+	}
+
+	[Fact]
+	public void SortDialogSortsTheGridOnOkAndLeavesItOnCancel()
+	{
+		var app = ProgramSession.App;
+		var dw = Grid();
+		// OK with the tid row descending and the other rows deleted
+		WhenOpen(() => (bool)PBWin.IsValid(app.w_sort), () =>
+		{
+			var d = app.w_sort.dw_1;
+			while ((int)d.RowCount() > 1) d.DeleteRow(d.RowCount());
+			d.SetItem(new PBLong(1), new PBString("ascend"), new PBString("D"));
+			app.w_sort.cb_ok.clicked();
+		});
+		dw.of_sort();
+		Assert.Equal("3,2,1", Column(dw, "tid"));
+		// Cancel after another dialog has left a value in Message: the order stays
+		dw.SetItem(new PBLong(1), new PBString("tid"), new PBString("0"));
+		app.message.StringParm = new PBString("tid A");
+		WhenOpen(() => (bool)PBWin.IsValid(app.w_sort), () => app.w_sort.cb_cancel.clicked());
+		dw.of_sort();
+		Assert.Equal("0,2,1", Column(dw, "tid"));
+	}
+
+	[Fact]
+	public void ConditionDialogFiltersTheGrid()
+	{
+		var app = ProgramSession.App;
+		var dw = Grid();
+		WhenOpen(() => Active() is c__w_condition, () =>
+		{
+			var w = (c__w_condition)Active();
+			var d = w.dw_1;
+			string id = (string)dw.Describe(new PBString("status.id"));
+			for (int r = 1; r <= (int)d.RowCount(); r++)
+				if ((string)d.GetItemString(new PBLong(r), new PBString("fieldname")) == id)
+					d.SetItem(new PBLong(r), new PBString("value"), new PBString("BUYER_PAY"));
+			w.cb_ok.clicked();
+		});
+		dw.ue_query();
+		dw.Filter();
+		Assert.Equal("3", Column(dw, "tid"));
 	}
 }

@@ -264,6 +264,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				node.Set("id", id.ToString(), false);
 				if (!node.Has("name")) node.Set("name", Columns[id - 1].Name, false);
 			}
+			if (node.Is("compute") && !IsValidExpression(node.Get("expression") ?? "")) return "expression is not valid.";
 			var nm = node.Name;
 			if (!string.IsNullOrEmpty(nm) && Syntax.FindObject(nm) != null) return "object " + nm + " already exists.";
 			Syntax.Nodes.Add(node);
