@@ -26,12 +26,18 @@ public class DesignerAndDialogTests
 	static PBDWObject Dwo(PBDataWindow dw, string name) =>
 		(PBDWObject)((PBExtObject)dw.Object)[new PBString(name), PBBoolean.False].Value;
 
-	// Runs act inside the next modal loop (a response window the program opens), once ready says so.
-	static void WhenOpen(Func<bool> ready, Action act)
+	// Runs open (which may open a response window and wait in its modal loop) and, once ready says
+	// the window is there, act inside that loop; a modeless window is served after open returns.
+	static void Drive(Action open, Func<bool> ready, Action act)
 	{
+		bool done = false;
 		EventHandler h = null;
-		h = (s, e) => { if (!ready()) return; Application.Idle -= h; act(); };
+		h = (s, e) => { if (done || !ready()) return; done = true; Application.Idle -= h; act(); };
 		Application.Idle += h;
+		open();
+		for (var end = DateTime.Now.AddSeconds(10); !done && DateTime.Now < end;) { Application.DoEvents(); h(null, EventArgs.Empty); }
+		Application.Idle -= h;
+		Assert.True(done, "the dialog did not open");
 	}
 
 	// The window the runtime opened last (a window opened by name is held in no global).
@@ -135,20 +141,18 @@ public class DesignerAndDialogTests
 		var app = ProgramSession.App;
 		var dw = Grid();
 		// OK with the tid row descending and the other rows deleted
-		WhenOpen(() => (bool)PBWin.IsValid(app.w_sort), () =>
+		Drive(dw.of_sort, () => (bool)PBWin.IsValid(app.w_sort), () =>
 		{
 			var d = app.w_sort.dw_1;
 			while ((int)d.RowCount() > 1) d.DeleteRow(d.RowCount());
 			d.SetItem(new PBLong(1), new PBString("ascend"), new PBString("D"));
 			app.w_sort.cb_ok.clicked();
 		});
-		dw.of_sort();
 		Assert.Equal("3,2,1", Column(dw, "tid"));
 		// Cancel after another dialog has left a value in Message: the order stays
 		dw.SetItem(new PBLong(1), new PBString("tid"), new PBString("0"));
 		app.message.StringParm = new PBString("tid A");
-		WhenOpen(() => (bool)PBWin.IsValid(app.w_sort), () => app.w_sort.cb_cancel.clicked());
-		dw.of_sort();
+		Drive(dw.of_sort, () => (bool)PBWin.IsValid(app.w_sort), () => app.w_sort.cb_cancel.clicked());
 		Assert.Equal("0,2,1", Column(dw, "tid"));
 	}
 
@@ -157,7 +161,7 @@ public class DesignerAndDialogTests
 	{
 		var app = ProgramSession.App;
 		var dw = Grid();
-		WhenOpen(() => Active() is c__w_condition, () =>
+		Drive(dw.ue_query, () => Active() is c__w_condition, () =>
 		{
 			var w = (c__w_condition)Active();
 			var d = w.dw_1;
@@ -167,8 +171,58 @@ public class DesignerAndDialogTests
 					d.SetItem(new PBLong(r), new PBString("value"), new PBString("BUYER_PAY"));
 			w.cb_ok.clicked();
 		});
-		dw.ue_query();
 		dw.Filter();
 		Assert.Equal("3", Column(dw, "tid"));
+	}
+
+	[Fact]
+	public void PrintItemDialogTestsTheExpressionAndInsertsThePrintItem()
+	{
+		var app = ProgramSession.App;
+		var messages = new System.Collections.Generic.List<string>();
+		PBWin.MessageBoxAnswer = (title, text, buttons) => { messages.Add(text); return 1; };
+		var w = OpenDesigner(app);
+		try
+		{
+			var dw = w.dw_1;
+			app.gl_edittype = new PBLong(6);
+			Drive(() => dw.clicked(new PBInt(100), new PBInt(100), new PBLong(1), Dwo(dw, "datawindow")),
+				() => (bool)PBWin.IsValid(app.w_compute_create), () =>
+			{
+				var c = app.w_compute_create;
+				c.sle_name.Text = new PBString("c_twice");
+				c.sle_expression.Text = new PBString("num * ");
+				c.cb_test.clicked();
+				Assert.DoesNotContain("计算公式正确！", messages);
+				Assert.Equal("!", (string)dw.Describe(new PBString("c_twice.name")));
+				c.sle_expression.Text = new PBString("num * 2");
+				c.cb_test.clicked();
+				Assert.Contains("计算公式正确！", messages);
+				c.cb_ok.clicked();
+			});
+			Assert.Equal("num * 2", (string)dw.Describe(new PBString("c_twice.expression")));
+			Assert.Equal(((decimal)dw.GetItemNumber(new PBLong(1), new PBString("num")) * 2).ToString(), (string)dw.Describe(new PBString("Evaluate('c_twice', 1)")));
+		}
+		finally { PBWin.MessageBoxAnswer = null; Close(w); }
+	}
+
+	[Fact]
+	public void PrinterCalibrationKeepsTheOffsetsAndPrintsATestPage()
+	{
+		var app = ProgramSession.App;
+		string ini = Path.Combine(ProgramSession.Folder, "app.ini"), output = Path.Combine(ProgramSession.Folder, "printout");
+		int before = Directory.Exists(output) ? Directory.GetFiles(output, "*.png").Length : 0;
+		Drive(() => PBWin.Open(ref app.w_printla), () => (bool)PBWin.IsValid(app.w_printla), () =>
+		{
+			var p = app.w_printla;
+			Assert.Equal("400", (string)p.sle_x.Text);
+			p.cb_printla.clicked();
+			p.sle_x.Text = new PBString("120");
+			p.sle_y.Text = new PBString("35");
+			p.cb_ok.clicked();
+		});
+		Assert.Equal(before + 1, Directory.GetFiles(output, "*.png").Length);
+		Assert.Equal(120, (int)PBWin.ProfileInt(new PBString(ini), new PBString("print"), new PBString("printx"), new PBInt(0)));
+		Assert.Equal(35, (int)PBWin.ProfileInt(new PBString(ini), new PBString("print"), new PBString("printy"), new PBInt(0)));
 	}
 }
