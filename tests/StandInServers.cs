@@ -35,19 +35,6 @@ static class StandInServers
 		}
 	}
 
-	/// <summary>
-	/// Starts the servers again from their data file, for a test that needs the shop's orders as
-	/// shipped (another test's shipping changes them).
-	/// </summary>
-	public static void Restart()
-	{
-		lock (typeof(StandInServers))
-		{
-			if (process != null) { try { process.Kill(); process.WaitForExit(); } catch { } process = null; }
-			Start();
-		}
-	}
-
 	/// <summary>What the servers have recorded (GET /standin/state).</summary>
 	public static string State()
 	{
