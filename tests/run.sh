@@ -14,6 +14,7 @@ set +e
 for c in $classes; do
 	MONO_IOMAP=all xvfb-run -a mono "$runner" "$out/eprint.Tests.dll" -class "$c" -xml "$out/results-$c.xml" -noshadow -parallel none
 done
+pkill -f "$PWD/$out/Servers.exe" || true   # the stand-in servers the tests started
 set -e
 python3 - "$out" <<'PY'
 import sys, glob, xml.etree.ElementTree as ET
