@@ -290,7 +290,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				foreach (var item in vs.Split('/'))
 				{
 					int tab = item.IndexOf('\t'); if (tab < 0) continue;
-					if (DwValue.Compare(DwValue.ToStr(Norm(v)), item.Substring(tab + 1)) == 0) return item.Substring(0, tab);
+					if (DwValue.Compare(Norm(v), item.Substring(tab + 1)) == 0) return item.Substring(0, tab);
 				}
 			}
 			var o = Syntax.FindObject(Columns[i - 1].Name);
