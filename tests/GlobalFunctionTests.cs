@@ -89,3 +89,41 @@ public class GlobalFunctionMoreTests
 		Assert.Contains("job5-log-line", System.IO.File.ReadAllText(file));
 	}
 }
+
+// Job 11 as the templates call the functions: a computed field of a template (gf_conv_bigwrite,
+// gf_conv_fpbig as w_compute_create offers them) and columns whose tag asks for capitals, English
+// words or a capital date, shown as w_print shows them (d_dw_report.rowfocuschanged(1)).
+public class TemplateFunctionTests
+{
+	const string Template = "release 11;\r\ndatawindow(units=0 processing=0 color=16777215 )\r\nheader(height=0 )\r\nsummary(height=0 )\r\nfooter(height=0 )\r\ndetail(height=800 )\r\n" +
+		"table(column=(type=decimal(2) updatewhereclause=yes name=price dbname=\"price\" )\r\n" +
+		" column=(type=decimal(2) updatewhereclause=yes name=fee dbname=\"fee\" )\r\n" +
+		" column=(type=datetime updatewhereclause=yes name=created dbname=\"created\" ) )\r\n" +
+		"column(band=detail id=1 alignment=\"0\" tabsequence=10 border=\"0\" color=\"0\" x=\"9\" y=\"8\" height=\"60\" width=\"400\" name=price tag=\"NUM_CHG\" )\r\n" +
+		"column(band=detail id=2 alignment=\"0\" tabsequence=20 border=\"0\" color=\"0\" x=\"9\" y=\"100\" height=\"60\" width=\"400\" name=fee tag=\"ENUM\" html.link=\"USD\" )\r\n" +
+		"column(band=detail id=3 alignment=\"0\" tabsequence=30 border=\"0\" color=\"0\" x=\"9\" y=\"200\" height=\"60\" width=\"400\" name=created tag=\"DATE\" )\r\n" +
+		"compute(band=detail alignment=\"0\" expression=\"gf_conv_bigwrite(price)\" border=\"0\" color=\"0\" x=\"9\" y=\"300\" height=\"60\" width=\"600\" name=c_big )\r\n" +
+		"compute(band=detail alignment=\"0\" expression=\"gf_conv_fpbig(price,8)\" border=\"0\" color=\"0\" x=\"9\" y=\"400\" height=\"60\" width=\"600\" name=c_boxes )\r\n";
+
+	[Fact]
+	public void TemplateFieldsShowMoneyAndDatesAsTheirTagsAndExpressionsSay()
+	{
+		var app = ProgramSession.App;
+		System.IO.File.WriteAllText(System.IO.Path.Combine(ProgramSession.Folder, "report.pbl", "d_money.srd"), Template);
+		var report = new c__d_dw_report();
+		report.DataObject = new PBString("d_money");
+		report.constructor();
+		PBLong row = report.InsertRow(new PBLong(0));
+		report.SetItem(row, "price", new PBDecimal(12.34m, 2));
+		report.SetItem(row, "fee", new PBDecimal(1000m, 2));
+		report.SetItem(row, "created", new PBDateTime(new System.DateTime(2024, 10, 5)));
+		Assert.Equal("壹拾贰元叁角肆分", (string)report.Describe(new PBString("Evaluate('c_big', 1)")));
+		Assert.Equal("零零零零壹贰叁肆", ((string)report.Describe(new PBString("Evaluate('c_boxes', 1)"))).Replace(" ", ""));
+
+		report.rowfocuschanged(new PBLong(1));
+		Assert.Equal("壹拾贰元叁角肆分", (string)report.Describe(new PBString("Evaluate('LookupDisplay(price)', 1)")));
+		Assert.Equal("USD ONE THOUSAND ONLY.", System.Text.RegularExpressions.Regex.Replace((string)report.Describe(new PBString("Evaluate('LookupDisplay(fee)', 1)")), " +", " "));
+		// the capital date of the slips, with room for the 年/月/日 printed on the form
+		Assert.Equal("贰零贰肆    零壹拾    \u3000零伍", (string)report.Describe(new PBString("Evaluate('LookupDisplay(created)', 1)")));
+	}
+}
