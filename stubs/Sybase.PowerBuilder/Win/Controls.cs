@@ -136,7 +136,7 @@ namespace Sybase.PowerBuilder.Win
 		bool originalSize;
 		// With OriginalSize the control takes the picture's own size, as the code reads it back
 		// (w_new_invoice sizes a template from it).
-		public PBString PictureName { get => new PBString(picture); set { picture = value; var img = Load(picture); Show(img); if (originalSize && img != null) { Width = new PBInt((short)WinSupport.XUnits(img.Width)); Height = new PBInt((short)WinSupport.YUnits(img.Height)); } } }
+		public PBString PictureName { get => new PBString(picture); set { picture = value; Show(Load(picture)); } }
 		public PBBoolean OriginalSize { get => originalSize; set { originalSize = value; ((WF.PictureBox)ctl).SizeMode = originalSize ? WF.PictureBoxSizeMode.Normal : WF.PictureBoxSizeMode.StretchImage; } }
 		public PBBoolean Invert { get; set; } = new PBBoolean(false);
 
@@ -147,7 +147,14 @@ namespace Sybase.PowerBuilder.Win
 			return p;
 		}
 
-		void Show(Image img) { var p = (WF.PictureBox)ctl; p.Image?.Dispose(); p.Image = img; }
+		// Mono's picture box draws a decoded bmp or jpg at its own size (OriginalSize) only as a copy
+		// made in memory: the decoded picture itself showed nothing.
+		void Show(Image img)
+		{
+			var p = (WF.PictureBox)ctl; p.Image?.Dispose(); p.Image = img == null ? null : new Bitmap(img);
+			if (originalSize && img != null) { Width = new PBInt((short)WinSupport.XUnits(img.Width)); Height = new PBInt((short)WinSupport.YUnits(img.Height)); }
+			img?.Dispose();
+		}
 
 		/// <summary>Shows the picture held in a blob (bmp, gif, jpg, png).</summary>
 		public PBInt SetPicture(PBBlob data)

@@ -52,7 +52,8 @@ namespace Sybase.PowerBuilder
 			if (w != null && w.IsOpenWindow)
 			{
 				if (withParm) PBApplication.CurrentApplication?.Message?.Take(parm);
-				w.form.Activate();
+				// Without a window manager (Xvfb) Activate alone leaves the window under the others.
+				w.form.Activate(); w.form.BringToFront();
 				return new PBInt(1);
 			}
 			w = (T)Activator.CreateInstance(typeof(T), true);
