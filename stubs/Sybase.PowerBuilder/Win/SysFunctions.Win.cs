@@ -159,13 +159,23 @@ namespace Sybase.PowerBuilder
 				// PowerBuilder's filter is "Description,pattern,Description,pattern".
 				string[] f = ((string)filter ?? "").Split(',');
 				var parts = new List<string>();
-				for (int i = 0; i + 1 < f.Length; i += 2) parts.Add(f[i].Trim() + "|" + f[i + 1].Trim());
+				// A library is a folder here (report.pbl/, one <object>.srd a file): the dialog shows its
+				// objects too, and choosing one of them chooses the library.
+				bool lib = false;
+				for (int i = 0; i + 1 < f.Length; i += 2)
+				{
+					string pattern = f[i + 1].Trim();
+					if (pattern.EndsWith("*.pbl") || pattern.EndsWith("*.pbd")) { lib = true; pattern += ";*.srd"; }
+					parts.Add(f[i].Trim() + "|" + pattern);
+				}
 				dlg.Filter = parts.Count > 0 ? string.Join("|", parts) : "All Files (*.*)|*.*";
 				string start = (string)initdir ?? (string)pathname ?? "";
 				if (start.Length > 0) dlg.InitialDirectory = Directory.Exists(LocalPath(start)) ? LocalPath(start) : Path.GetDirectoryName(LocalPath(start));
 				if (dlg.ShowDialog() != WF.DialogResult.OK) return new PBInt(0);
-				pathname = new PBString(dlg.FileName);
-				filename = new PBString(Path.GetFileName(dlg.FileName));
+				string chosen = dlg.FileName;
+				if (lib && chosen.EndsWith(".srd", StringComparison.OrdinalIgnoreCase) && IsLibraryFolder(Path.GetDirectoryName(chosen))) chosen = Path.GetDirectoryName(chosen);
+				pathname = new PBString(chosen);
+				filename = new PBString(Path.GetFileName(chosen));
 				return new PBInt(1);
 			}
 		}
@@ -459,7 +469,8 @@ namespace Sybase.PowerBuilder
 			return new PBInt(1);
 		}
 
-		public static PBBoolean FileExists(PBString name) => new PBBoolean(File.Exists(LocalPath(name)));
+		public static PBBoolean FileExists(PBString name) => new PBBoolean(File.Exists(LocalPath(name)) || IsLibraryFolder(LocalPath(name)));
+		static bool IsLibraryFolder(string p) => Directory.Exists(p) && (p.EndsWith(".pbl", StringComparison.OrdinalIgnoreCase) || p.EndsWith(".pbd", StringComparison.OrdinalIgnoreCase));
 		public static PBLong FileLength(PBString name) { string p = LocalPath(name); return File.Exists(p) ? new PBLong((int)new FileInfo(p).Length) : new PBLong(-1); }
 		public static PBBoolean FileDelete(PBString name)
 		{
