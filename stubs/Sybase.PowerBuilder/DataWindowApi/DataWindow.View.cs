@@ -100,6 +100,7 @@ namespace Sybase.PowerBuilder.Win
 		readonly List<string> comboData = new List<string>();
 		int firstRow = 1, offsetY, editRow, editCol;
 		string editStart;
+		DateTime editOpened;
 		// designer drag
 		string dragName; Point dragFrom; bool dragSize;
 
@@ -154,6 +155,15 @@ namespace Sybase.PowerBuilder.Win
 			// a double-click on the cell being edited is still the DataWindow's double-click
 			editor.MouseDoubleClick += (s, e) =>
 			{
+				int r = editRow; string name = E.ColumnName(editCol);
+				CommitEdit(); Focus();
+				owner.FireDoubleClicked(editor.Left + e.X, editor.Top + e.Y, r, new PBDWObject(owner.Dw, name));
+			};
+			// so is a double-click whose first click opened the editor: the second lands in the editor
+			editor.MouseDown += (s, e) =>
+			{
+				if (e.Button != WF.MouseButtons.Left || e.Clicks > 1 || (DateTime.Now - editOpened).TotalMilliseconds > WF.SystemInformation.DoubleClickTime) return;
+				editOpened = DateTime.MinValue;
 				int r = editRow; string name = E.ColumnName(editCol);
 				CommitEdit(); Focus();
 				owner.FireDoubleClicked(editor.Left + e.X, editor.Top + e.Y, r, new PBDWObject(owner.Dw, name));
@@ -289,7 +299,7 @@ namespace Sybase.PowerBuilder.Win
 				E.CurrentColumn = h.Column;
 				owner.FireItemFocusChanged(h.Row, Dwo(h));
 			}
-			if (h.Column > 0 && dragName == null) BeginEdit(h, node);
+			if (h.Column > 0 && dragName == null) { editOpened = DateTime.Now; BeginEdit(h, node); }
 		}
 
 		protected override void OnMouseMove(WF.MouseEventArgs e)
