@@ -13,6 +13,10 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 		static readonly string[] BandNames = { "header", "detail", "summary", "footer" };
 		static readonly HashSet<string> TableColumnProps = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
 		{ "dbname", "values", "initial", "validation", "validationmsg", "key", "update", "updatewhereclause", "identity" };
+		// Properties of the objects in the DataWindow that the DataWindow itself does not have: a Modify
+		// that sets one on "DataWindow" (the name a click on no object gives) fails as PowerBuilder's does.
+		static readonly HashSet<string> ObjectOnlyProps = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+		{ "border", "moveable", "resizeable", "x", "y", "width", "height", "visible", "name", "text", "band" };
 		static readonly Dictionary<string, string> Defaults = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
 		{
 			{ "visible", "1" }, { "border", "0" }, { "x", "0" }, { "y", "0" }, { "width", "0" }, { "height", "0" },
@@ -309,6 +313,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				}
 				int d2 = p.IndexOf('.');
 				if (d2 > 0 && BandNames.Contains(p.Substring(0, d2))) { Syntax.Section(p.Substring(0, d2), true).Set(p.Substring(d2 + 1), value, true); return null; }
+				if (ObjectOnlyProps.Contains(p)) return "unknown property " + prop + ".";
 				Syntax.DataWindow.Set(p, value, p == "units" || p == "processing" || p == "timer_interval" ? false : (bool?)null);
 				return null;
 			}
