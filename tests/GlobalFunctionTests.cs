@@ -126,4 +126,23 @@ public class TemplateFunctionTests
 		// the capital date of the slips, with room for the 年/月/日 printed on the form
 		Assert.Equal("贰零贰肆    零壹拾    \u3000零伍", (string)report.Describe(new PBString("Evaluate('LookupDisplay(created)', 1)")));
 	}
+	[Fact]
+	public void DesignerResizedKeepsItsControlsInProportion()
+	{
+		var app = ProgramSession.App;
+		var parms = (c__st_parms)app.CreateInstance(typeof(c__st_parms));
+		parms.stringparm = new PBString("invoice");
+		parms.stringarr[parms.stringarr.Extend(1)] = new PBString("0001");
+		Sybase.PowerBuilder.Win.PBSystemFunctions.OpenWithParm<c__w_design>(ref app.w_design, parms);
+		var w = app.w_design;
+		try
+		{
+			// open kept the layout through gf_openwindow; resize hands it to gf_resizewindow
+			int width = (int)w.WorkSpaceWidth(), height = (int)w.WorkSpaceHeight(), dw = (int)w.dw_1.Width, x = (int)w.cb_filename.X;
+			w.resize(new PBULong(0), new PBInt(width * 2), new PBInt(height * 2));
+			Assert.InRange((int)w.dw_1.Width, dw * 2 - 10, dw * 2 + 10);
+			Assert.InRange((int)w.cb_filename.X, x * 2 - 10, x * 2 + 10);
+		}
+		finally { w.dw_1.ib_ismodify = new PBBoolean(false); Sybase.PowerBuilder.Win.PBSystemFunctions.Close(w); }
+	}
 }
