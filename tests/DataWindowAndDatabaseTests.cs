@@ -212,4 +212,36 @@ public class DataWindowAndDatabaseTests
 			Assert.Equal(0.219m, (decimal)Report("d_pixels").il_unit_conv);
 		}
 	}
+	[Fact]
+	public void ColumnDialogListsThePredataTableAndKeepsTheChosenOne()
+	{
+		lock (gate)
+		{
+			var app = ProgramSession.App;
+			c__gf_connecttodb.gf_connecttodb(app.gs_path + "\\app.ini");
+			PBTransaction.Execute(app.sqlca, "insert into Tpredata (name, dataobject) values ('收件人', 'd_predata_search')", null);
+			PBTransaction.Execute(app.sqlca, "insert into Tpredata (name, dataobject) values ('寄件人', 'd_send_get')", null);
+			var report = Report("d_0001");
+			report.Modify(new PBString("send_name.tag='SHOWPREDATA' send_name.HTML.link='d_predata_search'"));
+			report.is_controlname = new PBString("send_name");
+			PBWin.OpenWithParm<c__w_column_change>(ref app.w_column_change, report);
+			var c = app.w_column_change;
+			try
+			{
+				// the 预制数据库 tab reads d_predata (Tpredata through sqlca) and shows the column's by name
+				var list = c.uo_1.t.p3.ddlb_showpredata;
+				Assert.True((int)list.FindItem(new PBString("寄件人"), new PBInt(0)) > 0);
+				Assert.Equal("收件人", (string)list.Text);
+				list.SelectItem(new PBString("寄件人"), new PBInt(0));
+				list.selectionchanged(list.FindItem(new PBString("寄件人"), new PBInt(0)));
+				Assert.Equal("d_send_get", (string)report.Describe(new PBString("send_name.HTML.link")));
+			}
+			finally
+			{
+				PBWin.Close(c);
+				PBTransaction.Execute(app.sqlca, "delete from Tpredata", null);
+				Sybase.PowerBuilder.DB.PBSQL.Commit(IntPtr.Zero, app.sqlca);
+			}
+		}
+	}
 }
