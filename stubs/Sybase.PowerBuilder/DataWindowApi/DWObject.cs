@@ -71,6 +71,9 @@ namespace Sybase.PowerBuilder
 				if (args.Length > 0)
 				{
 					int row = Convert.ToInt32(args[0]);
+					// Object.Data[row, column number]
+					if (args.Length == 2 && col == 0 && name.Equals("data", StringComparison.OrdinalIgnoreCase))
+						return host.GetItem(new PBLong(row), new PBLong(Convert.ToInt32(args[1])));
 					if (col > 0 || e.Syntax.FindObject(name)?.Is("compute") == true)
 						return host.GetItem(new PBLong(row), new PBString(name));
 					throw Error("Invalid DataWindow column " + name);
