@@ -145,4 +145,35 @@ public class TemplateFunctionTests
 		}
 		finally { w.dw_1.ib_ismodify = new PBBoolean(false); Sybase.PowerBuilder.Win.PBSystemFunctions.Close(w); }
 	}
+	// Runs open (a response window waits in its modal loop) and acts inside that loop once ready.
+	static void Drive(System.Action open, System.Func<bool> ready, System.Action act)
+	{
+		bool done = false;
+		System.EventHandler h = null;
+		h = (o, e) => { if (done || !ready()) return; done = true; System.Windows.Forms.Application.Idle -= h; act(); };
+		System.Windows.Forms.Application.Idle += h;
+		open();
+		System.Windows.Forms.Application.Idle -= h;
+		Assert.True(done, "the calendar did not open");
+	}
+
+	[Fact]
+	public void DateButtonTakesTheDayPickedInTheCalendarAndCancelKeepsTheDate()
+	{
+		var app = ProgramSession.App;
+		var date = new c__u_date_edit();
+		date.create();
+		date.em_1.Text = new PBString("2026-12-07");
+		Drive(() => date.cb_1.clicked(), () => (bool)Sybase.PowerBuilder.Win.PBSystemFunctions.IsValid(app.w_calendar), () =>
+		{
+			var dw = app.w_calendar.dw_2;
+			int id = System.Linq.Enumerable.First(System.Linq.Enumerable.Range(1, 42), i => ((string)dw.GetItemString(new PBLong(1), new PBString("d" + i)) ?? "").Trim() == "5");
+			var dwo = (PBDWObject)((PBExtObject)dw.Object)[new PBString("d" + id), PBBoolean.False].Value;
+			dw.clicked(new PBInt(0), new PBInt(0), new PBLong(1), dwo);
+			app.w_calendar.cb_ok.clicked();
+		});
+		Assert.EndsWith("-05", (string)date.em_1.Text);
+		Drive(() => date.cb_1.clicked(), () => (bool)Sybase.PowerBuilder.Win.PBSystemFunctions.IsValid(app.w_calendar), () => app.w_calendar.cb_cancel.clicked());
+		Assert.EndsWith("-05", (string)date.em_1.Text);
+	}
 }
