@@ -126,4 +126,54 @@ public class TemplateFunctionTests
 		// the capital date of the slips, with room for the 年/月/日 printed on the form
 		Assert.Equal("贰零贰肆    零壹拾    \u3000零伍", (string)report.Describe(new PBString("Evaluate('LookupDisplay(created)', 1)")));
 	}
+	[Fact]
+	public void DesignerResizedKeepsItsControlsInProportion()
+	{
+		var app = ProgramSession.App;
+		var parms = (c__st_parms)app.CreateInstance(typeof(c__st_parms));
+		parms.stringparm = new PBString("invoice");
+		parms.stringarr[parms.stringarr.Extend(1)] = new PBString("0001");
+		Sybase.PowerBuilder.Win.PBSystemFunctions.OpenWithParm<c__w_design>(ref app.w_design, parms);
+		var w = app.w_design;
+		try
+		{
+			// open kept the layout through gf_openwindow; resize hands it to gf_resizewindow
+			int width = (int)w.WorkSpaceWidth(), height = (int)w.WorkSpaceHeight(), dw = (int)w.dw_1.Width, x = (int)w.cb_filename.X;
+			w.resize(new PBULong(0), new PBInt(width * 2), new PBInt(height * 2));
+			Assert.InRange((int)w.dw_1.Width, dw * 2 - 10, dw * 2 + 10);
+			Assert.InRange((int)w.cb_filename.X, x * 2 - 10, x * 2 + 10);
+		}
+		finally { w.dw_1.ib_ismodify = new PBBoolean(false); Sybase.PowerBuilder.Win.PBSystemFunctions.Close(w); }
+	}
+	// Runs open (a response window waits in its modal loop) and acts inside that loop once ready.
+	static void Drive(System.Action open, System.Func<bool> ready, System.Action act)
+	{
+		bool done = false;
+		System.EventHandler h = null;
+		h = (o, e) => { if (done || !ready()) return; done = true; System.Windows.Forms.Application.Idle -= h; act(); };
+		System.Windows.Forms.Application.Idle += h;
+		open();
+		System.Windows.Forms.Application.Idle -= h;
+		Assert.True(done, "the calendar did not open");
+	}
+
+	[Fact]
+	public void DateButtonTakesTheDayPickedInTheCalendarAndCancelKeepsTheDate()
+	{
+		var app = ProgramSession.App;
+		var date = new c__u_date_edit();
+		date.create();
+		date.em_1.Text = new PBString("2026-12-07");
+		Drive(() => date.cb_1.clicked(), () => (bool)Sybase.PowerBuilder.Win.PBSystemFunctions.IsValid(app.w_calendar), () =>
+		{
+			var dw = app.w_calendar.dw_2;
+			int id = System.Linq.Enumerable.First(System.Linq.Enumerable.Range(1, 42), i => ((string)dw.GetItemString(new PBLong(1), new PBString("d" + i)) ?? "").Trim() == "5");
+			var dwo = (PBDWObject)((PBExtObject)dw.Object)[new PBString("d" + id), PBBoolean.False].Value;
+			dw.clicked(new PBInt(0), new PBInt(0), new PBLong(1), dwo);
+			app.w_calendar.cb_ok.clicked();
+		});
+		Assert.EndsWith("-05", (string)date.em_1.Text);
+		Drive(() => date.cb_1.clicked(), () => (bool)Sybase.PowerBuilder.Win.PBSystemFunctions.IsValid(app.w_calendar), () => app.w_calendar.cb_cancel.clicked());
+		Assert.EndsWith("-05", (string)date.em_1.Text);
+	}
 }
