@@ -163,7 +163,6 @@ namespace Servers
             root.Add(new XElement("purchase_orders", Page(req, list).Select(o =>
             {
                 var x = Rec("purchase_order", o, null);
-                x.Add(new XElement("distributor_username", A(o, "seller")));  // the account whose purchase orders they are
                 x.Add(new XElement("sub_purchase_orders", o.Elements("sub").Select(s => Rec("sub_purchase_order", s, null))));
                 return x;
             })), Total(list.Count));
