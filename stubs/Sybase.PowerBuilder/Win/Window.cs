@@ -214,6 +214,9 @@ namespace Sybase.PowerBuilder.Win
 			}
 			if (!force && WinSupport.Int(closequery()) == 1) return false;
 			closing = true;
+			// the windows opened from this one are main windows (no parent): they stay open, and
+			// under Mono an owned form whose owner goes is left in no window until made anew
+			foreach (PBForm f in form.OwnedForms.OfType<PBForm>()) { f.Owner = form.Owner; f.Remake(); }
 			form.Close();   // a response window ends its modal loop and runs close there
 			return true;
 		}
@@ -296,5 +299,11 @@ namespace Sybase.PowerBuilder.Win
 	internal class PBForm : WF.Form
 	{
 		public PBForm() { SetStyle(WF.ControlStyles.OptimizedDoubleBuffer, true); }
+		internal void Remake() { RecreateHandle(); Restack(this); }
+		// the controls made anew keep the stacking of the controls' collection
+		static void Restack(WF.Control c)
+		{
+			foreach (WF.Control k in c.Controls.Cast<WF.Control>().Reverse().ToArray()) { k.BringToFront(); Restack(k); }
+		}
 	}
 }
