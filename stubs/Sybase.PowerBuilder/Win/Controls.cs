@@ -186,7 +186,8 @@ namespace Sybase.PowerBuilder.Win
 	/// are one group.</summary>
 	public partial class PBRadioButton
 	{
-		public PBBoolean Checked { get => ((WF.RadioButton)ctl).Checked; set => ((WF.RadioButton)ctl).Checked = value; }
+		// checking one of an automatic group in code clears the others, as a click does
+		public PBBoolean Checked { get => ((WF.RadioButton)ctl).Checked; set { if (value && Automatic) Select(); else ((WF.RadioButton)ctl).Checked = value; } }
 		public PBBoolean LeftText { get; set; } = new PBBoolean(false);
 		public PBBoolean Automatic { get; set; } = new PBBoolean(true);
 
