@@ -244,4 +244,22 @@ public class DataWindowAndDatabaseTests
 			}
 		}
 	}
+	[Fact]
+	public void ColumnRepackClosesTheGapOfAHiddenColumn()
+	{
+		lock (gate)
+		{
+			var app = ProgramSession.App;
+			var report = new c__d_dw_report();
+			report.Tag = new PBString("sale.pbl");
+			report.DataObject = new PBString("d_sale");
+			report.constructor();
+			report.Modify(new PBString("sku_properties.visible='0'"));
+			// w_print_sale's 列重排: visible columns packed left to right, 28 units apart
+			report.of_resetcol();
+			long x = long.Parse((string)report.Describe(new PBString("title.x"))), w = long.Parse((string)report.Describe(new PBString("title.width")));
+			Assert.Equal((x + w + 28).ToString(), (string)report.Describe(new PBString("item_id.x")));
+			Assert.Equal((string)report.Describe(new PBString("item_id.x")), (string)report.Describe(new PBString("item_id_t.x")));
+		}
+	}
 }
