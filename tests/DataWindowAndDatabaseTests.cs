@@ -244,4 +244,54 @@ public class DataWindowAndDatabaseTests
 			}
 		}
 	}
+	[Fact]
+	public void ColumnRepackClosesTheGapOfAHiddenColumn()
+	{
+		lock (gate)
+		{
+			var app = ProgramSession.App;
+			var report = new c__d_dw_report();
+			report.Tag = new PBString("sale.pbl");
+			report.DataObject = new PBString("d_sale");
+			report.constructor();
+			report.Modify(new PBString("sku_properties.visible='0'"));
+			// w_print_sale's 列重排: visible columns packed left to right, 28 units apart
+			report.of_resetcol();
+			long x = long.Parse((string)report.Describe(new PBString("title.x"))), w = long.Parse((string)report.Describe(new PBString("title.width")));
+			Assert.Equal((x + w + 28).ToString(), (string)report.Describe(new PBString("item_id.x")));
+			Assert.Equal((string)report.Describe(new PBString("item_id.x")), (string)report.Describe(new PBString("item_id_t.x")));
+		}
+	}
+	[Fact]
+	public void BatchModifySetsTheChosenColumnOnTheSelectedRowsOnly()
+	{
+		lock (gate)
+		{
+			var app = ProgramSession.App;
+			var dw = PredataGridOnAWindow();
+			foreach (var name in new[] { "a", "b", "c" })
+				dw.SetItem(dw.InsertRow(new PBLong(0)), "name", new PBString(name));
+			dw.SelectRow(new PBLong(1), new PBBoolean(true));
+			dw.SelectRow(new PBLong(3), new PBBoolean(true));
+			bool done = false;
+			System.EventHandler h = null;
+			h = (o, e) =>
+			{
+				var w = typeof(Sybase.PowerBuilder.PBSystemFunctions).GetField("lastActive", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null) as c__w_batchmodify;
+				if (done || w == null) return;
+				done = true;
+				// the second field of the grid (dataobject) takes the value typed in 修改为
+				w.dw_1.SetItem(new PBLong(1), "fieldname", new PBString("2"));
+				w.dw_1.SetItem(new PBLong(1), "value", new PBString("d_new"));
+				w.cb_ok.clicked();
+			};
+			System.Windows.Forms.Application.Idle += h;
+			dw.of_batchmodify();
+			System.Windows.Forms.Application.Idle -= h;
+			Assert.True(done, "w_batchmodify did not open");
+			Assert.Equal("d_new", (string)dw.GetItemString(new PBLong(1), new PBString("dataobject")));
+			Assert.Null((string)dw.GetItemString(new PBLong(2), new PBString("dataobject")));
+			Assert.Equal("d_new", (string)dw.GetItemString(new PBLong(3), new PBString("dataobject")));
+		}
+	}
 }
