@@ -294,4 +294,61 @@ public class LoginAndLookupTests
 		}
 		finally { PBWin.MessageBoxAnswer = null; }
 	}
+	// w_session as the error handlers open it: the API type kept in app.ini [login] create, then the
+	// merchant type's authorize page (w_session2) whose one-time code is exchanged for a session.
+	[Fact]
+	public void SessionWindowKeepsTheApiTypeAndTheAuthcodeGivesASession()
+	{
+		var app = Started();
+		var messages = Answering();
+		try
+		{
+			PBWin.SetProfileString(new PBString(Path.Combine(ProgramSession.Folder, "app.ini")), new PBString("login"), new PBString("create"), new PBString("2"));
+			app.gs_app_key = new PBString("23456789");
+			app.gs_sign = new PBString("standinsecret0002");
+			var w = Made<c__w_session>();
+			Assert.True((bool)w.rb_2.Checked);
+			Assert.False((bool)w.rb_1.Checked);
+			w.cb_ok.clicked();
+			string page;
+			using (var web = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 })
+				page = web.DownloadString($"http://127.0.0.1:{StandInServers.Port}/my.open.taobao.com/auth/authorize.htm?appkey=23456789");
+			app.w_session2.sle_session.Text = new PBString(System.Text.RegularExpressions.Regex.Match(page, "TOP-[0-9a-f]+").Value);
+			app.w_session2.cb_session_old.clicked();
+			Assert.Matches("<session key=\"" + (string)app.gs_session + "\"[^>]*appkey=\"23456789\"", StandInServers.State());
+			Assert.Equal((string)app.gs_session, Ini("login", "session"));
+			Assert.Equal("1", Ini("login", "appflag"));
+		}
+		finally
+		{
+			if (app.w_session2 != null) PBWin.Close(app.w_session2);
+			app.gs_app_key = new PBString("12345678");
+			app.gs_sign = new PBString("standinsecret0001");
+			app.gs_session = new PBString("6100000000000000000000000000000001");
+			PBWin.MessageBoxAnswer = null;
+		}
+	}
+
+	// w_export walks a date range longer than the API's 7 days in 7-day batches.
+	[Fact]
+	public void ExportDownloadsALongDateRangeInSevenDayBatches()
+	{
+		var app = Started();
+		var messages = Answering();
+		try
+		{
+			app.gs_nicks = new PBString("测试分销商");
+			app.gs_app_key = new PBString("12345678");
+			app.gs_sign = new PBString("standinsecret0001");
+			app.gs_session = new PBString("6100000000000000000000000000000001");
+			var w = Made<c__w_export>();
+			w.uo_start.em_1.Text = new PBString(DateTime.Today.AddDays(-13).ToString("yyyy-MM-dd"));
+			w.uo_end.em_1.Text = new PBString(DateTime.Today.ToString("yyyy-MM-dd"));
+			w.cb_down.clicked();
+			Assert.Empty(messages);
+			Assert.Equal(5, (int)w.dw_1.RowCount());
+			Assert.Equal("分销小店甲", (string)w.dw_1.GetItemString(new PBLong(1), new PBString("distributor_username")));
+		}
+		finally { PBWin.MessageBoxAnswer = null; }
+	}
 }
