@@ -65,6 +65,40 @@ public class LoginAndLookupTests
 		finally { PBWin.MessageBoxAnswer = null; }
 	}
 
+	// A session authorised through w_session1 (appflag 0) is renewed at login with its refresh token.
+	[Fact]
+	public void LoginRenewsAnExpiredSessionWithItsRefreshToken()
+	{
+		var app = Started();
+		var messages = Answering();
+		string ini = Path.Combine(ProgramSession.Folder, "app.ini");
+		void Set(string key, string value) => PBWin.SetProfileString(new PBString(ini), new PBString("login"), new PBString(key), new PBString(value));
+		try
+		{
+			Set("session", "6100000000000000000000000000000002");
+			Set("refresh", "6200000000000000000000000000000002");
+			Set("appflag", "0");
+			var w = Made<c__w_login>();
+			w.sle_nicks.Text = new PBString("测试分销商");
+			w.sle_appkey.Text = new PBString("123456");
+			w.cb_ok.clicked();
+			Assert.Empty(messages);
+			Assert.StartsWith("61", (string)app.gs_session);
+			Assert.NotEqual("6100000000000000000000000000000002", (string)app.gs_session);
+			Assert.Equal((string)app.gs_session, Ini("login", "session"));
+			Assert.Matches("<session key=\"" + (string)app.gs_session + "\" refresh=\"" + (string)app.gs_refresh + "\"", StandInServers.State());
+		}
+		finally
+		{
+			Set("session", "6100000000000000000000000000000001");
+			Set("refresh", "6200000000000000000000000000000001");
+			Set("appflag", "1");
+			app.gs_session = new PBString("6100000000000000000000000000000001");
+			app.gs_appflag = new PBString("1");
+			PBWin.MessageBoxAnswer = null;
+		}
+	}
+
 	[Fact]
 	public void LoginRefusesAnEmptyNickAndAWrongPassword()
 	{
