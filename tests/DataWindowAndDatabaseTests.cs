@@ -294,4 +294,24 @@ public class DataWindowAndDatabaseTests
 			Assert.Equal("d_new", (string)dw.GetItemString(new PBLong(3), new PBString("dataobject")));
 		}
 	}
+	[Fact]
+	public void GridGetsASerialNumberColumnBesideItsColumnsWithAlternatingColours()
+	{
+		lock (gate)
+		{
+			var app = ProgramSession.App;
+			// w_msms's phone list: a grid on d_dw_ancestor with the serial number and colours on
+			var w = new c__w_msms();
+			w.create();
+			c__d_dw_ancestor dw = w.dw_1;
+			if ((string)dw.Describe(new PBString("rowno.x")) == "!") dw.constructor();
+			Assert.Equal("0", (string)dw.Describe(new PBString("rowno.x")));
+			Assert.Equal((string)dw.Describe(new PBString("tel.x")), (string)dw.Describe(new PBString("tel_t.x")));
+			Assert.True(int.Parse((string)dw.Describe(new PBString("tel.x"))) >= 192);
+			dw.InsertRow(new PBLong(0));
+			dw.InsertRow(new PBLong(0));
+			Assert.Equal("2", (string)dw.Describe(new PBString("Evaluate('rowno', 2)")));
+			Assert.Contains("if(mod(getrow(),2)=0,12639424,15780518)", (string)dw.Describe(new PBString("rowno.background.color")));
+		}
+	}
 }
