@@ -145,7 +145,7 @@ namespace Sybase.PowerBuilder.Win
 					e.SuppressKeyPress = true;
 					int r = editRow, c = editCol;
 					if ((int)owner.FireToken(PBEventTokens.pbm_dwnprocessenter) == 1) { if (CommitEdit() > 0) EditNext(r, c, false); }
-					else { CommitEdit(); Focus(); }
+					else { CommitEdit(); Focus(); if (E.CurrentRow != r) EditNext(E.CurrentRow, 0, false); } // the program moved on (a row it added)
 				}
 				else if ((int)owner.FireKeyDown(e.KeyCode, e.Modifiers) == 1) e.SuppressKeyPress = true;
 				else if (e.KeyCode == WF.Keys.Escape) { e.SuppressKeyPress = true; CloseEditor(); Focus(); }
@@ -393,7 +393,12 @@ namespace Sybase.PowerBuilder.Win
 			if (cols.Count == 0 || row < 1 || row > E.RowCount) return;
 			cols.Sort((a, b) => a.Key.CompareTo(b.Key));
 			int i = cols.FindIndex(kv => E.ColumnIndex(E.Syntax.ObjectName(kv.Value)) == col);
-			var next = cols[((i < 0 ? 0 : i + (back ? -1 : 1)) + cols.Count) % cols.Count].Value;
+			int j = i < 0 ? 0 : i + (back ? -1 : 1);
+			// past the last (first) column the move goes on to the next (previous) row
+			if (j >= cols.Count) { if (row >= E.RowCount) return; row++; j = 0; }
+			else if (j < 0) { if (row <= 1) return; row--; j = cols.Count - 1; }
+			if (row != E.CurrentRow) owner.Dw.SetRow(new PBLong(row));
+			var next = cols[j].Value;
 			var name = E.Syntax.ObjectName(next);
 			var slot = E.ViewSlots(firstRow, Client.Height + offsetY).Find(x => x.Band == "detail" && x.Row == row);
 			if (slot == null) return;
