@@ -367,7 +367,7 @@ namespace Sybase.PowerBuilder
 		IProcessID_ERROR = 1L << 27,
 		Itemchanged = 1L << 28,
 		Itemfocuschanged = 1L << 29,
-		KeyDown = 1L << 30,
+		KeyDown = pbm_dwnkey, // d_dw_report's ue_key: the DataWindow key event
 		Keyboard = 1L << 31,
 		LeftDoubleButtonDown = 1L << 32,
 		Mask = 1L << 33,
