@@ -78,6 +78,8 @@ public class GlobalFunctionMoreTests
 		Assert.Equal("202412", (string)c__gf_addmonth.gf_addmonth(new PBString("202501"), new PBBoolean(false)));
 		Assert.Equal("4006381333931", (string)c__gf_generatebarcode.gf_generatebarcode(new PBString("400638133393")));
 		Assert.Equal("1      0      0      0      0      1      ", (string)c__gf_conv_postid.gf_conv_postid(new PBString("100001")));
+		Assert.Equal("NOPRINT;NUM_CHG", (string)c__gf_add_str.gf_add_str(new PBString("noprint"), new PBString("num_chg")));
+		Assert.Equal("6566", (string)c__gf_conv_assic.gf_conv_assic(new PBString("AB")));
 	}
 
 	[Fact]
