@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Windows.Forms;
 using Sybase.PowerBuilder;
 using Xunit;
 using PBWin = Sybase.PowerBuilder.Win.PBSystemFunctions;
@@ -39,6 +40,19 @@ public class PrintAndSmsTests
 	}
 
 	static string Text(PBString s) => (string)s ?? "";
+
+	// Runs open, which waits in a response window's modal loop, and acts inside that loop once the
+	// window is there.
+	static void Drive(Action open, Func<bool> ready, Action act)
+	{
+		bool done = false;
+		EventHandler h = null;
+		h = (s, e) => { if (done || !ready()) return; done = true; Application.Idle -= h; act(); };
+		Application.Idle += h;
+		open();
+		Application.Idle -= h;
+		Assert.True(done, "the window did not open");
+	}
 	static string State() => StandInServers.State();
 
 	[Fact]
@@ -104,6 +118,65 @@ public class PrintAndSmsTests
 			w.cb_print.clicked();
 			Assert.Contains("有效期已过，请续费！", messages);
 			Assert.False(File.Exists(Path.Combine(ProgramSession.Folder, "printsalelog.xml")));
+		}
+		finally { PBWin.Close(app.w_print_sale); PBWin.MessageBoxAnswer = null; }
+	}
+
+	[Fact]
+	public void NewTemplateTakesTheCourierFromTheShopListAndGoesIntoTheLibrary()
+	{
+		var app = Main();
+		string folder = ProgramSession.Folder;
+		try
+		{
+			PBWin.Open<c__w_invoice>(ref app.w_invoice);
+			var list = app.w_invoice.dw_1;
+			int before = (int)list.RowCount();
+			Drive(() => app.w_invoice.cb_new.clicked(), () => (bool)PBWin.IsValid(app.w_new_invoice), () =>
+			{
+				var w = app.w_new_invoice;
+				int yto = (int)w.dw_1.Find(new PBString("code='YTO'"), 1, w.dw_1.RowCount());
+				Assert.True(yto > 0);
+				w.dw_1.SetRow(yto);
+				w.dw_1.doubleclicked(new PBInt(0), new PBInt(0), new PBLong(yto), null);
+				Assert.Equal("YTO", Text(w.sle_code.Text));
+				w.cb_ok.clicked();
+				Assert.Contains("请选择快递单图片！", messages);
+				w.p_1.PictureName = new PBString(Path.Combine(folder, "printxy.bmp"));
+				w.sle_width.Text = new PBString("10597");
+				w.sle_height.Text = new PBString("6084");
+				w.cb_ok.clicked();
+			});
+			Assert.Contains("创建新票据成功！", messages);
+			Assert.Equal(before + 1, (int)list.RowCount());
+			string id = Text(list.GetItemString(before + 1, new PBString("data_id")));
+			Assert.Equal("YTO", Text(list.GetItemString(before + 1, new PBString("code"))));
+			Assert.Contains("printxy.bmp", File.ReadAllText(Path.Combine(folder, "report.pbl", "d_" + id + ".srd")));
+			Assert.Contains("<data_id>" + id + "</data_id>", File.ReadAllText(Path.Combine(folder, "invoice.xml")));
+		}
+		finally { if ((bool)PBWin.IsValid(app.w_invoice)) PBWin.Close(app.w_invoice); PBWin.MessageBoxAnswer = null; }
+	}
+
+	[Fact]
+	public void DeliveryNoteMenuInsertsALabelThatSaveFormatKeepsAndRestoreTakesBack()
+	{
+		var app = Main();
+		try
+		{
+			app.w_main.ue_print_sale();
+			var w = app.w_print_sale;
+			string lib = Path.Combine(ProgramSession.Folder, "sale.pbl", Text(w.dw_print.DataObject) + ".srd");
+			w.dw_print.rbuttondown(new PBInt(100), new PBInt(60), new PBLong(0), null);
+			Assert.Same(w.dw_print, app.gdw_now);
+			var menu = (c__m_editsale_type)w.dw_print.CreateInstance(w, typeof(c__m_editsale_type));
+			menu.m_text.clicked();
+			Assert.DoesNotContain("文本", File.ReadAllText(lib));
+			w.cb_save.clicked();
+			Assert.Contains("报表保存成功!", messages);
+			Assert.Contains("text=\"文本\"", File.ReadAllText(lib));
+			w.cb_restore.clicked();
+			Assert.Contains("恢复成功!", messages);
+			Assert.DoesNotContain("文本", File.ReadAllText(lib));
 		}
 		finally { PBWin.Close(app.w_print_sale); PBWin.MessageBoxAnswer = null; }
 	}
