@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Sybase.PowerBuilder.DataWindowEngine;
+using WF = System.Windows.Forms;
 
 namespace Sybase.PowerBuilder
 {
@@ -47,8 +48,22 @@ namespace Sybase.PowerBuilder
 			StandInPrinter.Current = found;
 			return new PBInt(1);
 		}
-		/// <summary>The printer setup dialog: the stand-in printer has nothing to set; OK.</summary>
-		public static PBInt PrintSetUp() => new PBInt(1);
+		/// <summary>The printer setup dialog: picks the current printer among the stand-in printers; 1.</summary>
+		public static PBInt PrintSetUp()
+		{
+			using (var f = new WF.Form { Text = "Print Setup", FormBorderStyle = WF.FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, StartPosition = WF.FormStartPosition.CenterScreen, ClientSize = new System.Drawing.Size(320, 90) })
+			{
+				var names = new WF.ComboBox { DropDownStyle = WF.ComboBoxStyle.DropDownList, Bounds = new System.Drawing.Rectangle(10, 12, 300, 24) };
+				names.Items.AddRange(StandInPrinter.Names().ToArray());
+				names.SelectedItem = StandInPrinter.Names().FirstOrDefault(n => string.Equals(n, StandInPrinter.Current, StringComparison.OrdinalIgnoreCase)) ?? StandInPrinter.Default;
+				var ok = new WF.Button { Text = "OK", DialogResult = WF.DialogResult.OK, Bounds = new System.Drawing.Rectangle(150, 52, 75, 26) };
+				var cancel = new WF.Button { Text = "Cancel", DialogResult = WF.DialogResult.Cancel, Bounds = new System.Drawing.Rectangle(235, 52, 75, 26) };
+				f.Controls.AddRange(new WF.Control[] { names, ok, cancel });
+				f.AcceptButton = ok; f.CancelButton = cancel;
+				if (f.ShowDialog() == WF.DialogResult.OK && names.SelectedItem != null) StandInPrinter.Current = (string)names.SelectedItem;
+			}
+			return new PBInt(1);
+		}
 	}
 
 	/// <summary>The stand-in printer device.</summary>
