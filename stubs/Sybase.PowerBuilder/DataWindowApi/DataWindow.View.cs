@@ -187,6 +187,7 @@ namespace Sybase.PowerBuilder.Win
 		{
 			if (IsDisposed) return;
 			int n = E.RowCount;
+			if (editRow > n) CloseEditor();   // its row went (Reset, Create, a delete): no cell stays open
 			if (firstRow > Math.Max(1, n)) firstRow = Math.Max(1, n);
 			if (Tall)
 			{
