@@ -225,4 +225,94 @@ public class DesignerAndDialogTests
 		Assert.Equal(120, (int)PBWin.ProfileInt(new PBString(ini), new PBString("print"), new PBString("printx"), new PBInt(0)));
 		Assert.Equal(35, (int)PBWin.ProfileInt(new PBString(ini), new PBString("print"), new PBString("printy"), new PBInt(0)));
 	}
+
+	[Fact]
+	public void DesignerToolsPlaceObjectsThatTheSavedTemplateKeeps()
+	{
+		var app = ProgramSession.App;
+		PBWin.MessageBoxAnswer = (title, text, buttons) => 1;
+		var w = OpenDesigner(app);
+		try
+		{
+			var dw = w.dw_1;
+			var tools = ((c__m_design)w.MenuID).m_tool;
+			Action click = () => dw.clicked(new PBInt(40), new PBInt(300), new PBLong(1), Dwo(dw, "datawindow"));
+			foreach (PBMenu tool in new PBMenu[] { tools.m_line, tools.m_rectangle, tools.m_circle, tools.m_lable }) { tool.clicked(); click(); }
+			tools.m_picture.clicked();
+			Drive(click, () => (bool)PBWin.IsValid(app.w_getfilename), () =>
+			{
+				app.w_getfilename.sle_filename.Text = new PBString("printxy.bmp");
+				app.w_getfilename.cb_ok.clicked();
+			});
+			Drive(w.ue_set_left, () => (bool)PBWin.IsValid(app.w_set_left), () =>
+			{
+				app.w_set_left.em_height.Text = new PBString("300");
+				app.w_set_left.cb_ok.clicked();
+			});
+			// a click on no object, then on a text: the DataWindow itself takes no object property
+			dw.clicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "t_send_name"));
+			click();
+			dw.clicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "t_send_name"));
+			w.ue_save();
+			var saved = Library("report.pbl/d_0001.srd").Split('\n');
+			foreach (var kind in new[] { "line(", "rectangle(", "ellipse(", "text(band=Detail", "bitmap(band=Detail filename=\"printxy.bmp\"" })
+				Assert.Contains(saved, l => l.StartsWith(kind, StringComparison.OrdinalIgnoreCase) && l.Contains("visible=\"1\""));
+			var head = Array.Find(saved, l => l.StartsWith("datawindow("));
+			Assert.Contains("print.margin.left=300", head);
+			Assert.DoesNotContain("moveable", head);
+		}
+		finally { PBWin.MessageBoxAnswer = null; Close(w); }
+	}
+
+	[Fact]
+	public void SumDialogPutsATotalOfANumberColumnUnderTheGridTemplate()
+	{
+		var app = ProgramSession.App;
+		StandInServers.Start();
+		if (app.w_main == null || !(bool)PBWin.IsValid(app.w_main)) PBWin.Open<c__w_main>(ref app.w_main);
+		var grid = app.w_main.dw_1;
+		grid.Reset();
+		for (int r = 1; r <= 3; r++) grid.SetItem(grid.InsertRow(new PBInt(0)), new PBString("num"), new PBInt((short)r));
+		var messages = new System.Collections.Generic.List<string>();
+		PBWin.MessageBoxAnswer = (title, text, buttons) => { messages.Add(text); return 1; };
+		app.w_main.ue_design_9999();
+		var w = app.w_design;
+		try
+		{
+			var dw = w.dw_1;
+			var menu = (c__m_edit_type)app.CreateInstance(typeof(c__m_edit_type));
+			Drive(menu.m_sum.clicked, () => (bool)PBWin.IsValid(app.w_compute_sum), () =>
+			{
+				var c = app.w_compute_sum;
+				var list = c.dw_1;
+				long row = 1;
+				while ((string)list.GetItemString(new PBLong(row), new PBString("colname")) != "num") row++;
+				list.SetRow(new PBLong(row));
+				list.doubleclicked(new PBInt(0), new PBInt(0), new PBLong(row), Dwo(list, "colname"));
+				c.sle_name.Text = new PBString("c_total");
+				c.cb_ok.clicked();
+			});
+			Assert.Empty(messages);
+			Assert.Equal("summary|6", (string)dw.Describe(new PBString("c_total.band")) + "|" + (string)dw.Describe(new PBString("Evaluate('c_total', 1)")));
+			Assert.Equal((string)dw.Describe(new PBString("num.x")), (string)dw.Describe(new PBString("c_total.x")));
+		}
+		finally { PBWin.MessageBoxAnswer = null; Close(w); }
+	}
+
+	[Fact]
+	public void BatchModifySetsTheValueOnTheSelectedRowsOnly()
+	{
+		var app = ProgramSession.App;
+		var dw = Grid();
+		dw.SelectRow(new PBLong(1), new PBBoolean(true));
+		dw.SelectRow(new PBLong(3), new PBBoolean(true));
+		Drive(dw.of_batchmodify, () => Active() is c__w_batchmodify, () =>
+		{
+			var w = (c__w_batchmodify)Active();
+			w.dw_1.SetItem(new PBLong(1), new PBString("fieldname"), new PBString((string)dw.Describe(new PBString("logistics_id.id"))));
+			w.dw_1.SetItem(new PBLong(1), new PBString("value"), new PBString("SF9"));
+			w.cb_ok.clicked();
+		});
+		Assert.Equal("SF9,,SF9", Column(dw, "logistics_id"));
+	}
 }
