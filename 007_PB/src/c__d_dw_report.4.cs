@@ -135,14 +135,14 @@ public partial class c__d_dw_report: Sybase.PowerBuilder.Win.PBDataWindow
                   }
                   else
                   {
-                    if ((bool)(type==(Sybase.PowerBuilder.PBAny)(new Sybase.PowerBuilder.PBString("RoundRectangle"))))
+                    if ((bool)(type==(Sybase.PowerBuilder.PBAny)(new Sybase.PowerBuilder.PBString("roundrectangle"))))
                     {
                       this.is_controltype= new Sybase.PowerBuilder.PBString("RoundRectangle");
                       this.ib_font= new Sybase.PowerBuilder.PBBoolean((bool)(false));
                     }
                     else
                     {
-                      if ((bool)(type==(Sybase.PowerBuilder.PBAny)(new Sybase.PowerBuilder.PBString("GroupBox"))))
+                      if ((bool)(type==(Sybase.PowerBuilder.PBAny)(new Sybase.PowerBuilder.PBString("groupbox"))))
                       {
                         this.is_controltype= new Sybase.PowerBuilder.PBString("GroupBox");
                         this.ib_font= new Sybase.PowerBuilder.PBBoolean((bool)(false));

@@ -89,7 +89,7 @@ public partial class c__d_dw_report : Sybase.PowerBuilder.Win.PBDataWindow
                                     else
                                     {
                                         // Line Number : 54
-                                        if (l_type == "RoundRectangle")
+                                        if (l_type == "roundrectangle")
                                         {
                                             // Line Number : 55
                                             Sybase.PowerBuilder.Win.PBSystemFunctions.OpenWithParm<c__w_graph_change>(ref c__eprint.GetCurrentApplication().w_graph_change, this);

@@ -2,6 +2,10 @@ using System;
 using Sybase.PowerBuilder;
 using PBSession = Sybase.PowerBuilder.Win.PBSession;
     [PBGroup("u_stylegraph_bar", PBGroupType.UserObject, @"d:\fprint\public.pbl", null)]
+    // The size of the other style bars (u_style_rectangle ...): it holds the controls below, which
+    // reach 2460 by 480, and fits w_graph_change (2560 by 624). Without one the bar had no size
+    // and the dialog showed none of its controls.
+    [PBFieldInfoCollection(new object[] {"Width", 2469, typeof(PBInt), "Height", 548, typeof(PBInt)})]
     public partial class c__u_stylegraph_bar : Sybase.PowerBuilder.Win.PBUserObject {
         /// <summary>
         /// Raised by every editable field with a tag naming which group of settings changed:
