@@ -315,4 +315,25 @@ public class DesignerAndDialogTests
 		});
 		Assert.Equal("SF9,,SF9", Column(dw, "logistics_id"));
 	}
+
+	[Fact]
+	public void DoubleClickOnARoundRectangleOpensTheShapeDialogThatChangesItsCorners()
+	{
+		var app = ProgramSession.App;
+		var w = OpenDesigner(app);
+		try
+		{
+			var dw = w.dw_1;
+			dw.Modify(new PBString("create roundrectangle(band=detail ellipseheight=\"36\" ellipsewidth=\"41\" x=\"2400\" y=\"1600\" height=\"300\" width=\"800\" name=rr_1 brush.hatch=\"7\" brush.color=\"16777215\" pen.style=\"0\" pen.width=\"5\" pen.color=\"0\" background.mode=\"2\" background.color=\"0\" )"));
+			dw.clicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "rr_1"));
+			dw.doubleclicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "rr_1"));
+			var g = app.w_graph_change;
+			Assert.True((bool)PBWin.IsValid(g));
+			g.uo_1.sle_ellheight.Text = new PBString("120");
+			g.uo_1.sle_ellheight.modified();
+			PBWin.Close(g);
+			Assert.Equal("120", (string)dw.Describe(new PBString("rr_1.ellipseheight")));
+		}
+		finally { Close(w); }
+	}
 }
