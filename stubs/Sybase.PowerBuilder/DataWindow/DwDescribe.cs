@@ -271,9 +271,10 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			if (node.Is("compute") && !IsValidExpression(node.Get("expression") ?? "")) return "expression is not valid.";
 			var nm = node.Name;
 			if (!string.IsNullOrEmpty(nm) && Syntax.FindObject(nm) != null) return "object " + nm + " already exists.";
-			// A grid keeps its columns side by side: an object made at x moves its band's objects
-			// from x on to the right by its width (d_dw_ancestor's serial number column).
-			if ((Syntax.DataWindow.Get("processing") ?? "0") == "1" && int.TryParse(node.Get("x"), out int nx) && int.TryParse(node.Get("width"), out int nw))
+			// A grid keeps its header and detail columns side by side: an object made there at x moves
+			// its band's objects from x on to the right by its width (d_dw_ancestor's serial number
+			// column); objects of the other bands stay where they are made (w_compute_sum's total).
+			if ((Syntax.DataWindow.Get("processing") ?? "0") == "1" && (node.Get("band") ?? "").ToLowerInvariant() is "header" or "detail" && int.TryParse(node.Get("x"), out int nx) && int.TryParse(node.Get("width"), out int nw))
 				foreach (var o in Syntax.Nodes.Where(o => DwSyntax.IsObjectKind(o.Kind) && string.Equals(o.Get("band"), node.Get("band"), StringComparison.OrdinalIgnoreCase)))
 					if (int.TryParse(o.Get("x"), out int ox) && ox >= nx) o.Set("x", (ox + nw).ToString());
 			Syntax.Nodes.Add(node);
