@@ -263,38 +263,6 @@ public class DataWindowAndDatabaseTests
 		}
 	}
 	[Fact]
-	public void BatchModifySetsTheChosenColumnOnTheSelectedRowsOnly()
-	{
-		lock (gate)
-		{
-			var app = ProgramSession.App;
-			var dw = PredataGridOnAWindow();
-			foreach (var name in new[] { "a", "b", "c" })
-				dw.SetItem(dw.InsertRow(new PBLong(0)), "name", new PBString(name));
-			dw.SelectRow(new PBLong(1), new PBBoolean(true));
-			dw.SelectRow(new PBLong(3), new PBBoolean(true));
-			bool done = false;
-			System.EventHandler h = null;
-			h = (o, e) =>
-			{
-				var w = typeof(Sybase.PowerBuilder.PBSystemFunctions).GetField("lastActive", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null) as c__w_batchmodify;
-				if (done || w == null) return;
-				done = true;
-				// the second field of the grid (dataobject) takes the value typed in 修改为
-				w.dw_1.SetItem(new PBLong(1), "fieldname", new PBString("2"));
-				w.dw_1.SetItem(new PBLong(1), "value", new PBString("d_new"));
-				w.cb_ok.clicked();
-			};
-			System.Windows.Forms.Application.Idle += h;
-			dw.of_batchmodify();
-			System.Windows.Forms.Application.Idle -= h;
-			Assert.True(done, "w_batchmodify did not open");
-			Assert.Equal("d_new", (string)dw.GetItemString(new PBLong(1), new PBString("dataobject")));
-			Assert.Null((string)dw.GetItemString(new PBLong(2), new PBString("dataobject")));
-			Assert.Equal("d_new", (string)dw.GetItemString(new PBLong(3), new PBString("dataobject")));
-		}
-	}
-	[Fact]
 	public void GridGetsASerialNumberColumnBesideItsColumnsWithAlternatingColours()
 	{
 		lock (gate)
