@@ -391,7 +391,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			if (kind == "button") back = SystemColors.Control;
 			if (back.A > 0 && !selected) using (var b = new SolidBrush(back)) g.FillRectangle(b, r);
 			if (kind == "button") { ControlPaintLike(g, r); }
-			var font = MakeFont(P("font.face", "Arial"), P("font.height", "-9"), P("font.weight", "400"), P("font.italic", "0"), P("font.underline", "0"));
+			var font = MakeFont(P("font.face", "Arial"), P("font.height", "-9"), P("font.weight", "400"), P("font.italic", "0"), P("font.underline", "0"), ToPx(1000, true) / 1000f);
 			using (var sf = new StringFormat())
 			{
 				var align = P("alignment", "0");
@@ -463,14 +463,16 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			return p;
 		}
 		static readonly Dictionary<string, Font> Fonts = new Dictionary<string, Font>();
-		static Font MakeFont(string face, string height, string weight, string italic, string underline)
+		/// <summary>A font; a negative height is in points, a positive one in the DataWindow's units
+		/// (pxPerUnit: pixels per unit, vertically).</summary>
+		static Font MakeFont(string face, string height, string weight, string italic, string underline, float pxPerUnit)
 		{
-			var key = face + "|" + height + "|" + weight + "|" + italic + "|" + underline;
+			var key = face + "|" + height + "|" + weight + "|" + italic + "|" + underline + "|" + pxPerUnit;
 			lock (Fonts)
 			{
 				if (Fonts.TryGetValue(key, out var f)) return f;
 				double h = Num(height);
-				float px = h < 0 ? (float)(-h * 96 / 72) : h > 0 ? (float)(h * PixelsPerPbuY) : 12f;
+				float px = h < 0 ? (float)(-h * 96 / 72) : h > 0 ? (float)(h * pxPerUnit) : 12f;
 				var st = FontStyle.Regular;
 				if (Num(weight) >= 600) st |= FontStyle.Bold;
 				if (italic == "1" || italic == "yes") st |= FontStyle.Italic;
