@@ -207,7 +207,7 @@ public class DataWindowAndDatabaseTests
 		lock (gate)
 		{
 			var app = ProgramSession.App;
-			string pixels = File.ReadAllText(Path.Combine(ProgramSession.Folder, "report.pbl", "d_default.srd")).Replace("units=0", "units=1");
+			string pixels = File.ReadAllText(Path.Combine(ProgramSession.Folder, "report.pbl", "d_default.srd")).Replace("units=3", "units=1");
 			File.WriteAllText(Path.Combine(ProgramSession.Folder, "report.pbl", "d_pixels.srd"), pixels);
 			Assert.Equal(0.219m, (decimal)Report("d_pixels").il_unit_conv);
 		}
