@@ -1,13 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Sybase.PowerBuilder;
 using Xunit;
 using PBWin = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
-// Jobs 2, 3, 7 and 9: the main window w_main as the program opens it after the login, against the
+// Jobs 2, 3, 7, 9 and 10: the main window w_main as the program opens it after the login, against the
 // stand-in shop platform: download, courier numbers and merge, shipping, the settings check boxes,
-// the grid's double-click.
+// the editing menu (import, move, delete, clear, batch modify), the grid's double-click and
+// right-click actions, and the menu items that open windows.
 public class MainWindowTests
 {
 	/// <summary>w_main opened (modeless) with the shop credentials w_login reads from app.ini.</summary>
@@ -27,11 +29,11 @@ public class MainWindowTests
 	static string Get(c__w_main w, int row, string column) => (string)(PBString)w.dw_1.Object[new PBString(column), 1, new PBUnboundedLongArray(new PBLong[] { row }), true];
 	static void Set(c__w_main w, int row, string column, string value) => w.dw_1.Object[new PBString(column), 1, new PBUnboundedLongArray(new PBLong[] { row })] = new PBString(value);
 
-	/// <summary>Runs the action with message boxes answered 1 (OK / Retry / Yes) and returns their texts.</summary>
-	static List<string> Messages(Action action)
+	/// <summary>Runs the action with message boxes answered 1 (OK / Retry / Yes), or the given button, and returns their texts.</summary>
+	static List<string> Messages(Action action, int answer = 1)
 	{
 		var messages = new List<string>();
-		PBWin.MessageBoxAnswer = (title, text, buttons) => { messages.Add(text); return 1; };
+		PBWin.MessageBoxAnswer = (title, text, buttons) => { messages.Add(text); return answer; };
 		try { action(); }
 		finally { PBWin.MessageBoxAnswer = null; }
 		return messages;
@@ -44,6 +46,26 @@ public class MainWindowTests
 		foreach (var rb in new Sybase.PowerBuilder.Win.PBRadioButton[] { w.rb_1, w.rb_2, w.rb_3, w.rb_4 }) rb.Checked = new PBBoolean(rb == radio);
 		w.cb_fenxiao.clicked();
 	}
+
+	static c__m_mainmenu Menu(c__w_main w) => (c__m_mainmenu)w.MenuID;
+
+	// Runs open (which may wait in a response window's modal loop) and acts once ready says the
+	// window is there; a modeless window is served after open returns.
+	static void Drive(Action open, Func<bool> ready, Action act)
+	{
+		bool done = false;
+		EventHandler h = null;
+		h = (s, e) => { if (done || !ready()) return; done = true; System.Windows.Forms.Application.Idle -= h; act(); };
+		System.Windows.Forms.Application.Idle += h;
+		open();
+		for (var end = DateTime.Now.AddSeconds(10); !done && DateTime.Now < end;) { System.Windows.Forms.Application.DoEvents(); h(null, EventArgs.Empty); }
+		System.Windows.Forms.Application.Idle -= h;
+		Assert.True(done, "the window did not open");
+	}
+
+	// The window the runtime opened last (a window opened by name is held in no global).
+	static Sybase.PowerBuilder.Win.PBWindow Active() => (Sybase.PowerBuilder.Win.PBWindow)typeof(PBSystemFunctions)
+		.GetField("lastActive", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
 
 	static string Week(int back) => DateTime.Today.AddDays(-back).ToString("yyyy-MM-dd");
 
@@ -217,10 +239,101 @@ public class MainWindowTests
 			Assert.Empty(messages);
 			Assert.Equal("宝贝图片：纯棉短袖T恤", (string)app.w_showtaobaopic.Title);
 			Assert.Equal(1, (int)app.w_showtaobaopic.p_1.SetPicture(app.w_main.of_get_pictemppath(new PBString("http://img.example/t1.jpg"))));
+			// OriginalSize: the picture control takes the 96-pixel picture's size, past its own 229 units.
+			Assert.True((int)app.w_showtaobaopic.p_1.Width > 229);
 		}
 		finally { PBWin.Close(app.w_showtaobaopic); }
 		// An order with no picture: the window says so and closes.
 		Assert.Contains("该订单的宝贝没有图片！", Messages(() => PBWin.OpenWithParm(ref app.w_showtaobaopic, new PBString("3999999999"))));
 		Assert.False((bool)PBWin.IsValid(app.w_showtaobaopic));
+	}
+
+	[Fact]
+	public void ImportFromTheMenuFillsColumnsByPositionUntilColumnAIsEmpty()
+	{
+		var w = Main();
+		w.dw_1.Reset();
+		PBWin.FileNameAnswer = title => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "orders.xls");
+		try { Menu(w).m_edit_rec.m_import.clicked(); }
+		finally { PBWin.FileNameAnswer = null; }
+		Assert.Equal(2, (int)w.dw_1.RowCount());
+		Assert.Equal(("5000000000001", "WAIT_SELLER_SEND_GOODS", "分销甲", "文一路100号"), (Get(w, 1, "all_id"), Get(w, 1, "status"), Get(w, 1, "distributor_username"), Get(w, 1, "address")));
+		Assert.Equal(2.0, (double)w.dw_1.GetItemNumber(1, new PBString("num")));
+		Assert.Equal(12.5m, (decimal)w.dw_1.GetItemDecimal(1, new PBString("post_fee")));
+		Assert.Equal(new DateTime(2026, 12, 10), ((DateTime)w.dw_1.GetItemDateTime(1, new PBString("all_created"))).Date);
+		// A cell that is no number gives 0 (Long's rule); an empty date cell leaves the column unset.
+		Assert.Equal(0.0, (double)w.dw_1.GetItemNumber(2, new PBString("num")));
+		Assert.True((bool)PBSystemFunctions.IsNull(w.dw_1.GetItemDateTime(2, new PBString("all_created"))));
+	}
+
+	[Fact]
+	public void EditMenuMovesDeletesOnlyConfirmedSelectedRowsAndClears()
+	{
+		var w = Main();
+		var edit = Menu(w).m_edit_rec;
+		Rows(w, ("0001", "WAIT_SELLER_SEND_GOODS", "0", null, 1, "a"), ("0001", "WAIT_SELLER_SEND_GOODS", "0", null, 2, "b"), ("0001", "WAIT_SELLER_SEND_GOODS", "0", null, 3, "c"));
+		w.dw_1.SetRow(1);
+		Assert.Equal(new[] { "当前已是第一张票据！" }, Messages(edit.m_prerow.clicked));
+		edit.m_nextrow.clicked(); edit.m_nextrow.clicked();
+		Assert.Equal(3, (int)w.dw_1.GetRow());
+		Assert.Equal(new[] { "当前已是最后一张票据！" }, Messages(edit.m_nextrow.clicked));
+		w.dw_1.SelectRow(0, false); w.dw_1.SelectRow(1, true); w.dw_1.SelectRow(3, true);
+		Messages(edit.m_del.clicked, 2);
+		Assert.Equal(3, (int)w.dw_1.RowCount());
+		Messages(edit.m_del.clicked);
+		Assert.Equal(1, (int)w.dw_1.RowCount());
+		Assert.Equal("b", Get(w, 1, "address"));
+		Messages(edit.m_clear.clicked);
+		Assert.Equal(0, (int)w.dw_1.RowCount());
+	}
+
+	[Fact]
+	public void BatchModifyFromTheMenuSetsTheSelectedRowsOnly()
+	{
+		var app = ProgramSession.App;
+		var w = Main();
+		Rows(w, ("0001", "WAIT_SELLER_SEND_GOODS", "0", "1", 1, "a"), ("0001", "WAIT_SELLER_SEND_GOODS", "0", "2", 2, "b"), ("0001", "WAIT_SELLER_SEND_GOODS", "0", "3", 3, "c"));
+		w.dw_1.SelectRow(0, false); w.dw_1.SelectRow(1, true); w.dw_1.SelectRow(3, true);
+		string id = (string)w.dw_1.Describe(new PBString("logistics_id.id"));
+		Drive(Menu(w).m_edit_rec.m_batch_modify.clicked, () => Active() is c__w_batchmodify, () =>
+		{
+			var b = (c__w_batchmodify)Active();
+			b.dw_1.SetItem(1, new PBString("fieldname"), new PBString(id));
+			b.dw_1.SetItem(1, new PBString("value"), new PBString("368000000999"));
+			b.cb_ok.clicked();
+		});
+		Assert.Equal(("368000000999", "2", "368000000999"), (Get(w, 1, "logistics_id"), Get(w, 2, "logistics_id"), Get(w, 3, "logistics_id")));
+	}
+
+	[Fact]
+	public void MenuItemsOpenTheirWindows()
+	{
+		var app = ProgramSession.App;
+		var w = Main();
+		var m = Menu(w);
+		Rows(w, ("0001", "WAIT_SELLER_SEND_GOODS", "0", "368000000001", 1, "a"));
+		w.dw_1.SelectRow(0, false); w.dw_1.SelectRow(1, true);
+		var items = new (Action click, Func<Sybase.PowerBuilder.Win.PBWindow> window)[]
+		{
+			(m.m_file.m_printla.clicked, () => app.w_printla), (m.m_file.m_print.clicked, () => app.w_print),
+			(m.m_data.m_chg_pwd.clicked, () => app.w_passwordchage), (m.m_data.m_send.clicked, () => app.w_send),
+			(m.m_data.m_dataid.clicked, () => app.w_invoice), (m.m_data.m_title.clicked, () => app.w_sname_set),
+			(m.m_help.m_printlog.clicked, () => app.w_print_log), (m.m_help.m_help_about.clicked, () => app.w_ver),
+			(m.m_help.m_helpmain.clicked, () => app.w_quickhelp),
+		};
+		// (w_print looks the made-up order up on the platform and says it has none.)
+		foreach (var (click, window) in items)
+			Messages(() => Drive(click, () => (bool)PBWin.IsValid(window()), () => PBWin.Close(window())));
+	}
+
+	[Fact]
+	public void RightClickBuyerLinkNamesThePurchaseOrdersDistributor()
+	{
+		var w = Main();
+		Download(w, Week(6), Week(0), w.rb_1);
+		w.dw_1.SetRow(1);
+		w.dw_1.of_right(new PBString("buyer"));
+		var links = File.ReadAllLines(Path.Combine(ProgramSession.Folder, "hyperlinks.txt"));
+		Assert.Equal("http://www.taobao.com/webww/ww.php?ver=3&touid=测试分销商&siteid=cntaobao&status=1&charset=utf-8", links.Last().TrimStart('\uFEFF'));
 	}
 }

@@ -151,8 +151,19 @@ namespace Sybase.PowerBuilder
 		public static PBInt GetFileSaveName(PBString title, ref PBString pathname, ref PBString filename, PBString extension, PBString filter, PBString initdir)
 			=> FileDialog(new WF.SaveFileDialog(), title, ref pathname, ref filename, extension, filter, initdir);
 
+		/// <summary>When a test sets it, answers file dialogs (title) with a full path, or null for cancel.</summary>
+		public static Func<string, string> FileNameAnswer;
+
 		static PBInt FileDialog(WF.FileDialog dlg, PBString title, ref PBString pathname, ref PBString filename, PBString extension, PBString filter, PBString initdir)
 		{
+			if (FileNameAnswer != null)
+			{
+				dlg.Dispose();
+				string f = FileNameAnswer((string)title ?? "");
+				if (f == null) return new PBInt(0);
+				pathname = new PBString(f); filename = new PBString(Path.GetFileName(f));
+				return new PBInt(1);
+			}
 			using (dlg)
 			{
 				dlg.Title = (string)title ?? "";
