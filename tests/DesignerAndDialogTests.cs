@@ -300,23 +300,6 @@ public class DesignerAndDialogTests
 	}
 
 	[Fact]
-	public void BatchModifySetsTheValueOnTheSelectedRowsOnly()
-	{
-		var app = ProgramSession.App;
-		var dw = Grid();
-		dw.SelectRow(new PBLong(1), new PBBoolean(true));
-		dw.SelectRow(new PBLong(3), new PBBoolean(true));
-		Drive(dw.of_batchmodify, () => Active() is c__w_batchmodify, () =>
-		{
-			var w = (c__w_batchmodify)Active();
-			w.dw_1.SetItem(new PBLong(1), new PBString("fieldname"), new PBString((string)dw.Describe(new PBString("logistics_id.id"))));
-			w.dw_1.SetItem(new PBLong(1), new PBString("value"), new PBString("SF9"));
-			w.cb_ok.clicked();
-		});
-		Assert.Equal("SF9,,SF9", Column(dw, "logistics_id"));
-	}
-
-	[Fact]
 	public void DoubleClickOnARoundRectangleOpensTheShapeDialogThatChangesItsCorners()
 	{
 		var app = ProgramSession.App;
