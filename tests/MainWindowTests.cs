@@ -334,6 +334,6 @@ public class MainWindowTests
 		w.dw_1.SetRow(1);
 		w.dw_1.of_right(new PBString("buyer"));
 		var links = File.ReadAllLines(Path.Combine(ProgramSession.Folder, "hyperlinks.txt"));
-		Assert.Equal("http://www.taobao.com/webww/ww.php?ver=3&touid=测试分销商&siteid=cntaobao&status=1&charset=utf-8", links.Last().TrimStart('\uFEFF'));
+		Assert.Equal("http://www.taobao.com/webww/ww.php?ver=3&touid=分销小店甲&siteid=cntaobao&status=1&charset=utf-8", links.Last().TrimStart('\uFEFF'));
 	}
 }
