@@ -150,7 +150,8 @@ namespace Sybase.PowerBuilder.Win
 				else if ((int)owner.FireKeyDown(e.KeyCode, e.Modifiers) == 1) e.SuppressKeyPress = true;
 				else if (e.KeyCode == WF.Keys.Escape) { e.SuppressKeyPress = true; CloseEditor(); Focus(); }
 			};
-			editor.Leave += (s, e) => CommitEdit();
+			// only while the text editor is the open one: a late Leave after Tab opened a drop-down would close it
+			editor.Leave += (s, e) => { if (editor.Visible) CommitEdit(); };
 			// a double-click on the cell being edited is still the DataWindow's double-click
 			editor.MouseDoubleClick += (s, e) =>
 			{
