@@ -212,4 +212,74 @@ public class DataWindowAndDatabaseTests
 			Assert.Equal(0.219m, (decimal)Report("d_pixels").il_unit_conv);
 		}
 	}
+	[Fact]
+	public void ColumnDialogListsThePredataTableAndKeepsTheChosenOne()
+	{
+		lock (gate)
+		{
+			var app = ProgramSession.App;
+			c__gf_connecttodb.gf_connecttodb(app.gs_path + "\\app.ini");
+			PBTransaction.Execute(app.sqlca, "insert into Tpredata (name, dataobject) values ('收件人', 'd_predata_search')", null);
+			PBTransaction.Execute(app.sqlca, "insert into Tpredata (name, dataobject) values ('寄件人', 'd_send_get')", null);
+			var report = Report("d_0001");
+			report.Modify(new PBString("send_name.tag='SHOWPREDATA' send_name.HTML.link='d_predata_search'"));
+			report.is_controlname = new PBString("send_name");
+			PBWin.OpenWithParm<c__w_column_change>(ref app.w_column_change, report);
+			var c = app.w_column_change;
+			try
+			{
+				// the 预制数据库 tab reads d_predata (Tpredata through sqlca) and shows the column's by name
+				var list = c.uo_1.t.p3.ddlb_showpredata;
+				Assert.True((int)list.FindItem(new PBString("寄件人"), new PBInt(0)) > 0);
+				Assert.Equal("收件人", (string)list.Text);
+				list.SelectItem(new PBString("寄件人"), new PBInt(0));
+				list.selectionchanged(list.FindItem(new PBString("寄件人"), new PBInt(0)));
+				Assert.Equal("d_send_get", (string)report.Describe(new PBString("send_name.HTML.link")));
+			}
+			finally
+			{
+				PBWin.Close(c);
+				PBTransaction.Execute(app.sqlca, "delete from Tpredata", null);
+				Sybase.PowerBuilder.DB.PBSQL.Commit(IntPtr.Zero, app.sqlca);
+			}
+		}
+	}
+	[Fact]
+	public void ColumnRepackClosesTheGapOfAHiddenColumn()
+	{
+		lock (gate)
+		{
+			var app = ProgramSession.App;
+			var report = new c__d_dw_report();
+			report.Tag = new PBString("sale.pbl");
+			report.DataObject = new PBString("d_sale");
+			report.constructor();
+			report.Modify(new PBString("sku_properties.visible='0'"));
+			// w_print_sale's 列重排: visible columns packed left to right, 28 units apart
+			report.of_resetcol();
+			long x = long.Parse((string)report.Describe(new PBString("title.x"))), w = long.Parse((string)report.Describe(new PBString("title.width")));
+			Assert.Equal((x + w + 28).ToString(), (string)report.Describe(new PBString("item_id.x")));
+			Assert.Equal((string)report.Describe(new PBString("item_id.x")), (string)report.Describe(new PBString("item_id_t.x")));
+		}
+	}
+	[Fact]
+	public void GridGetsASerialNumberColumnBesideItsColumnsWithAlternatingColours()
+	{
+		lock (gate)
+		{
+			var app = ProgramSession.App;
+			// w_msms's phone list: a grid on d_dw_ancestor with the serial number and colours on
+			var w = new c__w_msms();
+			w.create();
+			c__d_dw_ancestor dw = w.dw_1;
+			if ((string)dw.Describe(new PBString("rowno.x")) == "!") dw.constructor();
+			Assert.Equal("0", (string)dw.Describe(new PBString("rowno.x")));
+			Assert.Equal((string)dw.Describe(new PBString("tel.x")), (string)dw.Describe(new PBString("tel_t.x")));
+			Assert.True(int.Parse((string)dw.Describe(new PBString("tel.x"))) >= 192);
+			dw.InsertRow(new PBLong(0));
+			dw.InsertRow(new PBLong(0));
+			Assert.Equal("2", (string)dw.Describe(new PBString("Evaluate('rowno', 2)")));
+			Assert.Contains("if(mod(getrow(),2)=0,12639424,15780518)", (string)dw.Describe(new PBString("rowno.background.color")));
+		}
+	}
 }

@@ -13,6 +13,10 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 		static readonly string[] BandNames = { "header", "detail", "summary", "footer" };
 		static readonly HashSet<string> TableColumnProps = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
 		{ "dbname", "values", "initial", "validation", "validationmsg", "key", "update", "updatewhereclause", "identity" };
+		// Properties of the objects in the DataWindow that the DataWindow itself does not have: a Modify
+		// that sets one on "DataWindow" (the name a click on no object gives) fails as PowerBuilder's does.
+		static readonly HashSet<string> ObjectOnlyProps = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+		{ "border", "moveable", "resizeable", "x", "y", "width", "height", "visible", "name", "text", "band" };
 		static readonly Dictionary<string, string> Defaults = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
 		{
 			{ "visible", "1" }, { "border", "0" }, { "x", "0" }, { "y", "0" }, { "width", "0" }, { "height", "0" },
@@ -267,6 +271,12 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			if (node.Is("compute") && !IsValidExpression(node.Get("expression") ?? "")) return "expression is not valid.";
 			var nm = node.Name;
 			if (!string.IsNullOrEmpty(nm) && Syntax.FindObject(nm) != null) return "object " + nm + " already exists.";
+			// A grid keeps its header and detail columns side by side: an object made there at x moves
+			// its band's objects from x on to the right by its width (d_dw_ancestor's serial number
+			// column); objects of the other bands stay where they are made (w_compute_sum's total).
+			if ((Syntax.DataWindow.Get("processing") ?? "0") == "1" && (node.Get("band") ?? "").ToLowerInvariant() is "header" or "detail" && int.TryParse(node.Get("x"), out int nx) && int.TryParse(node.Get("width"), out int nw))
+				foreach (var o in Syntax.Nodes.Where(o => DwSyntax.IsObjectKind(o.Kind) && string.Equals(o.Get("band"), node.Get("band"), StringComparison.OrdinalIgnoreCase)))
+					if (int.TryParse(o.Get("x"), out int ox) && ox >= nx) o.Set("x", (ox + nw).ToString());
 			Syntax.Nodes.Add(node);
 			return null;
 		}
@@ -309,6 +319,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				}
 				int d2 = p.IndexOf('.');
 				if (d2 > 0 && BandNames.Contains(p.Substring(0, d2))) { Syntax.Section(p.Substring(0, d2), true).Set(p.Substring(d2 + 1), value, true); return null; }
+				if (ObjectOnlyProps.Contains(p)) return "unknown property " + prop + ".";
 				Syntax.DataWindow.Set(p, value, p == "units" || p == "processing" || p == "timer_interval" ? false : (bool?)null);
 				return null;
 			}

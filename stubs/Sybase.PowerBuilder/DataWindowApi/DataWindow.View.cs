@@ -100,6 +100,7 @@ namespace Sybase.PowerBuilder.Win
 		readonly List<string> comboData = new List<string>();
 		int firstRow = 1, offsetY, editRow, editCol;
 		string editStart;
+		DateTime editOpened;
 		// designer drag
 		string dragName; Point dragFrom; bool dragSize;
 
@@ -145,7 +146,7 @@ namespace Sybase.PowerBuilder.Win
 					e.SuppressKeyPress = true;
 					int r = editRow, c = editCol;
 					if ((int)owner.FireToken(PBEventTokens.pbm_dwnprocessenter) == 1) { if (CommitEdit() > 0) EditNext(r, c, false); }
-					else { CommitEdit(); Focus(); }
+					else { CommitEdit(); Focus(); if (E.CurrentRow != r) EditNext(E.CurrentRow, 0, false); } // the program moved on (a row it added)
 				}
 				else if ((int)owner.FireKeyDown(e.KeyCode, e.Modifiers) == 1) e.SuppressKeyPress = true;
 				else if (e.KeyCode == WF.Keys.Escape) { e.SuppressKeyPress = true; CloseEditor(); Focus(); }
@@ -155,6 +156,15 @@ namespace Sybase.PowerBuilder.Win
 			// a double-click on the cell being edited is still the DataWindow's double-click
 			editor.MouseDoubleClick += (s, e) =>
 			{
+				int r = editRow; string name = E.ColumnName(editCol);
+				CommitEdit(); Focus();
+				owner.FireDoubleClicked(editor.Left + e.X, editor.Top + e.Y, r, new PBDWObject(owner.Dw, name));
+			};
+			// so is a double-click whose first click opened the editor: the second lands in the editor
+			editor.MouseDown += (s, e) =>
+			{
+				if (e.Button != WF.MouseButtons.Left || e.Clicks > 1 || (DateTime.Now - editOpened).TotalMilliseconds > WF.SystemInformation.DoubleClickTime) return;
+				editOpened = DateTime.MinValue;
 				int r = editRow; string name = E.ColumnName(editCol);
 				CommitEdit(); Focus();
 				owner.FireDoubleClicked(editor.Left + e.X, editor.Top + e.Y, r, new PBDWObject(owner.Dw, name));
@@ -188,6 +198,7 @@ namespace Sybase.PowerBuilder.Win
 		{
 			if (IsDisposed) return;
 			int n = E.RowCount;
+			if (editRow > n) CloseEditor();   // its row went (Reset, Create, a delete): no cell stays open
 			if (firstRow > Math.Max(1, n)) firstRow = Math.Max(1, n);
 			if (Tall)
 			{
@@ -290,7 +301,7 @@ namespace Sybase.PowerBuilder.Win
 				E.CurrentColumn = h.Column;
 				owner.FireItemFocusChanged(h.Row, Dwo(h));
 			}
-			if (h.Column > 0 && dragName == null) BeginEdit(h, node);
+			if (h.Column > 0 && dragName == null) { editOpened = DateTime.Now; BeginEdit(h, node); }
 		}
 
 		protected override void OnMouseMove(WF.MouseEventArgs e)
@@ -394,7 +405,12 @@ namespace Sybase.PowerBuilder.Win
 			if (cols.Count == 0 || row < 1 || row > E.RowCount) return;
 			cols.Sort((a, b) => a.Key.CompareTo(b.Key));
 			int i = cols.FindIndex(kv => E.ColumnIndex(E.Syntax.ObjectName(kv.Value)) == col);
-			var next = cols[((i < 0 ? 0 : i + (back ? -1 : 1)) + cols.Count) % cols.Count].Value;
+			int j = i < 0 ? 0 : i + (back ? -1 : 1);
+			// past the last (first) column the move goes on to the next (previous) row
+			if (j >= cols.Count) { if (row >= E.RowCount) return; row++; j = 0; }
+			else if (j < 0) { if (row <= 1) return; row--; j = cols.Count - 1; }
+			if (row != E.CurrentRow) owner.Dw.SetRow(new PBLong(row));
+			var next = cols[j].Value;
 			var name = E.Syntax.ObjectName(next);
 			var slot = E.ViewSlots(firstRow, Client.Height + offsetY).Find(x => x.Band == "detail" && x.Row == row);
 			if (slot == null) return;
