@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Sybase.PowerBuilder;
 using Xunit;
@@ -54,6 +55,18 @@ public class PrintAndSmsTests
 		Assert.True(done, "the window did not open");
 	}
 	static string State() => StandInServers.State();
+
+	// The file dialog as the user answers it: types the name into its file-name box and presses
+	// its Open/Save button.
+	static bool FileDialogOpen() => Application.OpenForms.Cast<Form>().Any(f => Controls(f).OfType<Button>().Any(b => b.Text == "Open" || b.Text == "Save"));
+	static void TypeFileName(string path)
+	{
+		var form = Application.OpenForms.Cast<Form>().Last(f => Controls(f).OfType<Button>().Any(b => b.Text == "Open" || b.Text == "Save"));
+		Controls(form).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+		Controls(form).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+	}
+	static IEnumerable<Control> Controls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
+
 
 	[Fact]
 	public void CourierSlipsShowEachOrderSaveMarginsAndPrintingEndsAtTheLicenceRefusal()
@@ -153,6 +166,29 @@ public class PrintAndSmsTests
 			Assert.Equal("YTO", Text(list.GetItemString(before + 1, new PBString("code"))));
 			Assert.Contains("printxy.bmp", File.ReadAllText(Path.Combine(folder, "report.pbl", "d_" + id + ".srd")));
 			Assert.Contains("<data_id>" + id + "</data_id>", File.ReadAllText(Path.Combine(folder, "invoice.xml")));
+		}
+		finally { if ((bool)PBWin.IsValid(app.w_invoice)) PBWin.Close(app.w_invoice); PBWin.MessageBoxAnswer = null; }
+	}
+
+	[Fact]
+	public void TemplateExportedToALibraryTheUserNamesImportsIntoAnotherRow()
+	{
+		var app = Main();
+		string folder = ProgramSession.Folder, mine = Path.Combine(folder, "mine.pbl");
+		try
+		{
+			PBWin.Open<c__w_invoice>(ref app.w_invoice);
+			var w = app.w_invoice;
+			if ((int)w.dw_1.RowCount() < 2) w.dw_1.ue_insert();
+			int last = (int)w.dw_1.RowCount();
+			string target = Path.Combine(folder, "report.pbl", "d_" + Text(w.dw_1.GetItemString(last, new PBString("data_id"))) + ".srd");
+			w.dw_1.SetRow(1);
+			Drive(() => w.cb_output.clicked(), FileDialogOpen, () => TypeFileName(mine));
+			Assert.Contains("导出成功!", messages);
+			w.dw_1.SetRow(last);
+			Drive(() => w.cb_import.clicked(), FileDialogOpen, () => TypeFileName(Path.Combine(mine, "d_default.srd")));
+			Assert.Contains("导入成功!", messages);
+			Assert.Equal(File.ReadAllText(Path.Combine(mine, "d_default.srd")), File.ReadAllText(target));
 		}
 		finally { if ((bool)PBWin.IsValid(app.w_invoice)) PBWin.Close(app.w_invoice); PBWin.MessageBoxAnswer = null; }
 	}
