@@ -86,11 +86,11 @@ namespace Sybase.PowerBuilder
 	}
 	public enum PBIcon
 	{
-		Exclamation = 3,
-		Icon_Question = 4,
-		Information = 1,
-		Question = 4,
-		StopSign = 2,
+		Exclamation = 2,
+		Icon_Question = 3,
+		Information = 0,
+		Question = 3,
+		StopSign = 1,
 	}
 	public enum PBEncoding
 	{
