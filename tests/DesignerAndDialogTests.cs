@@ -1,3 +1,4 @@
+using static ProgramSession;
 using System;
 using System.IO;
 using System.Windows.Forms;
@@ -25,24 +26,6 @@ public class DesignerAndDialogTests
 
 	static PBDWObject Dwo(PBDataWindow dw, string name) =>
 		(PBDWObject)((PBExtObject)dw.Object)[new PBString(name), PBBoolean.False].Value;
-
-	// Runs open (which may open a response window and wait in its modal loop) and, once ready says
-	// the window is there, act inside that loop; a modeless window is served after open returns.
-	static void Drive(Action open, Func<bool> ready, Action act)
-	{
-		bool done = false;
-		EventHandler h = null;
-		h = (s, e) => { if (done || !ready()) return; done = true; Application.Idle -= h; act(); };
-		Application.Idle += h;
-		open();
-		for (var end = DateTime.Now.AddSeconds(10); !done && DateTime.Now < end;) { Application.DoEvents(); h(null, EventArgs.Empty); }
-		Application.Idle -= h;
-		Assert.True(done, "the dialog did not open");
-	}
-
-	// The window the runtime opened last (a window opened by name is held in no global).
-	static PBWindow Active() => (PBWindow)typeof(Sybase.PowerBuilder.PBSystemFunctions)
-		.GetField("lastActive", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
 
 	static string Library(string entry) => File.ReadAllText(Path.Combine(ProgramSession.Folder, entry));
 

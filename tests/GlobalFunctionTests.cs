@@ -1,3 +1,4 @@
+using static ProgramSession;
 using Sybase.PowerBuilder;
 using Xunit;
 
@@ -147,18 +148,6 @@ public class TemplateFunctionTests
 		}
 		finally { w.dw_1.ib_ismodify = new PBBoolean(false); Sybase.PowerBuilder.Win.PBSystemFunctions.Close(w); }
 	}
-	// Runs open (a response window waits in its modal loop) and acts inside that loop once ready.
-	static void Drive(System.Action open, System.Func<bool> ready, System.Action act)
-	{
-		bool done = false;
-		System.EventHandler h = null;
-		h = (o, e) => { if (done || !ready()) return; done = true; System.Windows.Forms.Application.Idle -= h; act(); };
-		System.Windows.Forms.Application.Idle += h;
-		open();
-		System.Windows.Forms.Application.Idle -= h;
-		Assert.True(done, "the calendar did not open");
-	}
-
 	[Fact]
 	public void DateButtonTakesTheDayPickedInTheCalendarAndCancelKeepsTheDate()
 	{

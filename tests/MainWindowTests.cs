@@ -1,3 +1,4 @@
+using static ProgramSession;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -48,24 +49,6 @@ public class MainWindowTests
 	}
 
 	static c__m_mainmenu Menu(c__w_main w) => (c__m_mainmenu)w.MenuID;
-
-	// Runs open (which may wait in a response window's modal loop) and acts once ready says the
-	// window is there; a modeless window is served after open returns.
-	static void Drive(Action open, Func<bool> ready, Action act)
-	{
-		bool done = false;
-		EventHandler h = null;
-		h = (s, e) => { if (done || !ready()) return; done = true; System.Windows.Forms.Application.Idle -= h; act(); };
-		System.Windows.Forms.Application.Idle += h;
-		open();
-		for (var end = DateTime.Now.AddSeconds(10); !done && DateTime.Now < end;) { System.Windows.Forms.Application.DoEvents(); h(null, EventArgs.Empty); }
-		System.Windows.Forms.Application.Idle -= h;
-		Assert.True(done, "the window did not open");
-	}
-
-	// The window the runtime opened last (a window opened by name is held in no global).
-	static Sybase.PowerBuilder.Win.PBWindow Active() => (Sybase.PowerBuilder.Win.PBWindow)typeof(PBSystemFunctions)
-		.GetField("lastActive", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
 
 	static string Week(int back) => DateTime.Today.AddDays(-back).ToString("yyyy-MM-dd");
 

@@ -1,3 +1,4 @@
+using static ProgramSession;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -42,18 +43,6 @@ public class PrintAndSmsTests
 
 	static string Text(PBString s) => (string)s ?? "";
 
-	// Runs open, which waits in a response window's modal loop, and acts inside that loop once the
-	// window is there.
-	static void Drive(Action open, Func<bool> ready, Action act)
-	{
-		bool done = false;
-		EventHandler h = null;
-		h = (s, e) => { if (done || !ready()) return; done = true; Application.Idle -= h; act(); };
-		Application.Idle += h;
-		open();
-		Application.Idle -= h;
-		Assert.True(done, "the window did not open");
-	}
 	static string State() => StandInServers.State();
 
 	// The file dialog as the user answers it: types the name into its file-name box and presses

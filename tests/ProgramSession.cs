@@ -36,6 +36,24 @@ static class ProgramSession
 
 	public static string Folder { get { var a = App; return folder; } }
 
+	// Runs open (which may wait in a response window's modal loop) and acts once ready says the
+	// window is there; a modeless window is served after open returns.
+	public static void Drive(Action open, Func<bool> ready, Action act)
+	{
+		bool done = false;
+		EventHandler h = null;
+		h = (s, e) => { if (done || !ready()) return; done = true; System.Windows.Forms.Application.Idle -= h; act(); };
+		System.Windows.Forms.Application.Idle += h;
+		open();
+		for (var end = DateTime.Now.AddSeconds(10); !done && DateTime.Now < end;) { System.Windows.Forms.Application.DoEvents(); h(null, EventArgs.Empty); }
+		System.Windows.Forms.Application.Idle -= h;
+		Xunit.Assert.True(done, "the window did not open");
+	}
+
+	// The window the runtime opened last (a window opened by name is held in no global).
+	public static PBWindow Active() => (PBWindow)typeof(Sybase.PowerBuilder.PBSystemFunctions)
+		.GetField("lastActive", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+
 	static string RepoRoot()
 	{
 		var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
