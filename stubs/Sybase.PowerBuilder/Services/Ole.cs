@@ -56,8 +56,7 @@ namespace Sybase.PowerBuilder
 		internal static object[] Plain(PBArray args) => args == null ? new object[0] : args.Cast<object>().Select(Svc.Plain).ToArray();
 	}
 
-	/// <summary>An OLE automation object: ConnectToObject(file) binds a workbook file,
-	/// ConnectToNewObject(progid) starts the stand-in program.</summary>
+	/// <summary>An OLE automation object: ConnectToObject(file) binds a workbook file.</summary>
 	public partial class PBOleObject
 	{
 		internal Automation Target;
@@ -80,22 +79,11 @@ namespace Sybase.PowerBuilder
 
 		public PBInt connectToObject(PBString fileName) => ConnectToObject(fileName);
 
-		/// <summary>0 connected; -2 no such program.</summary>
-		public PBInt ConnectToNewObject(PBString className)
-		{
-			string name = ((string)className ?? "").Trim().ToLowerInvariant();
-			if (name != "excel.application" && !name.StartsWith("excel.application.")) return new PBInt(-2);
-			Target = new SpreadsheetApp();
-			return new PBInt(0);
-		}
-
-		public PBInt DisconnectObject() { Target = null; return new PBInt(0); }
-
 		Automation Bound(string name) => Target ?? throw Error("Error accessing external object property " + name + ": object not connected");
 
 		protected override PBAny GetProperty(string name, object[] args) => Wrap(Bound(name).Get(name.ToLowerInvariant(), args));
-		protected override void SetProperty(string name, object[] args, PBAny value) => Bound(name).Set(name.ToLowerInvariant(), args, Svc.Plain(value));
-		protected override PBAny InvokeMethod(string name, object[] args) => Wrap(Bound(name).Call(name.ToLowerInvariant(), args));
+		// Automation lets a property with arguments be called like a method (workbooks(1)).
+		protected override PBAny InvokeMethod(string name, object[] args) => GetProperty(name, args);
 
 		static PBAny Wrap(object v) => v is Automation a ? new PBAny(new PBOleObject(a)) : v == null ? new PBAny() : PBAny.From(v);
 	}
@@ -104,80 +92,38 @@ namespace Sybase.PowerBuilder
 	internal abstract class Automation
 	{
 		public abstract object Get(string name, object[] args);
-		public virtual void Set(string name, object[] args, object value) { throw PBExtObject.Error("Error setting external object property " + name); }
-		/// <summary>Automation lets a property with arguments be called like a method.</summary>
-		public virtual object Call(string name, object[] args) => Get(name, args);
 		protected static int Index(object[] args, int i) => args.Length > i ? Convert.ToInt32(args[i]) : 0;
 		protected static PBRuntimeErrorE Unknown(string name) => PBExtObject.Error("Error accessing external object property " + name);
 	}
 
+	/// <summary>The spreadsheet program: workbooks(n).</summary>
 	internal sealed class SpreadsheetApp : Automation
 	{
 		public readonly List<Spreadsheet> Workbooks = new List<Spreadsheet>();
-		bool visible;
 
 		public override object Get(string name, object[] args)
 		{
-			switch (name)
-			{
-				case "application": return this;
-				case "visible": return visible;
-				case "workbooks": return args.Length == 0 ? (object)new WorkbookList(this) : Item(args[0]);
-				case "activeworkbook": return Workbooks.LastOrDefault();
-				case "activesheet": return Workbooks.LastOrDefault()?.Get("activesheet", args);
-				case "quit": Workbooks.Clear(); return null;
-				default: throw Unknown(name);
-			}
-		}
-
-		public override void Set(string name, object[] args, object value)
-		{
-			if (name == "visible") visible = Convert.ToBoolean(value);
-			else if (name != "displayalerts") base.Set(name, args, value);
-		}
-
-		internal Spreadsheet Item(object key)
-		{
-			Spreadsheet s = key is string n ? Workbooks.FirstOrDefault(w => string.Equals(w.Name, n, StringComparison.OrdinalIgnoreCase)) : Workbooks.ElementAtOrDefault(Convert.ToInt32(key) - 1);
-			return s ?? throw PBExtObject.Error("Error accessing external object property workbooks: no workbook " + key);
+			if (name != "workbooks") throw Unknown(name);
+			return Workbooks.ElementAtOrDefault(Index(args, 0) - 1) ?? throw PBExtObject.Error("Error accessing external object property workbooks: no workbook " + Index(args, 0));
 		}
 	}
 
-	internal sealed class WorkbookList : Automation
-	{
-		readonly SpreadsheetApp app;
-		public WorkbookList(SpreadsheetApp app) { this.app = app; }
-		public override object Get(string name, object[] args)
-		{
-			switch (name)
-			{
-				case "count": return app.Workbooks.Count;
-				case "item": return app.Item(args[0]);
-				case "open": return Spreadsheet.Open(app, Convert.ToString(args[0]));
-				default: throw Unknown(name);
-			}
-		}
-	}
-
-	/// <summary>A workbook read whole from its file: sheets of rows of cell values
-	/// (double, string, DateTime, bool; null when empty).</summary>
+	/// <summary>A workbook read whole from its file: its application, worksheets(n) of rows of cell
+	/// values (double, string, DateTime, bool; null when empty).</summary>
 	internal sealed class Spreadsheet : Automation
 	{
-		readonly SpreadsheetApp app;
-		public string Name;
+		SpreadsheetApp app;
 		public readonly List<Sheet> Sheets = new List<Sheet>();
-
-		Spreadsheet(SpreadsheetApp app) { this.app = app; }
 
 		internal static Spreadsheet Open(SpreadsheetApp app, string path)
 		{
-			Spreadsheet book = new Spreadsheet(app) { Name = Path.GetFileName(path) };
+			Spreadsheet book = new Spreadsheet { app = app };
 			using (FileStream fs = File.Open(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
 			using (IExcelDataReader r = path.EndsWith(".csv", StringComparison.OrdinalIgnoreCase) ? ExcelReaderFactory.CreateCsvReader(fs) : ExcelReaderFactory.CreateReader(fs))
 			{
 				do
 				{
-					Sheet sheet = new Sheet(book, r.Name);
+					Sheet sheet = new Sheet();
 					while (r.Read())
 					{
 						object[] row = new object[r.FieldCount];
@@ -193,55 +139,21 @@ namespace Sybase.PowerBuilder
 
 		public override object Get(string name, object[] args)
 		{
-			switch (name)
-			{
-				case "application": case "parent": return app;
-				case "name": return Name;
-				case "worksheets": case "sheets": return args.Length == 0 ? (object)new SheetList(this) : Item(args[0]);
-				case "activesheet": return Sheets.FirstOrDefault();
-				case "close": app.Workbooks.Remove(this); return null;
-				default: throw Unknown(name);
-			}
-		}
-
-		internal Sheet Item(object key)
-		{
-			Sheet s = key is string n ? Sheets.FirstOrDefault(x => string.Equals(x.Name, n, StringComparison.OrdinalIgnoreCase)) : Sheets.ElementAtOrDefault(Convert.ToInt32(key) - 1);
-			return s ?? throw PBExtObject.Error("Error accessing external object property worksheets: no sheet " + key);
+			if (name == "application") return app;
+			if (name != "worksheets") throw Unknown(name);
+			return Sheets.ElementAtOrDefault(Index(args, 0) - 1) ?? throw PBExtObject.Error("Error accessing external object property worksheets: no sheet " + Index(args, 0));
 		}
 	}
 
-	internal sealed class SheetList : Automation
-	{
-		readonly Spreadsheet book;
-		public SheetList(Spreadsheet book) { this.book = book; }
-		public override object Get(string name, object[] args)
-		{
-			switch (name)
-			{
-				case "count": return book.Sheets.Count;
-				case "item": return book.Item(args[0]);
-				default: throw Unknown(name);
-			}
-		}
-	}
-
+	/// <summary>A worksheet: cells(r, c).</summary>
 	internal sealed class Sheet : Automation
 	{
-		readonly Spreadsheet book;
-		public readonly string Name;
 		public readonly List<object[]> Rows = new List<object[]>();
-		public Sheet(Spreadsheet book, string name) { this.book = book; Name = name; }
 
 		public override object Get(string name, object[] args)
 		{
-			switch (name)
-			{
-				case "parent": return book;
-				case "name": return Name;
-				case "cells": return new Cell(this, Index(args, 0), Index(args, 1));
-				default: throw Unknown(name);
-			}
+			if (name != "cells") throw Unknown(name);
+			return new Cell(this, Index(args, 0), Index(args, 1));
 		}
 
 		internal object Value(int row, int col)
@@ -253,6 +165,7 @@ namespace Sybase.PowerBuilder
 		}
 	}
 
+	/// <summary>A cell: value.</summary>
 	internal sealed class Cell : Automation
 	{
 		readonly Sheet sheet;
@@ -261,14 +174,8 @@ namespace Sybase.PowerBuilder
 
 		public override object Get(string name, object[] args)
 		{
-			switch (name)
-			{
-				case "value": case "value2": return sheet.Value(row, col);
-				case "text": return Convert.ToString(sheet.Value(row, col), System.Globalization.CultureInfo.CurrentCulture) ?? "";
-				case "row": return row;
-				case "column": return col;
-				default: throw Unknown(name);
-			}
+			if (name != "value") throw Unknown(name);
+			return sheet.Value(row, col);
 		}
 	}
 }
