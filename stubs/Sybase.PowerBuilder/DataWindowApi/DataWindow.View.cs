@@ -154,20 +154,19 @@ namespace Sybase.PowerBuilder.Win
 			// only while the text editor is the open one: a late Leave after Tab opened a drop-down would close it
 			editor.Leave += (s, e) => { if (editor.Visible) CommitEdit(); };
 			// a double-click on the cell being edited is still the DataWindow's double-click
-			editor.MouseDoubleClick += (s, e) =>
+			void DoubleClicked(WF.MouseEventArgs e)
 			{
 				int r = editRow; string name = E.ColumnName(editCol);
 				CommitEdit(); Focus();
 				owner.FireDoubleClicked(editor.Left + e.X, editor.Top + e.Y, r, new PBDWObject(owner.Dw, name));
-			};
+			}
+			editor.MouseDoubleClick += (s, e) => DoubleClicked(e);
 			// so is a double-click whose first click opened the editor: the second lands in the editor
 			editor.MouseDown += (s, e) =>
 			{
 				if (e.Button != WF.MouseButtons.Left || e.Clicks > 1 || (DateTime.Now - editOpened).TotalMilliseconds > WF.SystemInformation.DoubleClickTime) return;
 				editOpened = DateTime.MinValue;
-				int r = editRow; string name = E.ColumnName(editCol);
-				CommitEdit(); Focus();
-				owner.FireDoubleClicked(editor.Left + e.X, editor.Top + e.Y, r, new PBDWObject(owner.Dw, name));
+				DoubleClicked(e);
 			};
 		}
 
