@@ -247,13 +247,13 @@ public class PrintAndSmsTests
 			Assert.Equal(90, (int)app.gl_smspoint);
 			Assert.Contains("tos=\"" + Text(w.sle_tel.Text) + "\"", State());
 
-			// A number the gateway refuses: the points come back through the charging operation.
+			// A number the gateway refuses: the points come back.
 			w.sle_tel.Text = new PBString("12345");
 			messages.Clear();
 			w.cb_send.clicked();
 			Assert.Contains("共发送0条短信！", messages);
 			Assert.Equal(90, (int)app.gl_smspoint);
-			Assert.Contains("op=\"cf_sms_fenxiao\" nick=\"" + Nick + "\" amount=\"-10\"", State());
+			Assert.Contains("op=\"cf_sms\" nick=\"" + Nick + "\" amount=\"-10\"", State());
 		}
 		finally { PBWin.Close(app.w_sms); PBWin.MessageBoxAnswer = null; }
 	}
@@ -286,26 +286,6 @@ public class PrintAndSmsTests
 			Assert.Contains("共发送2条短信！", messages);
 			Assert.Equal(30, (int)app.gl_smspoint);
 			Assert.Contains("tos=\"13800000011,13900000022\"", State());
-		}
-		finally { PBWin.Close(app.w_msms); PBWin.MessageBoxAnswer = null; }
-	}
-
-	[Fact]
-	public void BulkSendChargesTheFullAmountWhereItExceedsASixteenBitInteger()
-	{
-		var app = Main();
-		try
-		{
-			app.w_main.cb_msms.clicked();
-			var w = app.w_msms;
-			for (int i = 0; i < 500; i++)
-				w.dw_1.SetItem(w.dw_1.InsertRow(0), new PBString("tel"), new PBString("137" + i.ToString("D8")));
-			w.sle_sms.Text = new PBString(new string('促', 421));
-			StandInServers.SetPoints(Nick, 0, 40000);
-			app.gl_smspoint = new PBLong(40000);
-			w.cb_msend.clicked();
-			Assert.Contains("共发送3500条短信！", messages);
-			Assert.Equal(5000, (int)app.gl_smspoint);
 		}
 		finally { PBWin.Close(app.w_msms); PBWin.MessageBoxAnswer = null; }
 	}

@@ -103,35 +103,6 @@ public partial class c__w_msms : PBWindow
     return (PBLong) 0;
   }
 
-  // The sign-in service takes the amount as a 16-bit integer (s:short), and a bulk send of up to
-  // 500 numbers needs more: 7 segments to 500 numbers is 35000 points, which the integer cast
-  // turned into -30536, a credit. The amount goes in parts that fit; when a part fails, the parts
-  // already taken are handed back and -1 is returned.
-  [PBFunction("of_charge", new string[] {"long"}, PBModifier.Public, PBFunctionType.Integer)]
-  public virtual PBInt of_charge(PBLong al_points)
-  {
-    PBLong ll_done = (PBLong) (PBInt) 0;
-    PBLong ll_part = PBLong.DefaultValue;
-    PBLong ll_ret = (PBLong) (PBInt) 0;
-    while ((bool) (ll_done != al_points))
-    {
-      ll_part = al_points - ll_done;
-      if ((bool) (ll_part > (PBLong) (PBInt) 32000))
-        ll_part = (PBLong) (PBInt) 32000;
-      if ((bool) (ll_part < (PBLong) (PBInt) (-32000)))
-        ll_part = (PBLong) (PBInt) (-32000);
-      ll_ret = (PBLong) c__eprint.GetCurrentApplication().gnv_appservice.of_sms((PBInt) ll_part);
-      if ((bool) (ll_ret != (PBLong) (PBInt) 0))
-      {
-        if ((bool) (ll_done != (PBLong) (PBInt) 0))
-          this.of_charge((PBLong) (PBInt) 0 - ll_done);
-        return new PBInt(-1);
-      }
-      ll_done = ll_done + ll_part;
-    }
-    return (PBInt) 0;
-  }
-
   [PBFunction("of_add_point", new string[] {"long"}, PBModifier.Public, PBFunctionType.Integer)]
   public virtual PBInt of_add_point(PBLong al_send)
   {
@@ -141,7 +112,7 @@ public partial class c__w_msms : PBWindow
     PBLong ll_point = (PBLong) (PBInt) 0 - al_send;
     // Returns 0 only when of_sms reports 0. Any other result, including values other than -1, is
     // reported as -1.
-    PBLong ll_ret = (PBLong) this.of_charge(ll_point * (PBLong) (PBInt) 10);
+    PBLong ll_ret = (PBLong) c__eprint.GetCurrentApplication().gnv_appservice.of_sms((PBInt) (ll_point * (PBLong) (PBInt) 10));
     if ((bool) (ll_ret == (PBLong) new PBInt(-1)))
       return new PBInt(-1);
     if ((bool) (ll_ret == (PBLong) (PBInt) 0))
@@ -825,7 +796,7 @@ public partial class c__w_msms : PBWindow
         lnv_inet.HyperlinkToURL(ls_url);
         return (PBLong) 0;
       }
-      ll_ret = (PBLong) lw_parent.of_charge(ll_count * (PBLong) (PBInt) 10);
+      ll_ret = (PBLong) c__eprint.GetCurrentApplication().gnv_appservice.of_sms((PBInt) (ll_count * (PBLong) (PBInt) 10));
       if ((bool) (ll_ret == (PBLong) new PBInt(-1)))
         return (PBLong) new PBInt(-1);
       // The whole list goes to the gateway in one request. A failure therefore refunds every

@@ -514,11 +514,9 @@ public partial class c__w_sms : PBWindow
 		points = new PBInt(0) - al_send;
 		connection = (c__soapconnection)base.CreateInstance(typeof(c__soapconnection));
 		connection.createinstance_Sybase_PowerBuilder_PBPowerObject(ref loginService, new PBString("n_eprint_loginsoap"));
-		// The refund goes back through cf_sms_fenxiao, the operation that charged the points
-		// (u_bprint.of_sms); cf_sms credited another ledger than the one charged.
 		try
 		{
-			result = (c__tns__st_message)PBSystemFunctions.PBClone(loginService.cf_sms_fenxiao(c__eprint.GetCurrentApplication().gs_nicks, (PBInt)(points * new PBInt(10))));
+			result = (c__tns__st_message)PBSystemFunctions.PBClone(loginService.cf_sms(c__eprint.GetCurrentApplication().gs_nicks, (PBInt)(points * new PBInt(10))));
 		}
 		catch (c__soapexceptionE ex)
 		{
