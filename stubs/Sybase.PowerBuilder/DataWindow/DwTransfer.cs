@@ -1,5 +1,5 @@
 // Stand-in for the PowerBuilder runtime's DataWindow data transfer: ImportString/ImportFile (tab
-// text, CSV, XML by element names), SaveAs (text, CSV, XML, HTML table, Excel as tab text,
+// text, CSV, XML by element names), SaveAs (text, CSV, XML, HTML table, Excel as an .xls workbook,
 // dBase III, PSReport as full state), GetFullState/SetFullState, and the rows-to-SQL of Update.
 using System;
 using System.Collections.Generic;
@@ -209,7 +209,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 					case DwFormat.XML: File.WriteAllText(path, ExportXml(), new UTF8Encoding(true)); break;
 					case DwFormat.PSReport: File.WriteAllBytes(path, GetFullState()); break;
 					case DwFormat.DBase3: File.WriteAllBytes(path, ExportDbf()); break;
-					case DwFormat.Excel: File.WriteAllText(path, ExportText('\t', headings), Encoding.Unicode); break;
+					case DwFormat.Excel: File.WriteAllBytes(path, ExportXls(headings)); break;
 					case DwFormat.HTMLTable: File.WriteAllText(path, ExportHtml(headings), new UTF8Encoding(true)); break;
 					case DwFormat.CSV: File.WriteAllText(path, ExportText(',', headings), new UTF8Encoding(true)); break;
 					default: File.WriteAllText(path, ExportText('\t', headings), new UTF8Encoding(true)); break;
@@ -232,6 +232,29 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			foreach (var r in Data.Primary)
 				sb.Append(string.Join(sep.ToString(), Enumerable.Range(0, ColumnCount).Select(i => F(Cell(i < r.Values.Length ? r.Values[i] : null))))).Append("\r\n");
 			return sb.ToString();
+		}
+		/// <summary>Rows as an .xls workbook (BIFF8, through NPOI): one sheet row a row, one cell a
+		/// column, numbers as numbers; null cells stay empty and a row of nulls only at the end is not written.</summary>
+		byte[] ExportXls(bool headings)
+		{
+			var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+			var sheet = book.CreateSheet("Sheet1");
+			int at = 0;
+			if (headings) { var h = sheet.CreateRow(at++); for (int i = 0; i < ColumnCount; i++) h.CreateCell(i).SetCellValue(Columns[i].Name); }
+			foreach (var r in Data.Primary)
+			{
+				for (int i = 0; i < ColumnCount && i < r.Values.Length; i++)
+				{
+					var v = r.Values[i];
+					if (v == null) continue;
+					var cell = (sheet.GetRow(at) ?? sheet.CreateRow(at)).CreateCell(i);
+					if (v is long || v is decimal || v is double) cell.SetCellValue(Convert.ToDouble(v)); else cell.SetCellValue(Cell(v));
+				}
+				at++;
+			}
+			var ms = new MemoryStream();
+			book.Write(ms);
+			return ms.ToArray();
 		}
 		/// <summary>The &lt;object&gt;&lt;object_row&gt;&lt;col&gt; XML of the primary buffer (nulls omitted).</summary>
 		public string ExportXml()
