@@ -250,6 +250,30 @@ public class MainWindowTests
 	}
 
 	[Fact]
+	public void ExportFromTheMenuWritesAWorkbookThatTheImportReadsBack()
+	{
+		var w = Main();
+		Download(w, Week(6), Week(0), w.rb_4);
+		int columns = int.Parse((string)w.dw_1.Describe(new PBString("DataWindow.Column.Count")));
+		// The cells as the grid shows them; a datetime column by its day (the import's Date() keeps no time).
+		Func<int, int, string> cell = (r, c) => (string)w.dw_1.Describe(new PBString("Evaluate('LookupDisplay(#" + c + ")', " + r + ")"));
+		Func<List<string>> rows = () => Enumerable.Range(1, (int)w.dw_1.RowCount()).SelectMany(r => Enumerable.Range(1, columns).Select(c =>
+			((string)w.dw_1.Describe(new PBString("#" + c + ".coltype"))).StartsWith("datetime") ? cell(r, c).Split(' ')[0] : cell(r, c))).ToList();
+		var exported = rows();
+		Assert.True((int)w.dw_1.RowCount() > 1);
+		string file = Path.Combine(ProgramSession.Folder, "orders-export.xls");
+		PBWin.FileNameAnswer = title => file;
+		try
+		{
+			Assert.Equal(new[] { "导出成功，文件名为：" + file }, Messages(Menu(w).m_edit_rec.m_saveas.clicked));
+			w.dw_1.Reset();
+			Assert.Empty(Messages(Menu(w).m_edit_rec.m_import.clicked));
+		}
+		finally { PBWin.FileNameAnswer = null; }
+		Assert.Equal(exported, rows());
+	}
+
+	[Fact]
 	public void EditMenuMovesDeletesOnlyConfirmedSelectedRowsAndClears()
 	{
 		var w = Main();
