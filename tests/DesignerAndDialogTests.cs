@@ -302,4 +302,36 @@ public class DesignerAndDialogTests
 		}
 		finally { Close(w); }
 	}
+
+	[Fact]
+	public void RectangleDialogKeepsTheSolidFillOnAColourChangeAndSavesTheChosenFillAndPen()
+	{
+		var app = ProgramSession.App;
+		PBWin.MessageBoxAnswer = (title, text, buttons) => 1;
+		var w = OpenDesigner(app);
+		try
+		{
+			var dw = w.dw_1;
+			dw.Modify(new PBString("create rectangle(band=detail x=\"2400\" y=\"1600\" height=\"300\" width=\"800\" name=r_1 visible=\"1\" brush.hatch=\"6\" brush.color=\"16777215\" pen.style=\"0\" pen.width=\"5\" pen.color=\"0\" background.mode=\"2\" background.color=\"16777215\" )"));
+			dw.clicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "r_1"));
+			dw.doubleclicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "r_1"));
+			var r = app.w_rectangle_change;
+			r.uo_1.sle_brush_color.Text = new PBString("255");
+			r.uo_1.sle_brush_color.modified();
+			Assert.Equal("6|0|255", (string)dw.Describe(new PBString("r_1.brush.hatch")) + "|" + (string)dw.Describe(new PBString("r_1.pen.style")) + "|" + (string)dw.Describe(new PBString("r_1.brush.color")));
+			((PBDropDownListBox)r.uo_1.ddplb_brush_type).Text = new PBString("十字线");
+			((PBDropDownListBox)r.uo_1.ddplb_pen_type).Text = new PBString("虚线");
+			r.uo_1.ddplb_pen_type.selectionchanged(new PBInt(2));
+			PBWin.Close(r);
+			dw.doubleclicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "r_1"));
+			r = app.w_rectangle_change;
+			Assert.Equal("十字线|虚线", (string)r.uo_1.ddplb_brush_type.Text + "|" + (string)r.uo_1.ddplb_pen_type.Text);
+			PBWin.Close(r);
+			w.ue_save();
+			var saved = Array.Find(Library("report.pbl/d_0001.srd").Split('\n'), l => l.Contains("name=r_1 "));
+			Assert.Contains("brush.hatch=\"3\"", saved);
+			Assert.Contains("pen.style=\"1\"", saved);
+		}
+		finally { PBWin.MessageBoxAnswer = null; Close(w); }
+	}
 }

@@ -838,6 +838,9 @@ public partial class c__u_style_line : PBUserObject
         public c__ddplb_pen_type()
         {
             this._init();
+            // The list's items, which no piece sets: the pen labels for the pen style values 0 to 5
+            // (solid, dash, dot, dash-dot, dash-dot-dot, null).
+            foreach (string ls_item in new string[] { "实线", "虚线", "点线", "点划线", "双点划线", "无线条" }) this.AddItem(new PBString(ls_item));
         }
     }
 
