@@ -297,8 +297,10 @@ public class DesignerAndDialogTests
 			Assert.True((bool)PBWin.IsValid(g));
 			g.uo_1.sle_ellheight.Text = new PBString("120");
 			g.uo_1.sle_ellheight.modified();
+			g.uo_1.sle_brush_color.Text = new PBString("255");
+			g.uo_1.sle_brush_color.modified();
 			PBWin.Close(g);
-			Assert.Equal("120", (string)dw.Describe(new PBString("rr_1.ellipseheight")));
+			Assert.Equal("120|7|0", (string)dw.Describe(new PBString("rr_1.ellipseheight")) + "|" + (string)dw.Describe(new PBString("rr_1.brush.hatch")) + "|" + (string)dw.Describe(new PBString("rr_1.pen.style")));
 		}
 		finally { Close(w); }
 	}

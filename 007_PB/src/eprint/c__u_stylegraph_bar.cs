@@ -1151,6 +1151,9 @@ using PBSession = Sybase.PowerBuilder.Win.PBSession;
             public c__ddplb_brush_type ()
                 : base() {
                 _init();
+                // The list's items, which no piece sets: the fill labels for the brush hatch values 0 to 7
+                // (horizontal, bdiagonal, vertical, cross, fdiagonal, diagcross, solid, transparent).
+                foreach (string ls_item in new string[] { "水平线", "正斜线", "垂直线", "十字线", "反斜线", "交叉斜线", "实心", "透明" }) AddItem(new PBString(ls_item));
             }
         }
         public partial class c__ddplb_pen_type : Sybase.PowerBuilder.Win.PBDropDownPictureListBox {
@@ -1167,6 +1170,9 @@ using PBSession = Sybase.PowerBuilder.Win.PBSession;
             public c__ddplb_pen_type ()
                 : base() {
                 _init();
+                // The list's items, which no piece sets: the pen labels for the pen style values 0 to 5
+                // (solid, dash, dot, dash-dot, dash-dot-dot, null).
+                foreach (string ls_item in new string[] { "实线", "虚线", "点线", "点划线", "双点划线", "无线条" }) AddItem(new PBString(ls_item));
             }
         }
         /// <summary>
