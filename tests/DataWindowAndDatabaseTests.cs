@@ -201,6 +201,35 @@ public class DataWindowAndDatabaseTests
 		}
 	}
 
+	// Issue 15: the designer's save keeps the template's units (0.001 cm), so nothing grows on reopening.
+	[Fact]
+	public void DesignerSaveAndReopenKeepsTheUnitsAndEveryObjectsPlaceAndSize()
+	{
+		lock (gate)
+		{
+			var app = ProgramSession.App;
+			string Layout(Sybase.PowerBuilder.Win.PBDataWindow dw) => dw.Describe(new PBString("DataWindow.Units")) + "\n" + string.Join("\n",
+				((string)dw.Describe(new PBString("DataWindow.Objects"))).Split('\t').Select(o => o + " " + ((string)dw.Describe(new PBString(
+					string.Join(" ", new[] { "x", "y", "width", "height", "x1", "y1", "x2", "y2" }.Select(p => o + "." + p))))).Replace('\n', ' ')));
+			c__w_design Designer()
+			{
+				var parms = (c__st_parms)app.CreateInstance(typeof(c__st_parms));
+				parms.stringparm = new PBString("invoice");
+				parms.stringarr[parms.stringarr.Extend(1)] = new PBString("0001");
+				PBWin.OpenWithParm<c__w_design>(ref app.w_design, parms);
+				return app.w_design;
+			}
+			var w = Designer();
+			string before = Layout(w.dw_1);
+			Assert.StartsWith("3\n", before);
+			var saved = Answering(() => { w.ue_save(); w.ue_exit(); });
+			Assert.Contains("报表保存成功!", saved);
+			w = Designer();
+			try { Assert.Equal(before, Layout(w.dw_1)); }
+			finally { Answering(() => { w.dw_1.of_restore_report(); w.ue_exit(); }); }
+		}
+	}
+
 	[Fact]
 	public void TemplateInPixelUnitsKeepsItsFractionalUnitFactor()
 	{

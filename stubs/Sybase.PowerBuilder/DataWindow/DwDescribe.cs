@@ -316,11 +316,12 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 					case "readonly": case "firstrowonpage": case "horizontalscrollposition": case "horizontalscrollposition2":
 					case "horizontalscrollsplit": case "verticalscrollposition": case "lastrowonpage":
 						Runtime[p] = p == "readonly" ? (DwValue.ToBool(value) ? "yes" : "no") : value; return null;
+					case "units": return "unknown property " + prop + ".";   // set in the painter, read with Describe only
 				}
 				int d2 = p.IndexOf('.');
 				if (d2 > 0 && BandNames.Contains(p.Substring(0, d2))) { Syntax.Section(p.Substring(0, d2), true).Set(p.Substring(d2 + 1), value, true); return null; }
 				if (ObjectOnlyProps.Contains(p)) return "unknown property " + prop + ".";
-				Syntax.DataWindow.Set(p, value, p == "units" || p == "processing" || p == "timer_interval" ? false : (bool?)null);
+				Syntax.DataWindow.Set(p, value, p == "processing" || p == "timer_interval" ? false : (bool?)null);
 				return null;
 			}
 			if (name[0] == '#') { int n = ColumnIndex(name); if (n == 0) return "invalid column."; name = Columns[n - 1].Name; }
