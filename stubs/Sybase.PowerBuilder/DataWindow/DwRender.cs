@@ -65,6 +65,28 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			return n == null ? 0 : ToPx(Num(n.Get("height")), true);
 		}
 		bool IsGrid => (Syntax.DataWindow.Get("processing") ?? "0") == "1";
+		/// <summary>A grid's columns stand side by side in the order of their x, each as wide as its width: how far
+		/// each object moves right so that no detail object starts inside the one before it; the objects of the
+		/// other bands move with the detail object they stand over (foreground and background stay). Empty for
+		/// other styles.</summary>
+		public Dictionary<DwNode, double> GridShifts()
+		{
+			var d = new Dictionary<DwNode, double>();
+			if (!IsGrid) return d;
+			var marks = new List<KeyValuePair<double, double>>();
+			double shift = 0, right = double.MinValue;
+			foreach (var o in ObjectsOf("detail").Where(o => !o.Is("line") && o.Get("visible") != "0").OrderBy(o => Num(o.Get("x"))))
+			{
+				double x = Num(o.Get("x"));
+				shift = Math.Max(shift, right - x);
+				marks.Add(new KeyValuePair<double, double>(x, shift));
+				right = x + shift + Num(o.Get("width"));
+			}
+			foreach (var o in Syntax.Objects.Where(o => !o.Is("line") && !new[] { "foreground", "background" }.Contains((o.Get("band") ?? "").ToLowerInvariant())))
+				d[o] = marks.LastOrDefault(m => m.Key <= Num(o.Get("x"))).Value;
+			return d;
+		}
+		Dictionary<DwNode, double> shifts = new Dictionary<DwNode, double>();
 
 		/// <summary>The band slots for rows from..to: group headers/trailers around details; summary after the last row.</summary>
 		List<DwBandSlot> BodySlots(int from, int to, bool withSummary)
@@ -145,6 +167,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			g.SmoothingMode = SmoothingMode.AntiAlias;
 			g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
 			var p = pages[page - 1];
+			shifts = GridShifts();
 			var ctx = new DwEvalContext { Engine = this, Rows = Data.Primary, Page = page, PageCount = pages.Count, PageFirstRow = p.FirstRow, PageLastRow = p.LastRow };
 			float left = Margin("left"), top = Margin("top");
 			float hh = BandHeightPx("header");
@@ -203,6 +226,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 		public void RenderView(Graphics g, SizeF client, int firstRow, float scrollX = 0)
 		{
 			bandFill = client.Width;
+			shifts = GridShifts();
 			var bg = PbColor(Syntax.DataWindow.Get("color"), Color.White);
 			g.Clear(bg.A == 0 ? Color.White : bg);
 			var ctx = new DwEvalContext { Engine = this, Rows = Data.Primary, PageFirstRow = firstRow };
@@ -223,6 +247,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 		public DwHit HitTest(PointF pt, SizeF client, int firstRow, float scrollX = 0)
 		{
 			var hit = new DwHit();
+			shifts = GridShifts();
 			var slots = ViewSlots(firstRow, client.Height);
 			foreach (var band in new[] { "foreground" }.Concat(slots.Select(s => s.Band)).Distinct())
 			{
@@ -279,7 +304,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				float x1 = ToPx(Num(o.Get("x1")), false), x2 = ToPx(Num(o.Get("x2")), false), y1 = ToPx(Num(o.Get("y1")), true), y2 = ToPx(Num(o.Get("y2")), true);
 				return RectangleF.FromLTRB(left + Math.Min(x1, x2), top + Math.Min(y1, y2), left + Math.Max(x1, x2), top + Math.Max(y1, y2));
 			}
-			return new RectangleF(left + ToPx(Num(o.Get("x")), false), top + ToPx(Num(o.Get("y")), true), ToPx(Num(o.Get("width")), false), ToPx(Num(o.Get("height")), true));
+			return new RectangleF(left + ToPx(Num(o.Get("x")) + (shifts.TryGetValue(o, out var sh) ? sh : 0), false), top + ToPx(Num(o.Get("y")), true), ToPx(Num(o.Get("width")), false), ToPx(Num(o.Get("height")), true));
 		}
 		void DrawBackground(Graphics g, DwEvalContext ctx, int row, RectangleF area, float left, float top) => DrawBand(g, ctx, "background", Math.Max(1, row), left, top, false);
 

@@ -178,11 +178,12 @@ namespace Sybase.PowerBuilder.Win
 		float ContentWidth()
 		{
 			float w = 0;
+			var shifts = E.GridShifts();
 			foreach (var o in E.Syntax.Objects)
 			{
 				double.TryParse(o.Get(o.Is("line") ? "x2" : "x") ?? "0", out var x);
 				double.TryParse(o.Get("width") ?? "0", out var wd);
-				w = Math.Max(w, E.ToPx(x + wd, false));
+				w = Math.Max(w, E.ToPx(x + wd + (shifts.TryGetValue(o, out var sh) ? sh : 0), false));
 			}
 			return w;
 		}
@@ -414,6 +415,7 @@ namespace Sybase.PowerBuilder.Win
 			var slot = E.ViewSlots(firstRow, Client.Height + offsetY).Find(x => x.Band == "detail" && x.Row == row);
 			if (slot == null) return;
 			double.TryParse(next.Get("x") ?? "0", out var x); double.TryParse(next.Get("y") ?? "0", out var y);
+			x += E.GridShifts().TryGetValue(next, out var sh) ? sh : 0;
 			double.TryParse(next.Get("width") ?? "0", out var w); double.TryParse(next.Get("height") ?? "0", out var h);
 			var hit = new DwHit { Row = row, Object = name, Type = "column", Band = "detail", Column = E.ColumnIndex(name),
 				Bounds = new RectangleF(E.ToPx(x, false) - ScrollX, slot.Top - offsetY + E.ToPx(y, true), E.ToPx(w, false), E.ToPx(h, true)) };
