@@ -314,8 +314,8 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 					case "table.filter": FilterText = value; return null;
 					case "table.sort": SortText = value; return null;
 					case "readonly": case "firstrowonpage": case "horizontalscrollposition": case "horizontalscrollposition2":
-					case "horizontalscrollsplit": case "verticalscrollposition": case "lastrowonpage":
-						Runtime[p] = p == "readonly" ? (DwValue.ToBool(value) ? "yes" : "no") : value; return null;
+					case "horizontalscrollsplit": case "verticalscrollposition": case "lastrowonpage": case "print.preview": case "print.preview.rulers":
+						Runtime[p] = p == "readonly" || p.StartsWith("print.") ? (DwValue.ToBool(value) ? "yes" : "no") : value; return null;
 					case "units": return "unknown property " + prop + ".";   // set in the painter, read with Describe only
 				}
 				int d2 = p.IndexOf('.');

@@ -1,7 +1,7 @@
 // Stand-in for the PowerBuilder runtime's DataWindow presentation: bands laid out with their rows,
 // objects drawn at their positions (texts, columns, computed fields, lines, rectangles, ellipses,
-// bitmaps, buttons, group boxes) on a System.Drawing.Graphics, for the window and for printed
-// pages; plus the hit test for mouse events.
+// bitmaps, buttons, group boxes) on a System.Drawing.Graphics, for the window, for printed pages
+// and for the print preview with its rulers; plus the hit test for mouse events.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -199,6 +199,81 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				}
 			}
 			return files;
+		}
+
+		// ---------------------------------------------------------------- print preview
+		/// <summary>Print.Preview: the view shows the pages as they print (from Print.Margin.Left/Top on) on a grey ground.</summary>
+		public bool Preview => Runtime.TryGetValue("print.preview", out var v) && v == "yes";
+		/// <summary>Print.Preview.Rulers: a ruler above and one left of the pages, in centimetres, with the margin marks.</summary>
+		bool Rulers => Preview && Runtime.TryGetValue("print.preview.rulers", out var v) && v == "yes";
+		const float RulerPx = 20, PreviewGap = 12;
+		/// <summary>Where the first page's corner is in the unscrolled preview (pixels).</summary>
+		float PreviewOrigin => (Rulers ? RulerPx : 0) + PreviewGap;
+		/// <summary>The size of the whole preview: the pages one under the other (pixels).</summary>
+		public SizeF PreviewSize()
+		{
+			var paper = PaperInches();
+			return new SizeF(PreviewOrigin + paper.Width * 96 + PreviewGap, PreviewOrigin + PageCount(paper) * (paper.Height * 96 + PreviewGap));
+		}
+		/// <summary>Draws the preview scrolled by scrollX, scrollY pixels.</summary>
+		public void RenderPreview(Graphics g, SizeF client, float scrollX, float scrollY)
+		{
+			g.Clear(SystemColors.AppWorkspace);
+			var paper = PaperInches();
+			float pw = paper.Width * 96, ph = paper.Height * 96, x0 = PreviewOrigin - scrollX, y0 = PreviewOrigin - scrollY;
+			int n = PageCount(paper);
+			for (int i = 1; i <= n; i++)
+			{
+				float top = y0 + (i - 1) * (ph + PreviewGap);
+				if (top > client.Height || top + ph < 0) continue;
+				g.FillRectangle(Brushes.White, x0, top, pw, ph);
+				g.DrawRectangle(Pens.Black, x0, top, pw, ph);
+				var st = g.Save();
+				g.SetClip(new RectangleF(x0, top, pw, ph));
+				g.TranslateTransform(x0, top);
+				RenderPage(g, i, 96, paper);
+				g.Restore(st);
+			}
+			if (!Rulers) return;
+			g.FillRectangle(SystemBrushes.Control, 0, 0, client.Width, RulerPx);
+			g.FillRectangle(SystemBrushes.Control, 0, 0, RulerPx, client.Height);
+			float cm = 96 / 2.54f;
+			using (var font = new Font(FontFamily.GenericSansSerif, 8, GraphicsUnit.Pixel))
+			{
+				for (int k = 0; k * cm / 2 <= pw; k++)
+				{
+					float x = x0 + k * cm / 2, len = k % 2 == 0 ? 8 : 4;
+					if (x < RulerPx) continue;
+					g.DrawLine(Pens.Black, x, RulerPx - len, x, RulerPx);
+					if (k % 2 == 0) g.DrawString((k / 2).ToString(CultureInfo.InvariantCulture), font, Brushes.Black, x + 1, 1);
+				}
+				for (int k = 0; k * cm / 2 <= ph; k++)
+				{
+					float y = y0 + k * cm / 2, len = k % 2 == 0 ? 8 : 4;
+					if (y < RulerPx) continue;
+					g.DrawLine(Pens.Black, RulerPx - len, y, RulerPx, y);
+					if (k % 2 == 0) g.DrawString((k / 2).ToString(CultureInfo.InvariantCulture), font, Brushes.Black, 1, y + 1);
+				}
+			}
+			float mx = x0 + Margin("left"), my = y0 + Margin("top");
+			if (mx >= RulerPx) g.FillPolygon(Brushes.Blue, new[] { new PointF(mx - 5, RulerPx - 9), new PointF(mx + 5, RulerPx - 9), new PointF(mx, RulerPx) });
+			if (my >= RulerPx) g.FillPolygon(Brushes.Blue, new[] { new PointF(RulerPx - 9, my - 5), new PointF(RulerPx - 9, my + 5), new PointF(RulerPx, my) });
+			g.FillRectangle(SystemBrushes.Control, 0, 0, RulerPx, RulerPx);
+		}
+		/// <summary>The margin mark of the rulers at a view point: "left", "top" or null.</summary>
+		public string RulerMark(PointF pt, float scrollX, float scrollY)
+		{
+			if (!Rulers) return null;
+			if (pt.Y < RulerPx && Math.Abs(pt.X - (PreviewOrigin - scrollX + Margin("left"))) <= 6) return "left";
+			if (pt.X < RulerPx && Math.Abs(pt.Y - (PreviewOrigin - scrollY + Margin("top"))) <= 6) return "top";
+			return null;
+		}
+		/// <summary>A margin mark dragged to a view point: Print.Margin.Left or Top, in the DataWindow's units.</summary>
+		public void DragMargin(string side, PointF pt, float scrollX, float scrollY)
+		{
+			bool top = side == "top";
+			double px = Math.Max(0, (top ? pt.Y + scrollY : pt.X + scrollX) - PreviewOrigin);
+			SetProperty("DataWindow.Print.Margin." + side, Math.Round(FromPx(px, top)).ToString(CultureInfo.InvariantCulture));
 		}
 
 		// ---------------------------------------------------------------- window

@@ -4,7 +4,8 @@
 // doubleclicked, rbuttondown and buttonclicked; columns with a tab sequence are edited in place
 // (a text box over the cell, a click on a check box toggles it) and a committed edit raises
 // itemchanged; row and column changes raise rowfocuschanged and itemfocuschanged. Objects that
-// Modify made moveable/resizeable are dragged with the mouse (the designer).
+// Modify made moveable/resizeable are dragged with the mouse (the designer). In print preview it
+// shows the pages, and the mouse drags the margin marks of the rulers.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -103,6 +104,8 @@ namespace Sybase.PowerBuilder.Win
 		DateTime editOpened;
 		// designer drag
 		string dragName; Point dragFrom; bool dragSize;
+		// print preview: the pages' vertical scroll (pixels) and the ruler mark being dragged
+		int previewY; string marginDrag;
 
 		public DwView(PBDataWindow owner)
 		{
@@ -122,6 +125,7 @@ namespace Sybase.PowerBuilder.Win
 			vbar.Scroll += (s, e) =>
 			{
 				CommitEdit();
+				if (E.Preview) { previewY = e.NewValue; Invalidate(); return; }
 				int pos;
 				if (Tall)
 				{   // a row taller than the view scrolls by pixels
@@ -177,6 +181,7 @@ namespace Sybase.PowerBuilder.Win
 		/// <summary>The width of the objects in pixels: the rightmost edge.</summary>
 		float ContentWidth()
 		{
+			if (E.Preview) return E.PreviewSize().Width;
 			float w = 0;
 			var shifts = E.GridShifts();
 			foreach (var o in E.Syntax.Objects)
@@ -200,7 +205,15 @@ namespace Sybase.PowerBuilder.Win
 			int n = E.RowCount;
 			if (editRow > n) CloseEditor();   // its row went (Reset, Create, a delete): no cell stays open
 			if (firstRow > Math.Max(1, n)) firstRow = Math.Max(1, n);
-			if (Tall)
+			if (E.Preview)
+			{   // the pages scroll by pixels
+				int total = (int)E.PreviewSize().Height, view = (int)Client.Height;
+				bool pshow = (bool)owner.VScrollBar && total > view;
+				if (vbar.Visible != pshow) vbar.Visible = pshow;
+				previewY = pshow ? Math.Min(previewY, total - view + 1) : 0;
+				if (pshow) { vbar.Minimum = 0; vbar.SmallChange = 16; vbar.LargeChange = Math.Max(1, view); vbar.Maximum = total; vbar.Value = previewY; }
+			}
+			else if (Tall)
 			{
 				int total = (int)(HeaderPx + Math.Max(1, n) * DetailPx), view = (int)Client.Height;
 				bool tshow = (bool)owner.VScrollBar && total > view;
@@ -246,8 +259,12 @@ namespace Sybase.PowerBuilder.Win
 			if (c.Width <= 0 || c.Height <= 0) return;
 			try
 			{
-				if (offsetY > 0) e.Graphics.TranslateTransform(0, -offsetY);
-				E.RenderView(e.Graphics, new SizeF(c.Width, c.Height + offsetY), firstRow, ScrollX);
+				if (E.Preview) E.RenderPreview(e.Graphics, c, ScrollX, previewY);
+				else
+				{
+					if (offsetY > 0) e.Graphics.TranslateTransform(0, -offsetY);
+					E.RenderView(e.Graphics, new SizeF(c.Width, c.Height + offsetY), firstRow, ScrollX);
+				}
 			}
 			// a drawing failure shows its message instead of ending the program's message loop
 			catch (Exception x) { e.Graphics.DrawString(x.GetType().Name + ": " + x.Message, Font, Brushes.Red, 2, 2); }
@@ -258,7 +275,8 @@ namespace Sybase.PowerBuilder.Win
 		protected override void OnMouseWheel(WF.MouseEventArgs e)
 		{
 			CommitEdit();
-			if (Tall && vbar.Visible)
+			if (E.Preview) previewY = Math.Max(0, previewY - Math.Sign(e.Delta) * 48);
+			else if (Tall && vbar.Visible)
 			{
 				int pos = Math.Max(vbar.Minimum, Math.Min(vbar.Maximum - vbar.LargeChange + 1, vbar.Value - Math.Sign(e.Delta) * 48));
 				float d = Math.Max(1, DetailPx);
@@ -281,6 +299,8 @@ namespace Sybase.PowerBuilder.Win
 			base.OnMouseDown(e);
 			Focus();
 			CommitEdit();
+			// in preview nothing is clicked or edited; a press on a ruler's margin mark drags it
+			if (E.Preview) { if (e.Button == WF.MouseButtons.Left) marginDrag = E.RulerMark(e.Location, ScrollX, previewY); return; }
 			var h = Hit(e.Location);
 			if (e.Button == WF.MouseButtons.Right) { owner.FireRButtonDown(e.X, e.Y, h.Row, Dwo(h)); return; }
 			if (e.Button != WF.MouseButtons.Left) return;
@@ -307,6 +327,7 @@ namespace Sybase.PowerBuilder.Win
 		protected override void OnMouseMove(WF.MouseEventArgs e)
 		{
 			base.OnMouseMove(e);
+			if (marginDrag != null && e.Button == WF.MouseButtons.Left) { E.DragMargin(marginDrag, e.Location, ScrollX, previewY); Invalidate(); return; }
 			if (dragName == null || e.Button != WF.MouseButtons.Left) return;
 			int dx = e.X - dragFrom.X, dy = e.Y - dragFrom.Y;
 			if (dx == 0 && dy == 0) return;
@@ -318,7 +339,7 @@ namespace Sybase.PowerBuilder.Win
 		protected override void OnMouseUp(WF.MouseEventArgs e)
 		{
 			base.OnMouseUp(e);
-			dragName = null;
+			dragName = null; marginDrag = null;
 			if (e.Button == WF.MouseButtons.Left)
 				owner.FireToken(PBEventTokens.pbm_lbuttonup, new PBULong(0), new PBInt((short)WinSupport.XUnits(e.X)), new PBInt((short)WinSupport.YUnits(e.Y)));
 		}
