@@ -534,7 +534,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 		}
 		static HatchStyle HatchOf(int h)
 		{
-			switch (h) { case 0: return HatchStyle.Horizontal; case 1: return HatchStyle.Vertical; case 2: return HatchStyle.ForwardDiagonal; case 3: return HatchStyle.BackwardDiagonal; case 4: return HatchStyle.Cross; default: return HatchStyle.DiagonalCross; }
+			switch (h) { case 0: return HatchStyle.Horizontal; case 1: return HatchStyle.BackwardDiagonal; case 2: return HatchStyle.Vertical; case 3: return HatchStyle.Cross; case 4: return HatchStyle.ForwardDiagonal; default: return HatchStyle.DiagonalCross; }
 		}
 
 		/// <summary>A PowerBuilder colour number (BGR, with the special window colours) as a Color.</summary>
