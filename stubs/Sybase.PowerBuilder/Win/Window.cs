@@ -190,8 +190,18 @@ namespace Sybase.PowerBuilder.Win
 			else
 			{
 				if (owner?.form != null && owner.form.Visible && menuName.Length == 0 && !(owner.form.Modal)) form.Owner = owner.form;
-				if (Visible) { form.Show(); form.Refresh(); }
+				if (Visible) { form.Show(); Paint(form); form.PointToScreen(Point.Empty); }
 			}
+		}
+
+		// A window is drawn when Open returns, as in PowerBuilder (the script may Sleep next): Mono
+		// maps the form at once but paints it only from the message loop, so each control is painted
+		// here, and a round trip to the X server (where the form is) sends the drawing out.
+		static void Paint(WF.Control c)
+		{
+			c.Invalidate();
+			c.Update();
+			foreach (WF.Control k in c.Controls) Paint(k);
 		}
 
 		void FinishClose()
