@@ -266,6 +266,41 @@ public class LoginAndLookupTests
 		finally { app.gs_app_key = new PBString("12345678"); PBWin.MessageBoxAnswer = null; }
 	}
 
+	// The main window's advert links show no text: a press and release anywhere on one's area runs
+	// its clicked once, which reports the ad click and takes the balance the service answers.
+	[Fact]
+	public void AClickOnAnAdvertLinksAreaReachesAdClickOnce()
+	{
+		var app = Started();
+		var messages = Answering();
+		string ini = Path.Combine(ProgramSession.Folder, "app.ini");
+		try
+		{
+			app.gs_nicks = new PBString("测试分销商");
+			app.gs_app_key = PBWin.ProfileString(ini, "login", "appkey", "");
+			app.gs_sign = PBWin.ProfileString(ini, "login", "sign", "");
+			app.gs_session = PBWin.ProfileString(ini, "login", "session", "");
+			StandInServers.SetPoints("测试分销商", 25, 0);
+			if (app.w_main == null || !(bool)PBWin.IsValid(app.w_main)) PBWin.Open<c__w_main>(ref app.w_main);
+			int Clicks() => System.Text.RegularExpressions.Regex.Matches(StandInServers.State(), "<advclick id=\"0\" nick=\"测试分销商\"").Count;
+			int before = Clicks();
+			var link = (System.Windows.Forms.Control)typeof(PBGraphicObject).GetField("ctl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(app.w_main.shl_title1);
+			MethodInfo wndProc = typeof(System.Windows.Forms.Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+			var at = new IntPtr((link.Height / 2) << 16 | (link.Width - 10));
+			foreach (int msg in new[] { 0x201, 0x202 })   // left button down, up
+				wndProc.Invoke(link, new object[] { System.Windows.Forms.Message.Create(link.Handle, msg, new IntPtr(msg == 0x201 ? 1 : 0), at) });
+			Assert.Equal(before + 1, Clicks());
+			Assert.Equal(25, (int)app.gl_point);
+			Assert.Empty(messages);
+		}
+		finally
+		{
+			StandInServers.SetPoints("测试分销商", 0, 0);
+			if (app.w_main != null && (bool)PBWin.IsValid(app.w_main)) PBWin.Close(app.w_main);
+			PBWin.MessageBoxAnswer = null;
+		}
+	}
+
 	[Fact]
 	public void PrintLogShowsTemplateNamesAndClears()
 	{

@@ -38,8 +38,9 @@ namespace Sybase.PowerBuilder.Win
 		}
 	}
 
-	/// <summary>A static text that is a link: clicking it runs clicked, then opens the URL the way
-	/// HyperlinkToURL does (the stand-in records it).</summary>
+	/// <summary>A static text that is a link: a click anywhere on it (not only on its text, which
+	/// may be empty) runs clicked, then opens the URL the way HyperlinkToURL does (the stand-in
+	/// records it).</summary>
 	public partial class PBStaticHyperLink
 	{
 		public PBString URL { get; set; } = new PBString("");
@@ -48,7 +49,7 @@ namespace Sybase.PowerBuilder.Win
 		internal override WF.Control CreateWinControl()
 		{
 			var l = new WF.LinkLabel { AutoSize = false, UseMnemonic = false };
-			l.LinkClicked += (s, e) => FireClicked();
+			l.Click += (s, e) => FireClicked();
 			l.DoubleClick += (s, e) => FireDoubleClicked();
 			return l;
 		}
