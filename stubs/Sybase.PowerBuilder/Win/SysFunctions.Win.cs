@@ -181,8 +181,10 @@ namespace Sybase.PowerBuilder
 					parts.Add(f[i].Trim() + "|" + pattern);
 				}
 				dlg.Filter = parts.Count > 0 ? string.Join("|", parts) : "All Files (*.*)|*.*";
+				// with no folder given the dialog starts in the current folder
 				string start = (string)initdir ?? (string)pathname ?? "";
-				if (start.Length > 0) dlg.InitialDirectory = Directory.Exists(LocalPath(start)) ? LocalPath(start) : Path.GetDirectoryName(LocalPath(start));
+				if (start.Length == 0) start = Directory.GetCurrentDirectory();
+				dlg.InitialDirectory = Directory.Exists(LocalPath(start)) ? LocalPath(start) : Path.GetDirectoryName(LocalPath(start));
 				if (dlg.ShowDialog() != WF.DialogResult.OK) return new PBInt(0);
 				string chosen = dlg.FileName;
 				if (lib && chosen.EndsWith(".srd", StringComparison.OrdinalIgnoreCase) && IsLibraryFolder(Path.GetDirectoryName(chosen))) chosen = Path.GetDirectoryName(chosen);
