@@ -115,12 +115,16 @@ namespace Sybase.PowerBuilder.Win
 			shown.Visible = visible;
 		}
 
-		/// <summary>Shows the menu's items as a pop-up at x, y (PowerBuilder units in the active window).</summary>
+		/// <summary>Shows the menu's items as a pop-up at x, y (PowerBuilder units in the active window:
+		/// the window of the object the menu was created on, the one the user just clicked, since
+		/// without a window manager a click activates no window).</summary>
 		public PBInt PopMenu(PBInt px, PBInt py)
 		{
-			PBWindow w = ParentWindow ?? PBSystemFunctions.lastActive;
 			PBMenu root = this;
 			while (root.parent is PBMenu up) root = up;
+			PBPowerObject on = root.parent;
+			while (on != null && !(on is PBWindow)) on = on.parent;
+			PBWindow w = ParentWindow ?? (PBWindow)on ?? PBSystemFunctions.lastActive;
 			if (root.parentWindow == null) root.parentWindow = w;
 			var strip = new WF.ContextMenuStrip();
 			BuildItems(strip.Items);
