@@ -52,14 +52,14 @@ public partial class c__w_pleasewait : PBWindow
 		this._init();
 	}
 
-	// Label width 1431 is larger than the window width 1344, so the right-aligned text can run
-	// past the visible edge.
-	[PBFieldInfoCollectionAttribute(new object[]{"Width", 1431, typeof(PBInt), "Height", 168, typeof(PBInt), "TextSize", -12, typeof(PBInt), "Weight", 700, typeof(PBInt), "FaceName", "Arial", typeof(PBString), "TextColor", 33554432, typeof(PBLong), "BackColor", 15780518, typeof(PBLong), "Text", "数据载入中，请稍侯！！！", typeof(PBString), "FocusRectangle", false, typeof(PBBoolean)})]
+	// As wide as the window's client area (its width 1344 less the border), so the right-aligned
+	// text ends inside the window.
+	[PBFieldInfoCollectionAttribute(new object[]{"Width", 1317, typeof(PBInt), "Height", 168, typeof(PBInt), "TextSize", -12, typeof(PBInt), "Weight", 700, typeof(PBInt), "FaceName", "Arial", typeof(PBString), "TextColor", 33554432, typeof(PBLong), "BackColor", 15780518, typeof(PBLong), "Text", "数据载入中，请稍侯！！！", typeof(PBString), "FocusRectangle", false, typeof(PBBoolean)})]
 	public class c__st_1 : PBStaticText
 	{
 		void _init()
 		{
-			this.Width = new PBInt(1431);
+			this.Width = new PBInt(1317);
 			this.Height = new PBInt(168);
 			this.TextSize = new PBInt(-12);
 			this.Weight = new PBInt(700);
