@@ -36,6 +36,15 @@ public class LoginAndLookupTests
 		return app;
 	}
 
+	// The stand-in shop's account in the globals, as login leaves it (app.ini [login]).
+	static void SignedIn(c__eprint app)
+	{
+		app.gs_nicks = new PBString("测试分销商");
+		app.gs_app_key = new PBString("12345678");
+		app.gs_sign = new PBString("standinsecret0001");
+		app.gs_session = new PBString("6100000000000000000000000000000001");
+	}
+
 	static List<string> Answering(int answer = 1)
 	{
 		var messages = new List<string>();
@@ -273,13 +282,9 @@ public class LoginAndLookupTests
 	{
 		var app = Started();
 		var messages = Answering();
-		string ini = Path.Combine(ProgramSession.Folder, "app.ini");
 		try
 		{
-			app.gs_nicks = new PBString("测试分销商");
-			app.gs_app_key = PBWin.ProfileString(ini, "login", "appkey", "");
-			app.gs_sign = PBWin.ProfileString(ini, "login", "sign", "");
-			app.gs_session = PBWin.ProfileString(ini, "login", "session", "");
+			SignedIn(app);
 			StandInServers.SetPoints("测试分销商", 25, 0);
 			if (app.w_main == null || !(bool)PBWin.IsValid(app.w_main)) PBWin.Open<c__w_main>(ref app.w_main);
 			int Clicks() => System.Text.RegularExpressions.Regex.Matches(StandInServers.State(), "<advclick id=\"0\" nick=\"测试分销商\"").Count;
@@ -322,10 +327,7 @@ public class LoginAndLookupTests
 		var messages = Answering();
 		try
 		{
-			app.gs_nicks = new PBString("测试分销商");
-			app.gs_app_key = new PBString("12345678");
-			app.gs_sign = new PBString("standinsecret0001");
-			app.gs_session = new PBString("6100000000000000000000000000000001");
+			SignedIn(app);
 			var w = Made<c__w_sname_set>();
 			Assert.Equal(2, (int)w.dw_productline.RowCount());
 			w.dw_productline.SetRow(new PBLong(2));
@@ -348,10 +350,7 @@ public class LoginAndLookupTests
 		var messages = Answering();
 		try
 		{
-			app.gs_nicks = new PBString("测试分销商");
-			app.gs_app_key = new PBString("12345678");
-			app.gs_sign = new PBString("standinsecret0001");
-			app.gs_session = new PBString("6100000000000000000000000000000001");
+			SignedIn(app);
 			var t = Made<c__w_trace>(false);
 			t.of_trace_get(new PBString("2000000000004"));
 			Assert.Equal("圆通速递", (string)t.dw_1.GetItemString(new PBLong(1), new PBString("company_name")));
@@ -406,10 +405,7 @@ public class LoginAndLookupTests
 		var messages = Answering();
 		try
 		{
-			app.gs_nicks = new PBString("测试分销商");
-			app.gs_app_key = new PBString("12345678");
-			app.gs_sign = new PBString("standinsecret0001");
-			app.gs_session = new PBString("6100000000000000000000000000000001");
+			SignedIn(app);
 			var w = Made<c__w_export>();
 			w.uo_start.em_1.Text = new PBString(DateTime.Today.AddDays(-13).ToString("yyyy-MM-dd"));
 			w.uo_end.em_1.Text = new PBString(DateTime.Today.ToString("yyyy-MM-dd"));
