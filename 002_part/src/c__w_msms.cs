@@ -908,7 +908,7 @@ public partial class c__w_msms : PBWindow
         return (PBLong) 0;
       }
       PBExtObject lole_app = (PBExtObject) ((PBExtObject) lole_excel)[new PBString("application"), PBBoolean.False].Value;
-      PBExtObject lole_workbook = (PBExtObject) (PBPowerObject) lole_app.__invoke_method(new PBString("workbooks"), new PBUInt((ushort) 1), new PBUnboundedAnyArray(new PBAny[1] { (PBAny) (PBInt) 1 }), PBBoolean.True);
+      PBExtObject lole_workbook = (PBExtObject) lole_excel;
       lole_sheet = (PBOleObject) (PBPowerObject) lole_workbook.__invoke_method(new PBString("worksheets"), new PBUInt((ushort) 1), new PBUnboundedAnyArray(new PBAny[1] { (PBAny) (PBInt) 1 }), PBBoolean.True);
       // Reading starts at row 2, so row 1 of the first worksheet is treated as a header. Numbers
       // are taken from column A only.
