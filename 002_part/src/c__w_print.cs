@@ -335,9 +335,14 @@ public partial class c__w_print : PBWindow
         this.dw_print.rowfocuschanged(new PBInt(1));
 
 #line 1 "w_print.of_setprint"
-        // The return code is not checked. On failure the title, outer and num fields keep whatever
-        // of_trade_get last left in is_title, is_outer and il_num.
-        this.of_trade_get((PBString)(this.is_all_fenxiao_id[this.il_row]));
+        // On failure the title, outer and num fields are cleared, so nothing from an earlier order
+        // is written.
+        if ((bool)(this.of_trade_get((PBString)(this.is_all_fenxiao_id[this.il_row])) != new PBInt(0)))
+        {
+            this.is_title = new PBString(@"");
+            this.is_outer = new PBString(@"");
+            this.il_num = new PBInt(0);
+        }
 
 #line 1 "w_print.of_setprint"
         // These writes go into row 1 of the shared buffer, so the caller's matching row receives
@@ -2281,8 +2286,8 @@ public partial class c__w_print : PBWindow
     #region event 'clicked'
 
     
-    // Prints every order in turn. il_row is left at il_count + 1 afterwards, so call of_setprint
-    // with a valid row before using il_row again. The log is written to disk once, after the last
+    // Prints every order in turn. il_row is set back to il_count afterwards, matching the last
+    // order shown. The log is written to disk once, after the last
     // page.
     [PBEventAttribute(@"clicked")]
     [PBEventToken(PBEventTokens.pbm_bnclicked)]
@@ -2302,8 +2307,8 @@ public partial class c__w_print : PBWindow
             ((c__w_print)(this.Parent)).il_row = new PBInt(1);
 #line 1 "w_print.cb_mprint.clicked"
             // Each pass rebuilds the preview for one order, prints it without a dialog and adds
-            // that order to the log. A failed API fetch still prints the page, using the previous
-            // order's item text.
+            // that order to the log. A failed API fetch still prints the page, with the item text
+            // left empty.
             while ((bool)(((c__w_print)(this.Parent)).il_row <= ((c__w_print)(this.Parent)).il_count))
             {
 #line 1 "w_print.cb_mprint.clicked"
@@ -2315,6 +2320,8 @@ public partial class c__w_print : PBWindow
 #line 1 "w_print.cb_mprint.clicked"
                 ((c__w_print)(this.Parent)).il_row = ((c__w_print)(this.Parent)).il_row + new PBLong(1);
             }
+#line 1 "w_print.cb_mprint.clicked"
+            ((c__w_print)(this.Parent)).il_row = ((c__w_print)(this.Parent)).il_count;
 
 #line 1 "w_print.cb_mprint.clicked"
             ((c__w_print)(this.Parent)).of_printlog_save();
