@@ -294,12 +294,12 @@ public partial class c__w_printnow : PBWindow
 			PBLong ll_debug;
 
 			base.constructor();
-			// Offsets are read from app.ini in gs_path, section "print", and default to 0. Each is
+			// Offsets are read from app.ini in gs_path, section "print", and default to 400. Each is
 			// taken relative to 400 and scaled by 10. For example, printx = 450 gives (450 - 400)
-			// * 10 = 500, which is then subtracted from every X. The default 0 gives -4000, which
-			// moves objects right and down by 4000.
-			ll_printx = (PBLong)Sybase.PowerBuilder.Win.PBSystemFunctions.ProfileInt(c__eprint.GetCurrentApplication().gs_path + new PBString("\\app.ini"), new PBString("print"), new PBString("printx"), new PBInt(0));
-			ll_printy = (PBLong)Sybase.PowerBuilder.Win.PBSystemFunctions.ProfileInt(c__eprint.GetCurrentApplication().gs_path + new PBString("\\app.ini"), new PBString("print"), new PBString("printy"), new PBInt(0));
+			// * 10 = 500, which is then subtracted from every X. The default 400 gives 0, which
+			// leaves objects in place.
+			ll_printx = (PBLong)Sybase.PowerBuilder.Win.PBSystemFunctions.ProfileInt(c__eprint.GetCurrentApplication().gs_path + new PBString("\\app.ini"), new PBString("print"), new PBString("printx"), new PBInt(400));
+			ll_printy = (PBLong)Sybase.PowerBuilder.Win.PBSystemFunctions.ProfileInt(c__eprint.GetCurrentApplication().gs_path + new PBString("\\app.ini"), new PBString("print"), new PBString("printy"), new PBInt(400));
 			ll_printx -= 400;
 			ll_printy -= 400;
 			ll_printx *= 10;
