@@ -81,7 +81,10 @@ public class c__w_bitmap_change : PowerBuilder.Win.PBWindow
 			PowerBuilder.PBString ls_type = as_type;
 			if((bool) (ls_type == new PowerBuilder.PBString("NAME")))
 			{
-				((c__w_bitmap_change) this.Parent).idw_1.Modify(((c__w_bitmap_change) this.Parent).is_controlname + new PowerBuilder.PBString(".Name='") + ((c__w_bitmap_change) this.Parent).io_style.name + new PowerBuilder.PBString("'"));
+				if((bool) (((c__w_bitmap_change) this.Parent).idw_1.Modify(((c__w_bitmap_change) this.Parent).is_controlname + new PowerBuilder.PBString(".Name='") + ((c__w_bitmap_change) this.Parent).io_style.name + new PowerBuilder.PBString("'")) == new PowerBuilder.PBString("")))
+				{
+					((c__w_bitmap_change) this.Parent).is_controlname = ((c__w_bitmap_change) this.Parent).io_style.name;
+				}
 				((c__w_bitmap_change) this.Parent).idw_1.ib_ismodify = new PowerBuilder.PBBoolean(true);
 			}
 			else if((bool) (ls_type == new PowerBuilder.PBString("NOPRINT")))
