@@ -454,6 +454,7 @@ public partial class c__w_column_change : Sybase.PowerBuilder.Win.PBWindow
 					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".dddw.autoretrieve=yes"));
 					((PBDataWindow) ((c__w_column_change)this.Parent).idw_1).Modify(((c__w_column_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".DDDW.AllowEdit=yes"));
 				}
+				((c__w_column_change)this.Parent).idw_1.ib_ismodify = new Sybase.PowerBuilder.PBBoolean(true);
 			}
 			
 			// This always returns 0, whichever branch ran and whatever the Modify calls returned.
