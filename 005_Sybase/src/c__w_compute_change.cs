@@ -532,6 +532,10 @@ public class c__w_compute_change : PBWindow
 						// this path does not set ib_ismodify.
 						Sybase.PowerBuilder.Win.PBSystemFunctions.MessageBox(new PBString("提示"),new PBString("计算字段表达式不正确！"));
 					}
+					else
+					{
+						((c__w_compute_change)this.Parent).idw_1.ib_ismodify=new PBBoolean(true);
+					}
 					break;
 				// Unrecognised event types change nothing and still return 0.
 				default :
