@@ -97,7 +97,10 @@ public partial class c__w_rectangle_change : global::Sybase.PowerBuilder.Win.PBW
 			// writes nothing and leaves ib_ismodify unchanged.
 			if ((bool)(ls_type == new Sybase.PowerBuilder.PBString("NAME")))
 			{
-				((c__w_rectangle_change)this.Parent).idw_1.Modify(((c__w_rectangle_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".Name='") + ((c__w_rectangle_change)this.Parent).io_style.name + new Sybase.PowerBuilder.PBString("'"));
+				if ((bool)(((c__w_rectangle_change)this.Parent).idw_1.Modify(((c__w_rectangle_change)this.Parent).is_controlname + new Sybase.PowerBuilder.PBString(".Name='") + ((c__w_rectangle_change)this.Parent).io_style.name + new Sybase.PowerBuilder.PBString("'")) == new Sybase.PowerBuilder.PBString("")))
+				{
+					((c__w_rectangle_change)this.Parent).is_controlname = ((c__w_rectangle_change)this.Parent).io_style.name;
+				}
 				((c__w_rectangle_change)this.Parent).idw_1.ib_ismodify = new Sybase.PowerBuilder.PBBoolean(true);
 			}
 			else if ((bool)(ls_type == new Sybase.PowerBuilder.PBString("NOPRINT")))
