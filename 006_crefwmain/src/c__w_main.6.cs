@@ -109,6 +109,9 @@ public partial class c__w_main : PBWindow {
 		} else if (CS.PowerBuilderConversion.ToBool(c__gf_find_str.gf_find_str(ls_data, "service-error:0"))) {
 			Sybase.PowerBuilder.Win.PBSystemFunctions.MessageBox("提示" , "参数不合法！" );
 			return new PBInt(-1);
+		} else if (CS.PowerBuilderConversion.ToBool(c__gf_find_str.gf_find_str(ls_data, "<error_response>"))) {
+			Sybase.PowerBuilder.Win.PBSystemFunctions.MessageBox("提示" , "评价失败！" );
+			return new PBInt(-1);
 		} else {
 			return new PBInt(0);
 		}
