@@ -249,7 +249,7 @@ public partial class c__w_main : PBWindow
 		fh = (PBLong)PBWinFunctions.FileOpen(ls_path, new PBFileModeValue(PBFileMode.StreamMode), new PBFileAccessValue(PBFileAccess.Write), new PBFileLockValue(PBFileLock.LockRead), new PBWriteModeValue(PBWriteMode.Append));
 		for(li_var = 1; li_var <= li_filelen; li_var = (PBLong)(li_var + 1))
 		{
-			lb_temp.AssignFrom(PBSystemFunctions.BlobMid(lb_image.ToPBBlob(-1), (PBULong)((li_var - 1) * 32765), (PBULong)new PBInt(32765)));
+			lb_temp.AssignFrom(PBSystemFunctions.BlobMid(lb_image.ToPBBlob(-1), (PBULong)((li_var - 1) * 32765 + 1), (PBULong)new PBInt(32765)));
 			PBWinFunctions.FileWrite((PBInt)fh, lb_temp.ToPBBlob(-1));
 		}
 		
