@@ -147,27 +147,26 @@ public partial class c__d_dw_report : PBDataWindow
 		{
 			return;
 		}
-		as_condition=PBSystemFunctions.Upper(as_condition);
-		ls_org_sql=PBSystemFunctions.Upper(is_orgsql);
-		ll_order=(PBInt)PBSystemFunctions.Pos(ls_org_sql,new PBString(" ORDER "));
+		ls_org_sql=is_orgsql;
+		ll_order=(PBInt)PBSystemFunctions.Pos(PBSystemFunctions.Upper(ls_org_sql),new PBString(" ORDER "));
 		if ((bool)(ll_order > new PBInt(0)))
 		{
 			ls_order=PBSystemFunctions.Mid(ls_org_sql,ll_order,PBSystemFunctions.Len(ls_org_sql)-ll_order+new PBInt(1));
 			ls_org_sql=PBSystemFunctions.Left(ls_org_sql,ll_order-new PBInt(1));
 		}
-		ll_having=(PBInt)PBSystemFunctions.Pos(ls_org_sql,new PBString(" HAVING "));
+		ll_having=(PBInt)PBSystemFunctions.Pos(PBSystemFunctions.Upper(ls_org_sql),new PBString(" HAVING "));
 		if ((bool)(ll_having > new PBInt(0)))
 		{
 			ls_having=PBSystemFunctions.Mid(ls_org_sql,ll_having,PBSystemFunctions.Len(ls_org_sql)-ll_having+new PBInt(1));
 			ls_org_sql=PBSystemFunctions.Left(ls_org_sql,ll_having-new PBInt(1));
 		}
-		ll_group=(PBInt)PBSystemFunctions.Pos(ls_org_sql,new PBString(" GROUP "));
+		ll_group=(PBInt)PBSystemFunctions.Pos(PBSystemFunctions.Upper(ls_org_sql),new PBString(" GROUP "));
 		if ((bool)(ll_group > new PBInt(0)))
 		{
 			ls_group=PBSystemFunctions.Mid(ls_org_sql,ll_group,PBSystemFunctions.Len(ls_org_sql)-ll_group+new PBInt(1));
 			ls_org_sql=PBSystemFunctions.Left(ls_org_sql,ll_group-new PBInt(1));
 		}
-		ll_where=(PBInt)PBSystemFunctions.Pos(ls_org_sql,new PBString(" WHERE "));
+		ll_where=(PBInt)PBSystemFunctions.Pos(PBSystemFunctions.Upper(ls_org_sql),new PBString(" WHERE "));
 		if ((bool)(ll_where > new PBInt(0)))
 		{
 			ls_where=PBSystemFunctions.Mid(ls_org_sql,ll_where,PBSystemFunctions.Len(ls_org_sql)-ll_where+new PBInt(1));
@@ -180,7 +179,7 @@ public partial class c__d_dw_report : PBDataWindow
 		}
 		else
 		{
-			ls_where=ls_where+new PBString(" AND ( ")+as_condition+new PBString(" ) ");
+			ls_where=new PBString(" WHERE ( ")+PBSystemFunctions.Mid(ls_where,new PBInt(8))+new PBString(" ) AND ( ")+as_condition+new PBString(" ) ");
 		}
 		ls_org_sql=ls_sql+new PBString(" ")+ls_where+new PBString(" ")+ls_group+new PBString(" ")+ls_having+new PBString(" ")+ls_order;
 		PBAny la_dw = ((PBExtObject)this.Object)[new PBString("datawindow"), PBBoolean.False];
