@@ -253,6 +253,10 @@ public class c__gf_dw_savetoexcel : PBFunction_Object
             {
                 str_ds_text = dw_1.Describe(ls_Item + ".TEXT");
             }
+            else if (dw_1.RowCount() < 1)
+            {
+                str_ds_text = (PBString)"";
+            }
             else
             {
                 switch (str_coltype)
