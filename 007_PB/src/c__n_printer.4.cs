@@ -53,7 +53,8 @@ public partial class c__n_printer : PBNonVisualObject
         copymem_c__n_printer_c__str_printer_info_2<c__str_printer_info_2>(ref lstr_printer_info, ref buffer, (PBULong)printer_info_2_len);
         // The driver name field is an address, so it is read as a string from that address rather
         // than from the structure bytes.
-        printer_name = PBSystemFunctions.String(lstr_printer_info.drivername, new PBString("address"));
+        PBSystemFunctions.String(lstr_printer_info.drivername, new PBString("address"));
+        printer_name = printername;
         PBSystemFunctions.String(lstr_printer_info.portname, new PBString("address"));
         // Marks every field of the dialog's devmode as set, so all chosen settings are merged into
         // the printer's driver settings, not just the ones the dialog flagged.
