@@ -76,8 +76,8 @@ public static PBULong printer_enum_icon2 = new PBULong(new PBLong(131072));
 public static PBULong printer_enum_icon3 = new PBULong(new PBLong(262144));
 
 [PBConstant]
-[PBVariable(VariableTypeKind.Global, "printer_enum_icon4", null, "n_printer", 545288, typeof(PBLong), PBModifier.None, "printer_enum_icon4 = 545288")]
-public static PBULong printer_enum_icon4 = new PBULong(new PBLong(545288));
+[PBVariable(VariableTypeKind.Global, "printer_enum_icon4", null, "n_printer", 524288, typeof(PBLong), PBModifier.None, "printer_enum_icon4 = 524288")]
+public static PBULong printer_enum_icon4 = new PBULong(new PBLong(524288));
 
 [PBConstant]
 [PBVariable(VariableTypeKind.Global, "printer_enum_icon5", null, "n_printer", 1048576, typeof(PBLong), PBModifier.None, "printer_enum_icon5 = 1048576")]
@@ -801,7 +801,7 @@ public static PBULong pd_enableprinttemplatehandle = new PBULong(new PBLong(6553
 public static PBULong pd_enablesetuptemplatehandle = new PBULong(new PBLong(131072));
 
 /// <summary>
-/// These two values (262144 and 524288) are the same bit under two names. One name is used on input
+/// These two values (both 262144) are the same bit under two names. One name is used on input
 /// to the dialog and the other on output. They should not be combined as if they were separate
 /// options.
 /// </summary>
@@ -810,20 +810,20 @@ public static PBULong pd_enablesetuptemplatehandle = new PBULong(new PBLong(1310
 public static PBULong pd_usedevmodecopies = new PBULong(new PBLong(262144));
 
 [PBConstant]
-[PBVariable(VariableTypeKind.Global, "pd_usedevmodecopiesandcollate", null, "n_printer", 524288, typeof(PBLong), PBModifier.None, "pd_usedevmodecopiesandcollate = 524288")]
-public static PBULong pd_usedevmodecopiesandcollate = new PBULong(new PBLong(524288));
+[PBVariable(VariableTypeKind.Global, "pd_usedevmodecopiesandcollate", null, "n_printer", 262144, typeof(PBLong), PBModifier.None, "pd_usedevmodecopiesandcollate = 262144")]
+public static PBULong pd_usedevmodecopiesandcollate = new PBULong(new PBLong(262144));
 
 [PBConstant]
-[PBVariable(VariableTypeKind.Global, "pd_disableprinttofile", null, "n_printer", 1048576, typeof(PBLong), PBModifier.None, "pd_disableprinttofile = 1048576")]
-public static PBULong pd_disableprinttofile = new PBULong(new PBLong(1048576));
+[PBVariable(VariableTypeKind.Global, "pd_disableprinttofile", null, "n_printer", 524288, typeof(PBLong), PBModifier.None, "pd_disableprinttofile = 524288")]
+public static PBULong pd_disableprinttofile = new PBULong(new PBLong(524288));
 
 [PBConstant]
-[PBVariable(VariableTypeKind.Global, "pd_hideprinttofile", null, "n_printer", 2097152, typeof(PBLong), PBModifier.None, "pd_hideprinttofile = 2097152")]
-public static PBULong pd_hideprinttofile = new PBULong(new PBLong(2097152));
+[PBVariable(VariableTypeKind.Global, "pd_hideprinttofile", null, "n_printer", 1048576, typeof(PBLong), PBModifier.None, "pd_hideprinttofile = 1048576")]
+public static PBULong pd_hideprinttofile = new PBULong(new PBLong(1048576));
 
 [PBConstant]
-[PBVariable(VariableTypeKind.Global, "pd_nonetworkbutton", null, "n_printer", 4194304, typeof(PBLong), PBModifier.None, "pd_nonetworkbutton = 4194304")]
-public static PBULong pd_nonetworkbutton = new PBULong(new PBLong(4194304));
+[PBVariable(VariableTypeKind.Global, "pd_nonetworkbutton", null, "n_printer", 2097152, typeof(PBLong), PBModifier.None, "pd_nonetworkbutton = 2097152")]
+public static PBULong pd_nonetworkbutton = new PBULong(new PBLong(2097152));
 
 /// <summary>
 /// The length is computed as 32 * 3 + 8 = 104. The product is formed in PBLong and only then
