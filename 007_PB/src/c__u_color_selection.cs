@@ -226,11 +226,12 @@ public override PBLong lineright()
 [PBEvent("moved")]
 public override PBLong moved(PBInt scrollpos)
 {
-	// A drag reads the slider's own Position, which MaxPosition already keeps within 0–255, so no
-	// clamp is needed here. The slider is not written back.
+	// A drag reads the dragged position, which MaxPosition already keeps within 0–255, so no
+	// clamp is needed here. The slider is moved to match it.
 	_ = PBLong.DefaultValue;
-	((c__u_color_selection)Parent).@ii_g = Position;
+	((c__u_color_selection)Parent).@ii_g = scrollpos;
 	((c__u_color_selection)Parent).sle_green.Text = PBSystemFunctions.String(((c__u_color_selection)Parent).@ii_g);
+	Position = ((c__u_color_selection)Parent).@ii_g;
 	((c__u_color_selection)Parent).rr_1.FillColor = PBSystemFunctions.RGB(((c__u_color_selection)Parent).@ii_r,((c__u_color_selection)Parent).@ii_g,((c__u_color_selection)Parent).@ii_b);
 	((c__u_color_selection)(c__u_color_selection)Parent).TriggerEvent((PBString)"color_changed");
 	return 0;
@@ -362,10 +363,11 @@ public override PBLong lineleft()
 [PBEvent("moved")]
 public override PBLong moved(PBInt scrollpos)
 {
-	// Takes the dragged Position as the new red value. MaxPosition bounds it.
+	// Takes the dragged position as the new red value. MaxPosition bounds it.
 	_ = PBLong.DefaultValue;
-	((c__u_color_selection)Parent).@ii_r = Position;
+	((c__u_color_selection)Parent).@ii_r = scrollpos;
 	((c__u_color_selection)Parent).sle_red.Text = PBSystemFunctions.String(((c__u_color_selection)Parent).@ii_r);
+	Position = ((c__u_color_selection)Parent).@ii_r;
 	((c__u_color_selection)Parent).rr_1.FillColor = PBSystemFunctions.RGB(((c__u_color_selection)Parent).@ii_r,((c__u_color_selection)Parent).@ii_g,((c__u_color_selection)Parent).@ii_b);
 	((c__u_color_selection)(c__u_color_selection)Parent).TriggerEvent((PBString)"color_changed");
 	return 0;
@@ -765,10 +767,11 @@ public override PBLong lineright()
 [PBEvent("moved")]
 public override PBLong moved(PBInt scrollpos)
 {
-	// Takes the dragged Position as the new blue value. MaxPosition bounds it.
+	// Takes the dragged position as the new blue value. MaxPosition bounds it.
 	_ = PBLong.DefaultValue;
-	((c__u_color_selection)Parent).@ii_b = Position;
+	((c__u_color_selection)Parent).@ii_b = scrollpos;
 	((c__u_color_selection)Parent).sle_blue.Text = PBSystemFunctions.String(((c__u_color_selection)Parent).@ii_b);
+	Position = ((c__u_color_selection)Parent).@ii_b;
 	((c__u_color_selection)Parent).rr_1.FillColor = PBSystemFunctions.RGB(((c__u_color_selection)Parent).@ii_r,((c__u_color_selection)Parent).@ii_g,((c__u_color_selection)Parent).@ii_b);
 	((c__u_color_selection)(c__u_color_selection)Parent).TriggerEvent((PBString)"color_changed");
 	return 0;
