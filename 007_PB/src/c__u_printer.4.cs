@@ -174,9 +174,11 @@ using Sybase.PowerBuilder;
                             }
                             else {
                                 if ((bool)(selector == new PBInt(105))) {
-                                    // The default attribute is added, not OR-ed. If it is already
-                                    // set, the addition carries into another attribute bit.
-                                    info.attributes += (PBLong)printer_attribute_default;
+                                    // The default attribute is added only when it is not already
+                                    // set, so the addition never carries into another bit.
+                                    if ((bool)(PBSystemFunctions.Mod(info.attributes,(PBLong)printer_attribute_default * (PBLong)new PBInt(2)) < (PBLong)printer_attribute_default)) {
+                                        info.attributes += (PBLong)printer_attribute_default;
+                                    }
                                     copymem_c__u_printer_c__str_printer_info_2(ref buffer,ref info,(PBULong)printer_info_2_len);
                                     // The last argument to setprinter is zero, so only the
                                     // attributes in the copied header take effect.
@@ -234,7 +236,7 @@ using Sybase.PowerBuilder;
                                         if ((bool)(selector2 == new PBInt(101)) || (bool)(selector2 == new PBInt(102))) {
                                             devmode.dmpapersize = (PBUInt)papersize;
                                             // dmfields is replaced, not merged, so the driver
-                                            // treats only the field named here as changed.
+                                            // treats only the fields named here as changed.
                                             devmode.dmfields = dm_papersize;
                                             // Width and length apply only when the code is
                                             // dmpaper_user. Other paper codes keep the sizes the
@@ -242,6 +244,7 @@ using Sybase.PowerBuilder;
                                             if ((bool)((PBULong)papersize == (PBULong)dmpaper_user)) {
                                                 devmode.dmpaperwidth = (PBUInt)paperwidth;
                                                 devmode.dmpaperlength = (PBUInt)paperlength;
+                                                devmode.dmfields = dm_papersize + dm_paperlength + dm_paperwidth;
                                             }
                                         }
                                         else {
