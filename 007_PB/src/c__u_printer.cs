@@ -606,9 +606,15 @@ public partial class c__u_printer : PBNonVisualObject {
             byte[] _c4 = (byte[])indata;
             byte[] _c5 = (byte[])outdata;
             // The input blob is pinned with GCHandle so its address can be passed as a plain int;
-            // a null blob is passed as address 0. The handle is never freed here, so the pinned
-            // block stays pinned after the call returns.
-            short _c6 = __PBExternal_escape(_c1, _c2, _c3, _c4 == null ? 0 : GCHandle.Alloc(_c4, GCHandleType.Pinned).AddrOfPinnedObject().ToInt32(), _c5);
+            // a null blob is passed as address 0. The handle is freed once the call returns.
+            GCHandle _h4 = _c4 == null ? default(GCHandle) : GCHandle.Alloc(_c4, GCHandleType.Pinned);
+            short _c6;
+            try {
+                _c6 = __PBExternal_escape(_c1, _c2, _c3, _c4 == null ? 0 : _h4.AddrOfPinnedObject().ToInt32(), _c5);
+            }
+            finally {
+                if (_h4.IsAllocated) _h4.Free();
+            }
             indata = (PBAny)_c4;
             outdata = (PBBlob)_c5;
             return ((_c6 == 0) ? PBBoolean.False : PBBoolean.True);
