@@ -100,6 +100,15 @@ public partial class c__w_calendar : Sybase.PowerBuilder.Win.PBWindow
     // month don't remain past the end of the new one.
     for (PBInt pbInt8 = new PBInt(1); (bool) (pbInt8 <= new PBInt(42)); pbInt8 += (PBInt) (short) 1)
       dw_2.SetItem((PBLong) new PBInt(1), pbInt8, (PBAny) new PBString(" "));
+    // A selected day past the end of the new month moves to the month's last day.
+    if ((bool) ((PBLong) pbInt3 > (PBLong) new PBInt(0)))
+    {
+      if ((bool) ((PBLong) PBSystemFunctions.Integer((PBAny) as_currentday) > (PBLong) pbInt3))
+      {
+        as_currentday = PBSystemFunctions.String((PBAny) pbInt3);
+        is_currentday = as_currentday;
+      }
+    }
     // The old highlight is cleared before the days are refilled, because cell ids keep their
     // meaning across months while the day numbers in them move.
     if ((bool) (ii_currentid != new PBInt(0)))
@@ -109,9 +118,9 @@ public partial class c__w_calendar : Sybase.PowerBuilder.Win.PBWindow
     for (PBInt pbInt9 = pbInt5; (bool) (pbInt9 <= (PBInt) ((PBLong) pbInt3 + (PBLong) pbInt5 - (PBLong) new PBInt(1))); pbInt9 += (PBInt) (short) 1)
     {
       dw_2.SetItem((PBLong) new PBInt(1), pbInt9, (PBAny) PBSystemFunctions.String((PBAny) ((PBLong) pbInt9 - (PBLong) pbInt5 + (PBLong) new PBInt(1))));
-      // The id of the cell holding as_currentday becomes the new highlight. If that day does not
-      // exist in the new month (for example 31 after switching to a 30-day month), nothing is
-      // highlighted and ii_currentid keeps the old id.
+      // The id of the cell holding as_currentday becomes the new highlight. If that day did not
+      // exist in the new month (for example 31 after switching to a 30-day month), it was moved
+      // to the last day above.
       if ((bool) ((PBLong) PBSystemFunctions.Integer((PBAny) as_currentday) == (PBLong) pbInt9 - (PBLong) pbInt5 + (PBLong) new PBInt(1)))
       {
         of_setcolor(pbInt9);
@@ -201,6 +210,9 @@ public partial class c__w_calendar : Sybase.PowerBuilder.Win.PBWindow
       // Clicks outside a column (header, blank area, text) are ignored, so ii_currentid always
       // refers to a column id.
       if ((bool) ((PBString) ((PBExtObject) dwo)[new PBString("type"), PBBoolean.True] != new PBString("column")))
+        return new PBLong(0);
+      // Blank cells before or after the month's days hold no day number and are ignored too.
+      if ((bool) ((PBLong) PBSystemFunctions.Integer(((PBExtObject) this.Object)[new PBString("data"), new PBUInt((ushort) 2), new PBUnboundedLongArray(new PBLong[] { (PBLong) new PBInt(1), (PBLong) PBSystemFunctions.Integer(((PBExtObject) dwo)[new PBString("id"), PBBoolean.True]) }), PBBoolean.True]) == (PBLong) new PBInt(0)))
         return new PBLong(0);
       if ((bool) (((c__w_calendar) this.Parent).ii_currentid != new PBInt(0)))
         ((c__w_calendar) this.Parent).of_setcolor_back(((c__w_calendar) this.Parent).ii_currentid);
