@@ -322,6 +322,8 @@ public partial class c__w_compute_create : PBWindow {
 		public override /* PBLong */ PBLong clicked() {
 			PBString ls_status = PBString.DefaultValue;
 
+			PBString ls_objs = PBString.DefaultValue;
+
 			PBString ls_modify = PBString.DefaultValue;
 
 			PBString ls_expression = PBString.DefaultValue;
@@ -341,6 +343,12 @@ public partial class c__w_compute_create : PBWindow {
 			if ((bool) (PBSystemFunctions.IsNull(ls_expression) | (ls_expression == new PBString("")))) {
 				PBSystemFunctions.MessageBox(new PBString("提示"), new PBString("请输入计算表达式！"));
 				((c__w_compute_create) this.Parent).sle_expression.SetFocus();
+				return new PBLong(0);
+			}
+			ls_objs = c__eprint.GetCurrentApplication().gdw_now.Describe(new PBString("DataWindow.Objects"));
+			if ((bool) c__gf_find_str.gf_find_str(ls_objs, ls_name)) {
+				PBSystemFunctions.MessageBox(new PBString("提示"), new PBString("名称已经存在！"));
+				((c__w_compute_create) this.Parent).sle_name.SetFocus();
 				return new PBLong(0);
 			}
 			// The create prefix comes from the caller's first string parameter, and the name and
@@ -434,9 +442,9 @@ public partial class c__w_compute_create : PBWindow {
 			base.clicked();
 			ls_expression = ((c__w_compute_create) this.Parent).sle_expression.Text;
 			ls_name = ((c__w_compute_create) this.Parent).sle_name.Text;
-			// Test has the same empty-name and empty-expression checks, but only OK checks the
-			// leading digit and duplicate names. A name can therefore pass Test and still be
-			// refused here.
+			// Test has the same empty-name, empty-expression and duplicate-name checks, but only
+			// OK checks the leading digit. A name can therefore pass Test and still be refused
+			// here.
 			if ((bool) (PBSystemFunctions.IsNull(ls_name) | (ls_name == new PBString("")))) {
 				PBSystemFunctions.MessageBox(new PBString("提示"), new PBString("请输入计算字段名称！"));
 				((c__w_compute_create) this.Parent).sle_name.SetFocus();
