@@ -86,19 +86,18 @@ public partial class c__w_condition : PBWindow
 			
 			PBInt li_int = default(PBInt);
 
-			// The entry is trimmed and written back before any check. Returning 2 then discards
-			// the raw text but keeps the trimmed value already stored.
+			// The entry is trimmed and written back only once it passes the check. Returning 2
+			// then discards the raw text but keeps the trimmed value stored.
 			data = PBSystemFunctions.Trim(data);
 			if ((PBString)((PBExtObject)dwo)["name", PBBoolean.True] == "value")
 			{
-				((PBExtObject)this.Object)["value", new PBUInt((ushort)1), 
-					new PBUnboundedLongArray(new PBLong[] { row })] = data;
-	
 				// With no field chosen there is no type to check against, so the trimmed value is
 				// kept as it is.
 				if (PBSystemFunctions.IsNull(((PBExtObject)this.Object)["fieldname", new PBUInt((ushort)1), 
 					new PBUnboundedLongArray(new PBLong[] { row }), PBBoolean.True]))
 				{
+					((PBExtObject)this.Object)["value", new PBUInt((ushort)1), 
+						new PBUnboundedLongArray(new PBLong[] { row })] = data;
 					return new PBInt(2);
 				}
 				
@@ -113,12 +112,16 @@ public partial class c__w_condition : PBWindow
 					if (ls_type != "dec" && ls_type != "int" && ls_type != "lon"
 						 && ls_type != "num")
 					{
+						((PBExtObject)this.Object)["value", new PBUInt((ushort)1), 
+							new PBUnboundedLongArray(new PBLong[] { row })] = data;
 						return new PBInt(2);
 					}
-					// A valid number is kept through the trimmed write above. A non-number shows a
+					// A valid number is kept through the trimmed write. A non-number shows a
 					// message, and returning 1 keeps the cell focused for another try.
 					if (PBSystemFunctions.IsNumber(data))
 					{
+						((PBExtObject)this.Object)["value", new PBUInt((ushort)1), 
+							new PBUnboundedLongArray(new PBLong[] { row })] = data;
 						return new PBInt(2);
 					}
 					Sybase.PowerBuilder.Win.PBSystemFunctions.MessageBox("提示", "输入的不是数字!");
@@ -127,6 +130,8 @@ public partial class c__w_condition : PBWindow
 				// Date values must pass IsDate, and the message shows the expected form.
 				if (PBSystemFunctions.IsDate(data))
 				{
+					((PBExtObject)this.Object)["value", new PBUInt((ushort)1), 
+						new PBUnboundedLongArray(new PBLong[] { row })] = data;
 					return new PBInt(2);
 				}
 				Sybase.PowerBuilder.Win.PBSystemFunctions.MessageBox("提示", "输入的日期格式无效,例: 2000-01-01");
@@ -234,14 +239,20 @@ public partial class c__w_condition : PBWindow
 			// The new row goes directly below the current one and starts with the same field, an
 			// "=" relation and AND.
 			ll_int = ((c__w_condition)this.Parent).dw_1.GetRow();
-			ls_fieldname = (PBString)((PBExtObject)((c__w_condition)this.Parent).dw_1.Object)["fieldname", new PBUInt((ushort)1), 
-				new PBUnboundedLongArray(new PBLong[] { ll_int }), PBBoolean.True];
+			if (ll_int > new PBLong(0))
+			{
+				ls_fieldname = (PBString)((PBExtObject)((c__w_condition)this.Parent).dw_1.Object)["fieldname", new PBUInt((ushort)1), 
+					new PBUnboundedLongArray(new PBLong[] { ll_int }), PBBoolean.True];
+			}
 			ll_i = ((c__w_condition)this.Parent).dw_1.InsertRow(ll_int + new PBInt(1));
 			// InsertRow returns -1 on failure, and in that case nothing is set.
 			if (ll_i != new PBInt(-1))
 			{
-				((PBExtObject)((c__w_condition)this.Parent).dw_1.Object)["fieldname", new PBUInt((ushort)1), 
-					new PBUnboundedLongArray(new PBLong[] { ll_i })] = ls_fieldname;
+				if (ll_int > new PBLong(0))
+				{
+					((PBExtObject)((c__w_condition)this.Parent).dw_1.Object)["fieldname", new PBUInt((ushort)1), 
+						new PBUnboundedLongArray(new PBLong[] { ll_i })] = ls_fieldname;
+				}
 				((PBExtObject)((c__w_condition)this.Parent).dw_1.Object)["relation", new PBUInt((ushort)1), 
 					new PBUnboundedLongArray(new PBLong[] { ll_i })] = "=";
 				((PBExtObject)((c__w_condition)this.Parent).dw_1.Object)["logic", new PBUInt((ushort)1), 
@@ -551,6 +562,14 @@ public partial class c__w_condition : PBWindow
 						{
 							ls_value = " '" + this.of_escape(ls_value) + "' ";
 						}
+					}
+					else
+					{
+						ls_dbcolumn = ((c__st_field)((PBArray)this.ist_field)[PBSystemFunctions.Long(
+							ls_columnname)]).dbname;
+						ls_value = (PBString)((PBExtObject)this.dw_1.Object)["value", new PBUInt((ushort)1), 
+							new PBUnboundedLongArray(new PBLong[] { li_j }), PBBoolean.True];
+						ls_value = " '" + this.of_escape(ls_value) + "' ";
 					}
 				}
 			}
