@@ -119,6 +119,14 @@ public class c__w_condition2 : PBWindow {
 					if ((bool) (ls_ctype == new PBString("int") | ls_ctype == new PBString("dec") | ls_ctype == new PBString("num") | ls_ctype == new PBString("lon") | ls_ctype == new PBString("rea") | ls_ctype == new PBString("ulo"))) {
 						ls_col = ((c__st_field) this.ist_field[PBSystemFunctions.Long((PBAny) ls_field)]).dbname;
 						ls_xiangdou = (PBString) (this.dw_1.Object as PBExtObject)[new PBString("value"), new PBUInt((ushort) 1), new PBUnboundedLongArray(new PBLong[] {(PBLong) li_finder}), PBBoolean.True];
+						// A value that is not a number is kept inside a quoted literal.
+						if (!(bool) PBSystemFunctions.IsNull((PBAny) ls_xiangdou) && !(bool) PBSystemFunctions.IsNumber(ls_xiangdou)) {
+							ls_xiangdou = new PBString(" '") + new PBString(ls_xiangdou.ToString().Replace("'", "''")) + new PBString("' ");
+						}
+					} else {
+						ls_col = ((c__st_field) this.ist_field[PBSystemFunctions.Long((PBAny) ls_field)]).dbname;
+						ls_xiangdou = (PBString) (this.dw_1.Object as PBExtObject)[new PBString("value"), new PBUInt((ushort) 1), new PBUnboundedLongArray(new PBLong[] {(PBLong) li_finder}), PBBoolean.True];
+						ls_xiangdou = new PBString(" '") + new PBString(ls_xiangdou.ToString().Replace("'", "''")) + new PBString("' ");
 					}
 				}
 			}
@@ -267,10 +275,10 @@ public class c__w_condition2 : PBWindow {
 			// Surrounding spaces are stripped before the value is checked or stored.
 			data = PBSystemFunctions.Trim(data);
 			if ((bool) ((PBString) (dwo as PBExtObject)[new PBString("name"), PBBoolean.True] == new PBString("value"))) {
-				(this.Object as PBExtObject)[new PBString("value"), new PBUInt((ushort) 1), new PBUnboundedLongArray(new PBLong[] {row})] = (PBAny) data;
 				// Without a field chosen there is no type to check against, so the value is kept
 				// unchecked.
 				if ((bool) PBSystemFunctions.IsNull((this.Object as PBExtObject)[new PBString("fieldname"), new PBUInt((ushort) 1), new PBUnboundedLongArray(new PBLong[] {row}), PBBoolean.True])) {
+					(this.Object as PBExtObject)[new PBString("value"), new PBUInt((ushort) 1), new PBUnboundedLongArray(new PBLong[] {row})] = (PBAny) data;
 					return new PBLong(2);
 				}
 				cl_row = PBSystemFunctions.Integer((this.Object as PBExtObject)[new PBString("fieldname"), new PBUInt((ushort) 1), new PBUnboundedLongArray(new PBLong[] {row}), PBBoolean.True]);
@@ -285,12 +293,13 @@ public class c__w_condition2 : PBWindow {
 							return new PBLong(1);
 						}
 					} else {
-						if ((bool) (ctype == new PBString("dec") | ctype == new PBString("int") | ctype == new PBString("lon") | ctype == new PBString("num")) && (bool) !PBSystemFunctions.IsNumber(data)) {
+						if ((bool) (ctype == new PBString("dec") | ctype == new PBString("int") | ctype == new PBString("lon") | ctype == new PBString("num") | ctype == new PBString("rea") | ctype == new PBString("ulo")) && (bool) !PBSystemFunctions.IsNumber(data)) {
 							Sybase.PowerBuilder.Win.PBSystemFunctions.MessageBox(new PBString("提示"), new PBString("输入的不是数字!"));
 							return new PBLong(1);
 						}
 					}
 				}
+				(this.Object as PBExtObject)[new PBString("value"), new PBUInt((ushort) 1), new PBUnboundedLongArray(new PBLong[] {row})] = (PBAny) data;
 				return new PBLong(2);
 			}
 			return new PBLong(0);
@@ -369,12 +378,16 @@ public class c__w_condition2 : PBWindow {
 			// The new row copies the current row's field, so several conditions on one field are
 			// quick to add.
 			ll_currow = (this.Parent as c__w_condition2).dw_1.GetRow();
-			ls_field = (PBString) ((this.Parent as c__w_condition2).dw_1.Object as PBExtObject)[new PBString("fieldname"), new PBUInt((ushort) 1), new PBUnboundedLongArray(new PBLong[] {ll_currow}), PBBoolean.True];
+			if ((bool) (ll_currow > (PBLong) new PBInt(0))) {
+				ls_field = (PBString) ((this.Parent as c__w_condition2).dw_1.Object as PBExtObject)[new PBString("fieldname"), new PBUInt((ushort) 1), new PBUnboundedLongArray(new PBLong[] {ll_currow}), PBBoolean.True];
+			}
 			// Inserts directly below the current row. InsertRow returns -1 on failure, and the
 			// defaults are then skipped.
 			ll_newrow = (this.Parent as c__w_condition2).dw_1.InsertRow(ll_currow + (PBLong) new PBInt(1));
 			if ((bool) (ll_newrow != (PBLong) new PBInt(-1))) {
-				((this.Parent as c__w_condition2).dw_1.Object as PBExtObject)[new PBString("fieldname"), new PBUInt((ushort) 1), new PBUnboundedLongArray(new PBLong[] {ll_newrow})] = (PBAny) ls_field;
+				if ((bool) (ll_currow > (PBLong) new PBInt(0))) {
+					((this.Parent as c__w_condition2).dw_1.Object as PBExtObject)[new PBString("fieldname"), new PBUInt((ushort) 1), new PBUnboundedLongArray(new PBLong[] {ll_newrow})] = (PBAny) ls_field;
+				}
 				((this.Parent as c__w_condition2).dw_1.Object as PBExtObject)[new PBString("relation"), new PBUInt((ushort) 1), new PBUnboundedLongArray(new PBLong[] {ll_newrow})] = (PBAny) new PBString("=");
 				((this.Parent as c__w_condition2).dw_1.Object as PBExtObject)[new PBString("logic"), new PBUInt((ushort) 1), new PBUnboundedLongArray(new PBLong[] {ll_newrow})] = (PBAny) new PBString("AND");
 				(this.Parent as c__w_condition2).dw_1.ScrollToRow(ll_newrow);
