@@ -199,7 +199,7 @@ public class c__w_font_change : PBWindow {
         uo_1.uf_get_style_c__object_style<c__object_style>(ref io_style);
         // Only the text, font and alignment are written here. Colour, position, border and tag
         // changes were applied as they happened.
-        idw_1.Modify(is_controlname+new PBString(".text='")+io_style.@text+new PBString("'"));
+        idw_1.Modify(is_controlname+new PBString(".text='")+c__uo_1.of_escape_quotes(io_style.@text)+new PBString("'"));
         idw_1.Modify(is_controlname+new PBString(".font.face='")+io_style.@font_face+new PBString("'"));
         // Sizes above 100 are written unchanged, as report units. Anything else is taken as points
         // and negated, so "10" is written as "-10" and "120" stays "120".
@@ -242,7 +242,7 @@ public class c__w_font_change : PBWindow {
             ls_tag = ((c__w_font_change)Parent).idw_1.Describe(((c__w_font_change)Parent).is_controlname+new PBString(".tag"));
             PBString fvar_52 = as_type;
             if((bool)(fvar_52==new PBString("TEXT"))) {
-                ((c__w_font_change)Parent).idw_1.Modify(((c__w_font_change)Parent).is_controlname+new PBString(".text='")+((c__w_font_change)Parent).io_style.@text+new PBString("'"));
+                ((c__w_font_change)Parent).idw_1.Modify(((c__w_font_change)Parent).is_controlname+new PBString(".text='")+of_escape_quotes(((c__w_font_change)Parent).io_style.@text)+new PBString("'"));
             }
             else if((bool)(fvar_52==new PBString("FONT"))) {
                 ((c__w_font_change)Parent).idw_1.Modify(((c__w_font_change)Parent).is_controlname+new PBString(".font.face='")+((c__w_font_change)Parent).io_style.@font_face+new PBString("'"));
@@ -364,6 +364,11 @@ public class c__w_font_change : PBWindow {
 
         public c__uo_1() {
             _init();
+        }
+
+        // Prefixes tildes and single quotes with a tilde so the text can sit inside a quoted Modify value.
+        internal static PBString of_escape_quotes(PBString as_text) {
+            return new PBString(as_text.ToString().Replace("~", "~~").Replace("'", "~'"));
         }
     }
 }
