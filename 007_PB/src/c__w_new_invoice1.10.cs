@@ -105,12 +105,18 @@ public partial class c__w_new_invoice1
 
 				PBSQL.Select(((PBSessionBase)PBSession.CurrentSession).rtthis, statement, ArrayofName, ArrayofParms, ArrayOfPBTypes, c__eprint.GetCurrentApplication().sqlca);
 				strData_id = (PBString)ArrayofParms[0];
+				if (c__eprint.GetCurrentApplication().sqlca.SQLCode < (PBLong)new PBInt(0))
+				{
+					c__gf_write_sqlerrlog.gf_write_sqlerrlog();
+					PBWinSystemFunctions.MessageBox(new PBString("提示"), new PBString("创建新票据数据库表失败！"));
+					return new PBLong(0);
+				}
 				// First bill in a category gets the group id plus "001"; for example, group "12"
 				// gives "12001".
 				if (((PBBoolean)PBSystemFunctions.IsNull((PBAny)strData_id) | strData_id == new PBString("")))
 					strData_id = strGroup_id + new PBString("001");
 				else
-					strData_id = c__gf_add_zero.gf_add_zero(PBSystemFunctions.Long((PBAny)strData_id) + (PBLong)new PBInt(1), (PBLong)new PBInt(5));
+					strData_id = c__gf_add_zero.gf_add_zero(PBSystemFunctions.Long((PBAny)strData_id) + (PBLong)new PBInt(1), PBSystemFunctions.Len(PBSystemFunctions.Trim(strData_id)) - (PBLong)new PBInt(1));
 				((c__w_new_invoice1)Parent).dw_report.DataObject = new PBString("d_") + strDataobject;
 				((c__w_new_invoice1)Parent).dw_report.constructor();
 				// Syntax of the base single print layout; the old id is replaced by the new one so
