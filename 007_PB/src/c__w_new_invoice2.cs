@@ -104,10 +104,10 @@ public partial class c__w_new_invoice2 : Sybase.PowerBuilder.Win.PBWindow
             }
             else
             {
-                // Adding 1 before the cast to PBInt rounds the quotient up only if the cast
-                // truncates. The exact multiple of 32765 is handled separately so that it does not
+                // The remainder is taken off before dividing, so the quotient is whole and adding 1
+                // rounds it up. The exact multiple of 32765 is handled separately so that it does not
                 // get an extra read.
-                l_loops = (Sybase.PowerBuilder.PBInt)((Sybase.PowerBuilder.PBDouble)l_count / new Sybase.PowerBuilder.PBDouble(32765) + new Sybase.PowerBuilder.PBDouble(1));
+                l_loops = (Sybase.PowerBuilder.PBInt)(((Sybase.PowerBuilder.PBDouble)l_count - Sybase.PowerBuilder.PBSystemFunctions.Mod((Sybase.PowerBuilder.PBDouble)l_count, new Sybase.PowerBuilder.PBDouble(32765))) / new Sybase.PowerBuilder.PBDouble(32765) + new Sybase.PowerBuilder.PBDouble(1));
             }
         }
         else
@@ -728,6 +728,12 @@ public partial class c__w_new_invoice2 : Sybase.PowerBuilder.Win.PBWindow
             Sybase.PowerBuilder.DB.DBStatement ldb_select = new Sybase.PowerBuilder.DB.DBStatement(new string[] {"select max (data_id) from Tinvoice where group_id = ", " "}, new Sybase.PowerBuilder.IPBValue[] {(Sybase.PowerBuilder.IPBValue)((c__w_new_invoice2)this.Parent).is_group_id});
             ldb_select = new Sybase.PowerBuilder.DB.DBStatement(ldb_select, new Sybase.PowerBuilder.DB.DBOutputVarInfo[] {new Sybase.PowerBuilder.DB.DBOutputVarInfo(false)});
             Sybase.PowerBuilder.DB.PBSQL.Select(((Sybase.PowerBuilder.PBSessionBase)PBSession.CurrentSession).rtthis, ldb_select, new Sybase.PowerBuilder.IPBValue[] {(Sybase.PowerBuilder.IPBValue)((c__w_new_invoice2)this.Parent).is_group_id}, lpb_into, new Sybase.PowerBuilder.PBDataType[] {PBDataType.Any}, c__eprint.GetCurrentApplication().sqlca);
+            if (c__eprint.GetCurrentApplication().sqlca.SQLCode < new Sybase.PowerBuilder.PBInt(0))
+            {
+                c__gf_write_sqlerrlog.gf_write_sqlerrlog();
+                Sybase.PowerBuilder.Win.PBSystemFunctions.MessageBox(new Sybase.PowerBuilder.PBString("提示"), new Sybase.PowerBuilder.PBString("执行脚本文件出错！"));
+                return new Sybase.PowerBuilder.PBLong(0);
+            }
             ls_tablename = (Sybase.PowerBuilder.PBString)lpb_into[0];
             // If the group has no templates yet, the first number is the group id followed by
             // "001".
@@ -737,9 +743,9 @@ public partial class c__w_new_invoice2 : Sybase.PowerBuilder.Win.PBWindow
             }
             else
             {
-                // Otherwise the new id is the last data_id plus one, passed to gf_add_zero with 5.
-                // For example, "10003" becomes 10004.
-                ls_tablename = c__gf_add_zero.gf_add_zero(Sybase.PowerBuilder.PBSystemFunctions.Long(ls_tablename) + new Sybase.PowerBuilder.PBInt(1), new Sybase.PowerBuilder.PBInt(5));
+                // Otherwise the new id is the last data_id plus one, padded to the last id's length.
+                // For example, "10003" becomes "10004".
+                ls_tablename = c__gf_add_zero.gf_add_zero(Sybase.PowerBuilder.PBSystemFunctions.Long(ls_tablename) + new Sybase.PowerBuilder.PBInt(1), Sybase.PowerBuilder.PBSystemFunctions.Len(Sybase.PowerBuilder.PBSystemFunctions.Trim(ls_tablename)) - new Sybase.PowerBuilder.PBInt(1));
             }
             // Any existing table with the new name is dropped first, so that the create statement
             // below cannot collide with a leftover table.
