@@ -91,6 +91,7 @@ public partial class c__w_login
 				else
 				{
 					ls_passflag = "n";
+					ls_password = "";
 				}
 				((PBExtObject)((PBExtObject)((PBDataWindow)((c__w_login)Parent).dw_password).Object)["name_t", false].Value)["text"] = ls_password;
 				((c__w_login)Parent).dw_password.ue_savereport();
