@@ -800,6 +800,7 @@ public class c__w_session : PBWindow
 				// passed directly here and are not written back into gs_app_key or gs_sign by this
 				// window.
 				PBSystemFunctions.OpenWithParm(ref c__eprint.GetCurrentApplication().w_session1 , lst_params);
+				return new PBLong(0);
 			}
 
 			// This branch mirrors the rb_1 branch. Its messages name the back-office app type
