@@ -31,9 +31,15 @@ public partial class c__w_session1
 				return new PBLong(0);
 			}
 			ll_pos = Sybase.PowerBuilder.PBSystemFunctions.Pos(ls_code, new PBString("&"));
+			if ((bool)(ll_pos == new PBLong(0)))
+			{
+				Sybase.PowerBuilder.Win.PBSystemFunctions.MessageBox(new PBString("提示"), new PBString("用淘宝帐号登录，然后复制授权码并粘帖到授权码框中！"));
+				lw_parent.sle_session.SetFocus();
+				return new PBLong(0);
+			}
 			c__eprint lapp = c__eprint.GetCurrentApplication();
 			lapp.gs_session = Sybase.PowerBuilder.PBSystemFunctions.Left(ls_code, ll_pos - (PBLong)new PBInt(1));
-			// When there is no "&", Pos gives 0 and Mid from 1 returns the whole code as the
+			// Everything after the first "&" is taken as the
 			// refresh token.
 			ls_refresh = Sybase.PowerBuilder.PBSystemFunctions.Mid(ls_code, ll_pos + (PBLong)new PBInt(1));
 			// When the code ends with "&", the method returns with no message and no INI write,
