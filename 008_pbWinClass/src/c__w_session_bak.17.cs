@@ -66,6 +66,7 @@ public partial class c__w_session_bak
                 // Element 1 is the key and element 2 is the secret; the next window reads them in
                 // that order.
                 PBWinFunctions.OpenWithParm<c__w_session1>(ref eprint.w_session1, lst_parms);
+                return new PBLong(0);
             }
             // This is a separate if rather than an else, and it relies on only one radio button
             // being checked.
