@@ -317,32 +317,30 @@ public partial class c__d_dw_ancestor: Sybase.PowerBuilder.Win.PBDataWindow
 			return;
 		}
 		
-		// Both strings are upper-cased so the clause keywords can be found. The condition's
-		// literals are upper-cased too.
-		as_condition = PBSystemFunctions.Upper(as_condition);
-		
-		ls_sql = PBSystemFunctions.Upper(this.is_orgsql);
+		// The clause keywords are searched for in an upper-cased copy, so the condition's
+		// literals keep their case.
+		ls_sql = this.is_orgsql;
 		
 		// Clauses are cut off from the tail in the order ORDER, HAVING, GROUP, WHERE. Each cut
 		// leaves only the earlier clauses for the next search. Each piece keeps its leading space
 		// and keyword.
-		li_order = (PBInt) PBSystemFunctions.Pos(ls_sql, new PBString(" ORDER "));
+		li_order = (PBInt) PBSystemFunctions.Pos(PBSystemFunctions.Upper(ls_sql), new PBString(" ORDER "));
 		// Example: "SELECT A FROM T WHERE B=1 ORDER BY A" with "C=2" becomes "SELECT A FROM T
-		// WHERE B=1 AND ( C=2 ) ..." and the ORDER BY is placed back at the end.
+		// WHERE ( B=1 ) AND ( C=2 ) ..." and the ORDER BY is placed back at the end.
 		if (li_order > 0L)
 		{
 			ls_orderby = PBSystemFunctions.Mid(ls_sql, li_order, PBSystemFunctions.Len(ls_sql) - li_order + 1L);
 			ls_sql = PBSystemFunctions.Left(ls_sql, li_order - 1L);
 		}
 		
-		li_having = (PBInt) PBSystemFunctions.Pos(ls_sql, new PBString(" HAVING "));
+		li_having = (PBInt) PBSystemFunctions.Pos(PBSystemFunctions.Upper(ls_sql), new PBString(" HAVING "));
 		if (li_having > 0L)
 		{
 			ls_having = PBSystemFunctions.Mid(ls_sql, li_having, PBSystemFunctions.Len(ls_sql) - li_having + 1L);
 			ls_sql = PBSystemFunctions.Left(ls_sql, li_having - 1L);
 		}
 		
-		li_group = (PBInt) PBSystemFunctions.Pos(ls_sql, new PBString(" GROUP "));
+		li_group = (PBInt) PBSystemFunctions.Pos(PBSystemFunctions.Upper(ls_sql), new PBString(" GROUP "));
 		if (li_group > 0L)
 		{
 			ls_groupby = PBSystemFunctions.Mid(ls_sql, li_group, PBSystemFunctions.Len(ls_sql) - li_group + 1L);
@@ -351,7 +349,7 @@ public partial class c__d_dw_ancestor: Sybase.PowerBuilder.Win.PBDataWindow
 		
 		// The first " WHERE " found is used, so a WHERE inside a subquery before the main one
 		// would be taken as the split point.
-		li_where = (PBInt) PBSystemFunctions.Pos(ls_sql, new PBString(" WHERE "));
+		li_where = (PBInt) PBSystemFunctions.Pos(PBSystemFunctions.Upper(ls_sql), new PBString(" WHERE "));
 		if (li_where > 0L)
 		{
 			ls_where = PBSystemFunctions.Mid(ls_sql, li_where, PBSystemFunctions.Len(ls_sql) - li_where + 1L);
@@ -359,15 +357,15 @@ public partial class c__d_dw_ancestor: Sybase.PowerBuilder.Win.PBDataWindow
 		}
 		
 		ls_select = ls_sql;
-		// With no WHERE the condition is added bare. An existing WHERE has it ANDed on in
-		// brackets, so any OR in the condition stays grouped.
+		// With no WHERE the condition is added bare. An existing WHERE is bracketed and has it
+		// ANDed on in brackets, so any OR in either stays grouped.
 		if (li_where == 0)
 		{ 
 			ls_where = new PBString(" WHERE ") + as_condition;
 		}
 		else
 		{ 
-			ls_where = ls_where + new PBString(" AND ( ") + as_condition + new PBString(" ) ");
+			ls_where = new PBString(" WHERE ( ") + PBSystemFunctions.Mid(ls_where, 8L) + new PBString(" ) AND ( ") + as_condition + new PBString(" ) ");
 		}
 		
 		// Clauses that are missing are still single spaces, so they only add extra blanks to the
