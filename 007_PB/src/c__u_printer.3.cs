@@ -267,7 +267,7 @@ public partial class c__u_printer : PBNonVisualObject
         // The input-buffer flag is combined with the default-output flag, so the merged settings
         // are applied to the printer. A positive result is reported as 1, and zero or negative
         // results pass through unchanged.
-        wchar = (PBInt)documentproperties_c__u_printer_c__str_devmode<c__str_devmode>(0, printer, drivername, 0, ref devmode, dm_in_buffer + dm_out_default);
+        wchar = (PBInt)documentproperties_c__u_printer_c__str_devmode<c__str_devmode>(0, printer, printername, 0, ref devmode, dm_in_buffer + dm_out_default);
         if ((PBLong)(wchar) > 0)
         {
             wchar = 1;

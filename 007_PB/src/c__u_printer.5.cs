@@ -80,9 +80,9 @@ public partial class c__u_printer : PBNonVisualObject
 	[PBConstant]
 	public static PBULong printer_enum_icon3 = (PBULong)new PBLong((Int64)262144);
 
-	[PBVariable(VariableTypeKind.Shared, "printer_enum_icon4", null, "u_printer", 545288, typeof(PBLong), PBModifier.Undefined, "printer_enum_icon4 = 545288")]
+	[PBVariable(VariableTypeKind.Shared, "printer_enum_icon4", null, "u_printer", 524288, typeof(PBLong), PBModifier.Undefined, "printer_enum_icon4 = 524288")]
 	[PBConstant]
-	public static PBULong printer_enum_icon4 = (PBULong)new PBLong((Int64)545288);
+	public static PBULong printer_enum_icon4 = (PBULong)new PBLong((Int64)524288);
 
 	[PBVariable(VariableTypeKind.Shared, "printer_enum_icon5", null, "u_printer", 1048576, typeof(PBLong), PBModifier.Undefined, "printer_enum_icon5 = 1048576")]
 	[PBConstant]
@@ -802,21 +802,21 @@ public partial class c__u_printer : PBNonVisualObject
 	[PBConstant]
 	public static PBULong pd_usedevmodecopies = (PBULong)new PBLong((Int64)262144);
 
-	[PBVariable(VariableTypeKind.Shared, "pd_usedevmodecopiesandcollate", null, "u_printer", 524288, typeof(PBLong), PBModifier.Undefined, "pd_usedevmodecopiesandcollate = 524288")]
+	[PBVariable(VariableTypeKind.Shared, "pd_usedevmodecopiesandcollate", null, "u_printer", 262144, typeof(PBLong), PBModifier.Undefined, "pd_usedevmodecopiesandcollate = 262144")]
 	[PBConstant]
-	public static PBULong pd_usedevmodecopiesandcollate = (PBULong)new PBLong((Int64)524288);
+	public static PBULong pd_usedevmodecopiesandcollate = (PBULong)new PBLong((Int64)262144);
 
-	[PBVariable(VariableTypeKind.Shared, "pd_disableprinttofile", null, "u_printer", 1048576, typeof(PBLong), PBModifier.Undefined, "pd_disableprinttofile = 1048576")]
+	[PBVariable(VariableTypeKind.Shared, "pd_disableprinttofile", null, "u_printer", 524288, typeof(PBLong), PBModifier.Undefined, "pd_disableprinttofile = 524288")]
 	[PBConstant]
-	public static PBULong pd_disableprinttofile = (PBULong)new PBLong((Int64)1048576);
+	public static PBULong pd_disableprinttofile = (PBULong)new PBLong((Int64)524288);
 
-	[PBVariable(VariableTypeKind.Shared, "pd_hideprinttofile", null, "u_printer", 2097152, typeof(PBLong), PBModifier.Undefined, "pd_hideprinttofile = 2097152")]
+	[PBVariable(VariableTypeKind.Shared, "pd_hideprinttofile", null, "u_printer", 1048576, typeof(PBLong), PBModifier.Undefined, "pd_hideprinttofile = 1048576")]
 	[PBConstant]
-	public static PBULong pd_hideprinttofile = (PBULong)new PBLong((Int64)2097152);
+	public static PBULong pd_hideprinttofile = (PBULong)new PBLong((Int64)1048576);
 
-	[PBVariable(VariableTypeKind.Shared, "pd_nonetworkbutton", null, "u_printer", 4194304, typeof(PBLong), PBModifier.Undefined, "pd_nonetworkbutton = 4194304")]
+	[PBVariable(VariableTypeKind.Shared, "pd_nonetworkbutton", null, "u_printer", 2097152, typeof(PBLong), PBModifier.Undefined, "pd_nonetworkbutton = 2097152")]
 	[PBConstant]
-	public static PBULong pd_nonetworkbutton = (PBULong)new PBLong((Int64)4194304);
+	public static PBULong pd_nonetworkbutton = (PBULong)new PBLong((Int64)2097152);
 
 	/// <summary>
 	/// This value is computed rather than written as a literal, which is why the attribute's value
