@@ -124,9 +124,10 @@ public partial class c__n_printer : PBNonVisualObject {
             outpara = (PBAny)devmode.dmorientation;
             j = new PBInt(1);
         } else if ((bool)(choice == new PBInt(105))) {
-            // This adds the flag, not ORs it, so calling this on a printer whose attributes
-            // already hold the flag changes other bits.
-            info.attributes += (PBLong)printer_attribute_default;
+            // The flag is added only when it is not already set, so the addition never carries
+            // into another bit.
+            if ((bool)(PBSystemFunctions.Mod(info.attributes, (PBLong)printer_attribute_default * (PBLong)new PBInt(2)) < (PBLong)printer_attribute_default))
+                info.attributes += (PBLong)printer_attribute_default;
             // The changed record is copied back over the start of buffer; its string pointers
             // still point into that same buffer, so SetPrinter reads valid strings.
             this.copymem_c__n_printer_c__str_printer_info_2<c__str_printer_info_2>(ref buffer, ref info, (PBULong)printer_info_2_len);
