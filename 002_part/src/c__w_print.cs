@@ -1870,12 +1870,12 @@ public partial class c__w_print : PBWindow
 #line 1 "W_PRINT.DW_TEMP.CONSTRUCTOR"
         //begin adjust objdx & objdy smail the pbuilder setup //
 #line 1 "W_PRINT.DW_TEMP.CONSTRUCTOR"
-        ll_x = (PBLong)(Functions.ProfileInt(c__eprint.GetCurrentApplication().gs_path + new PBString(@"\"+@"app.ini"), new PBString(@"print"),new PBString(@"printx"),new PBInt(0)));
+        ll_x = (PBLong)(Functions.ProfileInt(c__eprint.GetCurrentApplication().gs_path + new PBString(@"\"+@"app.ini"), new PBString(@"print"),new PBString(@"printx"),new PBInt(400)));
 #line 1 "W_PRINT.DW_TEMP.CONSTRUCTOR"
-        // printx and printy default to 0 when the key is missing. Worked example: printx 450 gives
-        // (450 - 400) * 10 = 500, so every object moves 500 units left. A missing key gives -4000,
-        // which moves objects 4000 units right.
-        ll_y = (PBLong)(Functions.ProfileInt(c__eprint.GetCurrentApplication().gs_path + new PBString(@"\"+@"app.ini"), new PBString(@"print"),new PBString(@"printy"),new PBInt(0)));
+        // printx and printy default to 400 when the key is missing. Worked example: printx 450 gives
+        // (450 - 400) * 10 = 500, so every object moves 500 units left. A missing key gives 0,
+        // which leaves objects in place.
+        ll_y = (PBLong)(Functions.ProfileInt(c__eprint.GetCurrentApplication().gs_path + new PBString(@"\"+@"app.ini"), new PBString(@"print"),new PBString(@"printy"),new PBInt(400)));
 
 #line 1 "W_PRINT.DW_TEMP.CONSTRUCTOR"
         ll_x -= new PBInt(400);
