@@ -100,8 +100,8 @@ public partial class c__w_print_sale : Sybase.PowerBuilder.Win.PBWindow {
 			{
 				((c__w_print_sale)this.Parent).il_row = new Sybase.PowerBuilder.PBInt(1);
 				// Prints every note from 1 through il_count in order, loading each with
-				// of_setprint before printing. il_row is left at il_count + 1 afterwards, so the
-				// preview stays on the last note loaded rather than on il_row.
+				// of_setprint before printing. il_row is set back to il_count afterwards, matching
+				// the last note loaded.
 				while ((((c__w_print_sale)this.Parent).il_row <= ((c__w_print_sale)this.Parent).il_count))
 				{
 					((c__w_print_sale)this.Parent).of_setprint();
@@ -111,6 +111,7 @@ public partial class c__w_print_sale : Sybase.PowerBuilder.Win.PBWindow {
 					((c__w_print_sale)this.Parent).of_printlog_input();
 					((c__w_print_sale)this.Parent).il_row = ((c__w_print_sale)this.Parent).il_row + 1;
 				}
+				((c__w_print_sale)this.Parent).il_row = ((c__w_print_sale)this.Parent).il_count;
 				((c__w_print_sale)this.Parent).of_printlog_save();
 				// Called by name at run time, so the compiler does not check that idw_input has
 				// ue_update_printlog. It runs only after the log has been saved.
