@@ -479,12 +479,20 @@ public partial class c__w_sms : PBWindow
 				}
 				else if (fieldName == new PBString("title"))
 				{
-					of_trade_get((PBString)((PBArray)is_all_fenxiao_id)[il_row]);
+					if (of_trade_get((PBString)((PBArray)is_all_fenxiao_id)[il_row]) != new PBInt(0))
+					{
+						is_title = new PBString("");
+						il_num = new PBInt(0);
+					}
 					message += is_title;
 				}
 				else if (fieldName == new PBString("num"))
 				{
-					of_trade_get((PBString)((PBArray)is_all_fenxiao_id)[il_row]);
+					if (of_trade_get((PBString)((PBArray)is_all_fenxiao_id)[il_row]) != new PBInt(0))
+					{
+						is_title = new PBString("");
+						il_num = new PBInt(0);
+					}
 					message += PBSystemFunctions.String(il_num);
 				}
 			}
