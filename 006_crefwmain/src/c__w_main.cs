@@ -49,10 +49,7 @@ public partial class c__w_main : PBWindow
 			return;
 		}
 		PBExtObject lext_app = (PBExtObject)((PBExtObject)lole_excel)[new PBString("application"), PBBoolean.False].Value;
-		PBExtObject lext_workbook = (PBExtObject)(object)(PBPowerObject)lext_app.__invoke_method(new PBString("workbooks"), new PBUInt(1), new PBUnboundedAnyArray(new PBAny[]
-		{
-			new PBInt(1)
-		}), PBBoolean.True);
+		PBExtObject lext_workbook = (PBExtObject)lole_excel;
 		lole_sheet = (PBOleObject)(object)(PBPowerObject)lext_workbook.__invoke_method(new PBString("worksheets"), new PBUInt(1), new PBUnboundedAnyArray(new PBAny[]
 		{
 			new PBInt(1)
