@@ -74,6 +74,29 @@ public class DataWindowAndDatabaseTests
 	}
 
 	[Fact]
+	public void GridExportOfAnEmptyGridWithASummaryColumnWritesTheTitleRow()
+	{
+		lock (gate)
+		{
+			var app = ProgramSession.App;
+			Directory.CreateDirectory(Path.Combine(ProgramSession.Folder, "test.pbl"));
+			File.WriteAllText(Path.Combine(ProgramSession.Folder, "test.pbl", "d_predata_sum.srd"), PredataGrid
+				.Replace("summary(height=0 )", "summary(height=80 )")
+				.Replace("column(band=detail id=2 alignment=\"0\" tabsequence=20 border=\"0\" color=\"0\" x=\"420\"", "column(band=summary id=2 alignment=\"0\" tabsequence=0 border=\"0\" color=\"0\" x=\"9\""));
+			var w = new c__w_sort();
+			w.create();
+			c__d_dw_ancestor dw = w.dw_1;
+			dw.Tag = new PBString("test.pbl");
+			dw.DataObject = new PBString("d_predata_sum");
+			dw.constructor();
+			Assert.Equal(0, (int)dw.RowCount());
+			string file = Path.Combine(ProgramSession.Folder, "export-empty.txt");
+			Assert.True((bool)c__gf_dw_savetoexcel.gf_dw_savetoexcel(dw, new PBString(file)));
+			Assert.Contains("名称", File.ReadAllLines(file, System.Text.Encoding.Default)[0]);
+		}
+	}
+
+	[Fact]
 	public void AncestorGridConnectsThroughAppIniAndSaveCommitsOrRollsBackAFailingRow()
 	{
 		lock (gate)

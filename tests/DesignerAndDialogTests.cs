@@ -159,6 +159,38 @@ public class DesignerAndDialogTests
 	}
 
 	[Fact]
+	public void ConditionDialogInsertsARowAfterAllRowsAreDeleted()
+	{
+		var dw = Grid();
+		Drive(dw.ue_query, () => Active() is c__w_condition, () =>
+		{
+			var w = (c__w_condition)Active();
+			var d = w.dw_1;
+			for (int r = 1; r <= (int)d.RowCount(); r++) d.SelectRow(new PBLong(r), PBBoolean.True);
+			w.cb_delete.clicked();
+			Assert.Equal(0, (int)d.RowCount());
+			w.cb_insert.clicked();
+			Assert.Equal(1, (int)d.RowCount());
+			w.cb_exit.clicked();
+		});
+	}
+
+	[Fact]
+	public void ColourDialogTakesTheDraggedSliderPosition()
+	{
+		var app = ProgramSession.App;
+		string box = null; int thumb = -1;
+		Drive(() => PBWin.OpenWithParm<c__w_get_color>(ref app.w_get_color, new PBDouble(0)), () => (bool)PBWin.IsValid(app.w_get_color), () =>
+		{
+			var u = app.w_get_color.uo_1;
+			u.hsb_green.moved(new PBInt(128));
+			box = (string)u.sle_green.Text; thumb = (int)u.hsb_green.Position;
+			app.w_get_color.cb_ok.clicked();
+		});
+		Assert.Equal("128|128|32768", box + "|" + thumb + "|" + (long)(double)app.message.DoubleParm);
+	}
+
+	[Fact]
 	public void PrintItemDialogTestsTheExpressionAndInsertsThePrintItem()
 	{
 		var app = ProgramSession.App;

@@ -166,5 +166,26 @@ public class TemplateFunctionTests
 		Assert.EndsWith("-05", (string)date.em_1.Text);
 		Drive(() => date.cb_1.clicked(), () => (bool)Sybase.PowerBuilder.Win.PBSystemFunctions.IsValid(app.w_calendar), () => app.w_calendar.cb_cancel.clicked());
 		Assert.EndsWith("-05", (string)date.em_1.Text);
+
+		// The 31st becomes the last day of a shorter month, and a blank cell is no day.
+		PBDWObject Col(Sybase.PowerBuilder.Win.PBDataWindow d, string n) => (PBDWObject)((PBExtObject)d.Object)[new PBString(n), PBBoolean.False].Value;
+		void Pick(c__w_calendar w, string day) => w.dw_2.clicked(new PBInt(0), new PBInt(0), new PBLong(1), Col(w.dw_2, "d" + System.Linq.Enumerable.First(System.Linq.Enumerable.Range(1, 42), i => ((string)w.dw_2.GetItemString(new PBLong(1), new PBString("d" + i)) ?? "").Trim() == day)));
+		void Month(c__w_calendar w, string m) { w.dw_1.SetItem(new PBLong(1), new PBString("year"), (PBAny)new PBLong(2026)); w.dw_1.SetItem(new PBLong(1), new PBString("month"), (PBAny)new PBString(m)); w.dw_1.itemchanged(new PBLong(1), Col(w.dw_1, "month"), new PBString(m)); }
+		Drive(() => date.cb_1.clicked(), () => (bool)Sybase.PowerBuilder.Win.PBSystemFunctions.IsValid(app.w_calendar), () =>
+		{
+			Month(app.w_calendar, "01");
+			Pick(app.w_calendar, "31");
+			Month(app.w_calendar, "02");
+			app.w_calendar.cb_ok.clicked();
+		});
+		Assert.Equal("2026-02-28", (string)date.em_1.Text);
+		Drive(() => date.cb_1.clicked(), () => (bool)Sybase.PowerBuilder.Win.PBSystemFunctions.IsValid(app.w_calendar), () =>
+		{
+			Month(app.w_calendar, "01");
+			Pick(app.w_calendar, "7");
+			app.w_calendar.dw_2.clicked(new PBInt(0), new PBInt(0), new PBLong(1), Col(app.w_calendar.dw_2, "d1"));   // 2026-01-01 is a Thursday: d1 is blank
+			app.w_calendar.cb_ok.clicked();
+		});
+		Assert.Equal("2026-01-07", (string)date.em_1.Text);
 	}
 }

@@ -70,8 +70,17 @@ public class LoginAndLookupTests
 			Assert.Equal("0001", (string)app.gs_data_id);
 			Assert.Equal("y", Ini("login", "passflag"));
 			Assert.Equal("123456", (string)Made<c__w_login>().sle_appkey.Text);
+
+			// Unticked, the password is not kept on disk.
+			w = Made<c__w_login>();
+			w.sle_appkey.Text = new PBString("123456");
+			w.cbx_password.Checked = new PBBoolean(false);
+			w.cb_ok.clicked();
+			Assert.Equal("n", Ini("login", "passflag"));
+			var saved = (PBExtObject)((PBExtObject)Made<c__w_login>().dw_password.Object)[new PBString("name_t"), PBBoolean.False].Value;
+			Assert.Equal("", (string)(PBString)saved[new PBString("text"), PBBoolean.True] ?? "");
 		}
-		finally { PBWin.MessageBoxAnswer = null; }
+		finally { PBWin.SetProfileString(new PBString(Path.Combine(ProgramSession.Folder, "app.ini")), new PBString("login"), new PBString("passflag"), new PBString("y")); PBWin.MessageBoxAnswer = null; }
 	}
 
 	// A session authorised through w_session1 (appflag 0) is renewed at login with its refresh token.
@@ -183,6 +192,12 @@ public class LoginAndLookupTests
 			using (var web = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 })
 				page = web.DownloadString($"http://127.0.0.1:{StandInServers.Port}/container.api.taobao.com/container?appkey=12345678");
 			string code = System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Match(page, "value=\"([^\"]*)\"").Groups[1].Value);
+			string session = Ini("login", "session");
+			PBWin.Clipboard(new PBString(code.Split('&')[0]));
+			w.cb_copy.clicked();
+			w.cb_session.clicked();
+			Assert.DoesNotContain("授权成功，请继续操作！", messages);
+			Assert.Equal(session, Ini("login", "session"));
 			PBWin.Clipboard(new PBString(code));
 			w.cb_copy.clicked();
 			w.cb_session.clicked();

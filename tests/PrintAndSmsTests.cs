@@ -90,6 +90,25 @@ public class PrintAndSmsTests
 	}
 
 	[Fact]
+	public void CourierSlipOfAnOrderTheShopCannotFindKeepsNoItemsOfTheOrderBefore()
+	{
+		var app = Main();
+		string id = Text(app.w_main.dw_1.GetItemString(2, new PBString("all_fenxiao_id")));
+		try
+		{
+			app.w_main.dw_1.SetItem(2, new PBString("all_fenxiao_id"), new PBString("399999999"));
+			app.w_main.ue_print();
+			var w = app.w_print;
+			Assert.NotEqual("", Text(w.dw_print.GetItemString(1, new PBString("title"))));
+			w.cb_next.clicked();
+			Assert.Contains("未找到符合条件的淘宝订单！", messages);
+			Assert.Equal("", Text(w.dw_print.GetItemString(1, new PBString("title"))));
+			Assert.Equal("", Text(w.dw_print.GetItemString(1, new PBString("item_outer_id"))));
+		}
+		finally { PBWin.Close(app.w_print); app.w_main.dw_1.SetItem(2, new PBString("all_fenxiao_id"), new PBString(id)); PBWin.MessageBoxAnswer = null; }
+	}
+
+	[Fact]
 	public void DeliveryNotesFillEachOrderFromTheCallerAndTheSaleflagChoosesTheLayout()
 	{
 		var app = Main();
