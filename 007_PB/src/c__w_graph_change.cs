@@ -165,13 +165,17 @@ public partial class c__w_graph_change : PBWindow
 )Parent).is_controlname  + ".tag"));
 			PBString _switch5 = as_type;
 			// The new name goes between single quotes in the Modify string, so a quote inside the
-			// name ends the value early.
+			// name ends the value early. Later events use the new name once the rename is taken.
 			if(_switch5 == new PBString("NAME"))
 			{
-				((c__w_graph_change
+				if(((c__w_graph_change
 )Parent).idw_1.Modify(new PBString( ((c__w_graph_change
 )Parent).is_controlname  + ".Name='" + ((c__w_graph_change
-)Parent).io_style.name + "'"));
+)Parent).io_style.name + "'")) == new PBString(""))
+				{
+					((c__w_graph_change)Parent).is_controlname = ((c__w_graph_change)Parent).io_style.name;
+				}
+				((c__w_graph_change)Parent).idw_1.ib_ismodify = new PBBoolean(true);
 			}
 			else if(_switch5 == new PBString("PRINT"))
 			{
@@ -191,6 +195,7 @@ public partial class c__w_graph_change : PBWindow
 )Parent).idw_1.Modify(new PBString( ((c__w_graph_change
 )Parent).is_controlname  + ".tag='" + ls_tmp + "'"));
 				}
+				((c__w_graph_change)Parent).idw_1.ib_ismodify = new PBBoolean(true);
 			}
 			else if(_switch5 == new PBString("LRWH"))
 			{
@@ -236,6 +241,7 @@ public partial class c__w_graph_change : PBWindow
 )Parent).is_controlname  + ".Height=" + PBSystemFunctions.String(((c__w_graph_change
 )Parent).io_style.height)));
 				}
+				((c__w_graph_change)Parent).idw_1.ib_ismodify = new PBBoolean(true);
 			}
 			else if(_switch5 == new PBString("RECTCHG"))
 			{
@@ -266,6 +272,7 @@ public partial class c__w_graph_change : PBWindow
 )Parent).idw_1.Modify(new PBString( ((c__w_graph_change
 )Parent).is_controlname  + ".Pen.Width=" + PBSystemFunctions.String(((c__w_graph_change
 )Parent).io_style.il_penwidth)));
+				((c__w_graph_change)Parent).idw_1.ib_ismodify = new PBBoolean(true);
 			}
 			else if(_switch5 == new PBString("ELL"))
 			{
@@ -277,6 +284,7 @@ public partial class c__w_graph_change : PBWindow
 )Parent).idw_1.Modify(new PBString( ((c__w_graph_change
 )Parent).is_controlname  + ".EllipseWidth=" + PBSystemFunctions.String(((c__w_graph_change
 )Parent).io_style.il_ellwidth)));
+				((c__w_graph_change)Parent).idw_1.ib_ismodify = new PBBoolean(true);
 			}
 			return new PBLong(0);
 		}
