@@ -172,7 +172,7 @@ public partial class c__w_text_change : PBWindow
 			PBString as_type_PBCASE = as_type;
 			if ((bool) (as_type_PBCASE == "TEXT"))
 			{
-				((c__w_text_change) this.Parent).idw_1.Modify(((c__w_text_change) this.Parent).is_controlname + ".text='" + ((c__w_text_change) this.Parent).io_style.text + "'");
+				((c__w_text_change) this.Parent).idw_1.Modify(((c__w_text_change) this.Parent).is_controlname + ".text='" + new PBString(((c__w_text_change) this.Parent).io_style.text.ToString().Replace("~", "~~").Replace("'", "~'")) + "'");
 				((c__w_text_change) this.Parent).idw_1.ib_ismodify = PBBoolean.TRUE;
 			}
 			else if ((bool) (as_type_PBCASE == "NOPRINT"))
