@@ -62,6 +62,9 @@ public class DesignerAndDialogTests
 			Assert.Equal("2", (string)dw.Describe(new PBString("t_send_name.border")));
 			dw.doubleclicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "t_send_name"));
 			var t = app.w_text_change;
+			t.uo_1.sle_text.Text = new PBString("Buyer's name");
+			t.uo_1.sle_text.modified();
+			Assert.Equal("Buyer's name", (string)dw.Describe(new PBString("t_send_name.text")));
 			((PBDropDownListBox)t.uo_1.ddplb_border).Text = new PBString("阴影边框");
 			t.uo_1.ue_style_changed(new PBString("BORDER"));
 			Assert.Equal("1|1|1|t_send_name|1", (string)dw.Describe(new PBString("t_send_name.border")) + "|" + (string)t.io_style.border + "|" + (int)dw.il_select + "|" + (string)(PBString)((PBArray)dw.is_mcontrolname)[1] + "|" + (string)(PBString)((PBArray)dw.is_mcontrolborder)[1]);
@@ -89,9 +92,20 @@ public class DesignerAndDialogTests
 			Assert.Equal("checkbox", (string)c.io_style.edittype);
 			c.uo_1.t.p4.rb_checkbox.Checked = new PBBoolean(false);
 			c.uo_1.t.p4.rb_edit.Checked = new PBBoolean(true);
+			dw.ib_ismodify = new PBBoolean(false);
 			c.uo_1.ue_style_changed(new PBString("EDITSELECT"));
+			Assert.True((bool)dw.ib_ismodify);
 			PBWin.Close(c);
 			Assert.Equal("edit", (string)dw.Describe(new PBString("send_name.edit.style")));
+			// an accepted expression marks the template changed too
+			dw.clicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "c_date"));
+			dw.doubleclicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "c_date"));
+			var k = app.w_compute_change;
+			dw.ib_ismodify = new PBBoolean(false);
+			k.uo_1.t.p1.sle_express.Text = new PBString("string(today())");
+			k.uo_1.ue_style_changed(new PBString("EXPRESS"));
+			Assert.True((bool)dw.ib_ismodify);
+			PBWin.Close(k);
 		}
 		finally { Close(w); }
 	}
@@ -205,6 +219,12 @@ public class DesignerAndDialogTests
 				() => (bool)PBWin.IsValid(app.w_compute_create), () =>
 			{
 				var c = app.w_compute_create;
+				// a name already in the report is refused, and the object under it stays
+				c.sle_name.Text = new PBString("t_send_name");
+				c.sle_expression.Text = new PBString("num * 2");
+				c.cb_test.clicked();
+				Assert.Contains("名称已经存在！", messages);
+				Assert.Equal("t_send_name", (string)dw.Describe(new PBString("t_send_name.name")));
 				c.sle_name.Text = new PBString("c_twice");
 				c.sle_expression.Text = new PBString("num * ");
 				c.cb_test.clicked();
@@ -327,12 +347,16 @@ public class DesignerAndDialogTests
 			dw.doubleclicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "rr_1"));
 			var g = app.w_graph_change;
 			Assert.True((bool)PBWin.IsValid(g));
+			dw.ib_ismodify = new PBBoolean(false);
+			g.uo_1.sle_name.Text = new PBString("rr_box");
+			g.uo_1.sle_name.modified();
 			g.uo_1.sle_ellheight.Text = new PBString("120");
 			g.uo_1.sle_ellheight.modified();
 			g.uo_1.sle_brush_color.Text = new PBString("255");
 			g.uo_1.sle_brush_color.modified();
+			Assert.True((bool)dw.ib_ismodify);
 			PBWin.Close(g);
-			Assert.Equal("120|7|0", (string)dw.Describe(new PBString("rr_1.ellipseheight")) + "|" + (string)dw.Describe(new PBString("rr_1.brush.hatch")) + "|" + (string)dw.Describe(new PBString("rr_1.pen.style")));
+			Assert.Equal("120|7|0", (string)dw.Describe(new PBString("rr_box.ellipseheight")) + "|" + (string)dw.Describe(new PBString("rr_box.brush.hatch")) + "|" + (string)dw.Describe(new PBString("rr_box.pen.style")));
 		}
 		finally { Close(w); }
 	}
