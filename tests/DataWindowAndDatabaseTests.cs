@@ -6,7 +6,7 @@ using Sybase.PowerBuilder;
 using Xunit;
 using PBWin = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
-// Issues 10 and 12: the DataWindow ancestors on the engine and the database behind sqlca, through
+// The DataWindow ancestors on the engine and the database behind sqlca, through
 // the program's own classes (d_dw_ancestor, d_dw_report, w_column_create, gf_connecttodb).
 public class DataWindowAndDatabaseTests
 {
@@ -224,7 +224,7 @@ public class DataWindowAndDatabaseTests
 		}
 	}
 
-	// Issue 15: the designer's save keeps the template's units (0.001 cm), so nothing grows on reopening.
+	// The designer's save keeps the template's units (0.001 cm), so nothing grows on reopening.
 	[Fact]
 	public void DesignerSaveAndReopenKeepsTheUnitsAndEveryObjectsPlaceAndSize()
 	{

@@ -7,7 +7,7 @@ using Sybase.PowerBuilder.Win;
 using Xunit;
 using PBWin = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
-// Jobs 2, 5 and 6: the template designer (w_design on d_dw_report) with its style dialogs, and the
+// The template designer (w_design on d_dw_report) with its style dialogs, and the
 // dialogs of the grid (w_sort) and of printing (w_printla), run through the program's own classes.
 public class DesignerAndDialogTests
 {

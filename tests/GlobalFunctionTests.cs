@@ -2,7 +2,7 @@ using static ProgramSession;
 using Sybase.PowerBuilder;
 using Xunit;
 
-// Job 11: the global functions the templates call, through the program's own classes.
+// The global functions the templates call, through the program's own classes.
 public class GlobalFunctionTests
 {
 	[Theory]
@@ -29,8 +29,7 @@ public class GlobalFunctionTests
 	}
 }
 
-// Job 11 continued: the other global functions the templates and windows call, and the slips
-// that a run of them showed.
+// The other global functions the templates and windows call.
 public class GlobalFunctionMoreTests
 {
 	static PBDecimal Dec(string s) => new PBDecimal(decimal.Parse(s, System.Globalization.CultureInfo.InvariantCulture), 2);
@@ -87,13 +86,13 @@ public class GlobalFunctionMoreTests
 	public void LogIsAppendedToTheDaysFileUnderLog()
 	{
 		var app = ProgramSession.App;
-		c__gf_write_log.gf_write_log(new PBString("job5-log-line"));
+		c__gf_write_log.gf_write_log(new PBString("gf-write-log-line"));
 		string file = System.IO.Path.Combine(ProgramSession.Folder, "log", "Log" + System.DateTime.Today.ToString("MMdd") + ".txt");
-		Assert.Contains("job5-log-line", System.IO.File.ReadAllText(file));
+		Assert.Contains("gf-write-log-line", System.IO.File.ReadAllText(file));
 	}
 }
 
-// Job 11 as the templates call the functions: a computed field of a template (gf_conv_bigwrite,
+// The global functions as the templates call them: a computed field of a template (gf_conv_bigwrite,
 // gf_conv_fpbig as w_compute_create offers them) and columns whose tag asks for capitals, English
 // words or a capital date, shown as w_print shows them (d_dw_report.rowfocuschanged(1)).
 public class TemplateFunctionTests

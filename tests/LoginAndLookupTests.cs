@@ -6,7 +6,7 @@ using Sybase.PowerBuilder;
 using Xunit;
 using PBWin = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
-// Jobs 1, 6 (print log) and 9: the login, registration and authorisation windows, the service
+// The login, registration and authorisation windows, the service
 // objects behind them (login, SMS points, tips, IP lookup) and the look-up windows, through the
 // program's own classes against the stand-in servers.
 public class LoginAndLookupTests

@@ -3,7 +3,7 @@ using Sybase.PowerBuilder;
 using Xunit;
 using PBWin = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
-// Job 1: log in through the program's login service object (u_bprint) against the stand-in
+// Log in through the program's login service object (u_bprint) against the stand-in
 // sign-in service.
 public class LoginTests
 {

@@ -7,7 +7,7 @@ using Sybase.PowerBuilder;
 using Xunit;
 using PBWin = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
-// Jobs 2, 3, 7, 9 and 10: the main window w_main as the program opens it after the login, against the
+// The main window w_main as the program opens it after the login, against the
 // stand-in shop platform: download, courier numbers and merge, shipping, the settings check boxes,
 // the editing menu (import, move, delete, clear, batch modify), the grid's double-click and
 // right-click actions, and the menu items that open windows.

@@ -8,7 +8,7 @@ using Sybase.PowerBuilder;
 using Xunit;
 using PBWin = Sybase.PowerBuilder.Win.PBSystemFunctions;
 
-// Jobs 4, 6, 8 and 10 (part 002): courier templates (w_invoice), courier slips (w_print), delivery
+// Courier templates (w_invoice), courier slips (w_print), delivery
 // notes (w_print_sale), SMS to buyers (w_sms) and to phone lists (w_msms), quick help and version,
 // each opened from the main window as the program does, on the stand-in shop's orders.
 public class PrintAndSmsTests
