@@ -329,13 +329,13 @@ namespace Sybase.PowerBuilder
 		// ---------------------------------------------------------------- data in and out
 		static DwFormat Format(PBSaveAsTypeValue t)
 		{
-			switch (t == null ? 1 : t.IntValue)
+			switch (t == null ? PBSaveAsType.Text : t.Value)
 			{
-				case 2: case 3: return DwFormat.XML;
-				case 6: return DwFormat.HTMLTable;
-				case 7: return DwFormat.PSReport;
-				case 100: return DwFormat.DBase3;
-				case 101: return DwFormat.Excel;
+				case PBSaveAsType.XML: case PBSaveAsType.XMLWithoutBlob: return DwFormat.XML;
+				case PBSaveAsType.HTMLTable: return DwFormat.HTMLTable;
+				case PBSaveAsType.PSReport: return DwFormat.PSReport;
+				case PBSaveAsType.DBase3: return DwFormat.DBase3;
+				case PBSaveAsType.Excel5: return DwFormat.Excel;
 				default: return DwFormat.Text;
 			}
 		}

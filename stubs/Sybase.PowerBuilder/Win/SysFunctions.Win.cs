@@ -232,7 +232,7 @@ namespace Sybase.PowerBuilder
 			}
 		}
 
-		static bool Vertical(PBConvertTypeValue t) { int v = t.IntValue; return v == 1 || v == 3 || v == 101; }
+		static bool Vertical(PBConvertTypeValue t) { PBConvertType v = t.Value; return v == PBConvertType.YPixelsToUnits || v == PBConvertType.YUnitsToPixels || v == PBConvertType.ConvertYToUnits; }
 		public static PBInt PixelsToUnits(PBInt pixels, PBConvertTypeValue type) =>
 			new PBInt((short)(Vertical(type) ? WinSupport.YUnits(WinSupport.Int(pixels)) : WinSupport.XUnits(WinSupport.Int(pixels))));
 		public static PBInt UnitsToPixels(PBInt units, PBConvertTypeValue type) =>
