@@ -30,7 +30,7 @@ public class DataWindowAndDatabaseTests
 	static List<string> Answering(Action body)
 	{
 		var messages = new List<string>();
-		PBWin.MessageBoxAnswer = (title, text, buttons) => { messages.Add((string)text); return 1; };
+		PBWin.MessageBoxAnswer = (title, text, buttons) => { messages.Add(text); return 1; };
 		try { body(); } finally { PBWin.MessageBoxAnswer = null; }
 		return messages;
 	}

@@ -65,7 +65,7 @@ public class DesignerAndDialogTests
 			t.uo_1.sle_text.Text = new PBString("Buyer's name");
 			t.uo_1.sle_text.modified();
 			Assert.Equal("Buyer's name", (string)dw.Describe(new PBString("t_send_name.text")));
-			((PBDropDownListBox)t.uo_1.ddplb_border).Text = new PBString("阴影边框");
+			t.uo_1.ddplb_border.Text = new PBString("阴影边框");
 			t.uo_1.ue_style_changed(new PBString("BORDER"));
 			Assert.Equal("1|1|1|t_send_name|1", (string)dw.Describe(new PBString("t_send_name.border")) + "|" + (string)t.io_style.border + "|" + (int)dw.il_select + "|" + (string)(PBString)((PBArray)dw.is_mcontrolname)[1] + "|" + (string)(PBString)((PBArray)dw.is_mcontrolborder)[1]);
 			PBWin.Close(t);
@@ -377,8 +377,8 @@ public class DesignerAndDialogTests
 			r.uo_1.sle_brush_color.Text = new PBString("255");
 			r.uo_1.sle_brush_color.modified();
 			Assert.Equal("6|0|255", (string)dw.Describe(new PBString("r_1.brush.hatch")) + "|" + (string)dw.Describe(new PBString("r_1.pen.style")) + "|" + (string)dw.Describe(new PBString("r_1.brush.color")));
-			((PBDropDownListBox)r.uo_1.ddplb_brush_type).Text = new PBString("十字线");
-			((PBDropDownListBox)r.uo_1.ddplb_pen_type).Text = new PBString("虚线");
+			r.uo_1.ddplb_brush_type.Text = new PBString("十字线");
+			r.uo_1.ddplb_pen_type.Text = new PBString("虚线");
 			r.uo_1.ddplb_pen_type.selectionchanged(new PBInt(2));
 			PBWin.Close(r);
 			dw.doubleclicked(new PBInt(0), new PBInt(0), new PBLong(1), Dwo(dw, "r_1"));

@@ -11,7 +11,7 @@ public class GlobalFunctionTests
 	[InlineData("10.05", "壹拾元零伍分")]
 	public void MoneyInChineseCapitals(string amount, string expected)
 	{
-		var app = ProgramSession.App;
+		_ = ProgramSession.App;
 		Assert.Equal(expected, (string)c__gf_conv_bigwrite.gf_conv_bigwrite(new PBDecimal(decimal.Parse(amount), 2)));
 	}
 
@@ -42,7 +42,7 @@ public class GlobalFunctionMoreTests
 	[InlineData("1234567890", "数值超限!")]
 	public void MoneyInEnglishWordsLeavesOutEmptyGroups(string amount, string expected)
 	{
-		var app = ProgramSession.App;
+		_ = ProgramSession.App;
 		string text = (string)c__gf_conv_ebigwrite.gf_conv_ebigwrite(Dec(amount), new PBString("USD"));
 		Assert.Equal(expected, System.Text.RegularExpressions.Regex.Replace(text, " +", " "));
 	}
@@ -59,7 +59,7 @@ public class GlobalFunctionMoreTests
 	[Fact]
 	public void DigitsInBoxesArePaddedWithZeroCapitals()
 	{
-		var app = ProgramSession.App;
+		_ = ProgramSession.App;
 		string boxes = (string)c__gf_conv_fpbig.gf_conv_fpbig(Dec("12.34"), new PBInt(8));
 		Assert.Equal("零零零零壹贰叁肆", boxes.Replace(" ", ""));
 		Assert.Equal("叁", (string)c__gf_convnum.gf_convnum(new PBString("3")));
@@ -68,7 +68,7 @@ public class GlobalFunctionMoreTests
 	[Fact]
 	public void StringHelpersOfTheTagEditors()
 	{
-		var app = ProgramSession.App;
+		_ = ProgramSession.App;
 		Assert.Equal("ABE", (string)c__gf_del_str.gf_del_str(new PBString("abcde"), new PBString("cd")));
 		Assert.Equal("aab", (string)c__gf_replace_str.gf_replace_str(new PBString("ab"), new PBString("a"), new PBString("aa")));
 		Assert.True((bool)c__gf_find_str.gf_find_str(new PBString("x;NUM_CHG;y"), new PBString("num_chg")));
@@ -85,7 +85,7 @@ public class GlobalFunctionMoreTests
 	[Fact]
 	public void LogIsAppendedToTheDaysFileUnderLog()
 	{
-		var app = ProgramSession.App;
+		_ = ProgramSession.App;
 		c__gf_write_log.gf_write_log(new PBString("gf-write-log-line"));
 		string file = System.IO.Path.Combine(ProgramSession.Folder, "log", "Log" + System.DateTime.Today.ToString("MMdd") + ".txt");
 		Assert.Contains("gf-write-log-line", System.IO.File.ReadAllText(file));
@@ -110,7 +110,7 @@ public class TemplateFunctionTests
 	[Fact]
 	public void TemplateFieldsShowMoneyAndDatesAsTheirTagsAndExpressionsSay()
 	{
-		var app = ProgramSession.App;
+		_ = ProgramSession.App;
 		System.IO.File.WriteAllText(System.IO.Path.Combine(ProgramSession.Folder, "report.pbl", "d_money.srd"), Template);
 		var report = new c__d_dw_report();
 		report.DataObject = new PBString("d_money");

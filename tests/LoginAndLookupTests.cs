@@ -274,7 +274,7 @@ public class LoginAndLookupTests
 	public void RenewalTipAdClickAndOverLimitReachTheService()
 	{
 		var app = Started();
-		var messages = Answering();
+		Answering();
 		try
 		{
 			app.gs_nicks = new PBString("测试分销商");
@@ -324,7 +324,7 @@ public class LoginAndLookupTests
 	[Fact]
 	public void PrintLogShowsTemplateNamesAndClears()
 	{
-		var app = Started();
+		Started();
 		string log = Path.Combine(ProgramSession.Folder, "printlog.xml");
 		File.WriteAllText(log, "<?xml version=\"1.0\" encoding=\"UTF-8\"?><d_print_log><d_print_log_row><all_id>2000000000001</all_id>"
 			+ "<data_id>0001</data_id><kuaidi_no>368000000001</kuaidi_no><printdate>2026-12-12 10:00:00</printdate></d_print_log_row></d_print_log>");
@@ -383,7 +383,7 @@ public class LoginAndLookupTests
 	public void SessionWindowKeepsTheApiTypeAndTheAuthcodeGivesASession()
 	{
 		var app = Started();
-		var messages = Answering();
+		Answering();
 		try
 		{
 			PBWin.SetProfileString(new PBString(Path.Combine(ProgramSession.Folder, "app.ini")), new PBString("login"), new PBString("create"), new PBString("2"));

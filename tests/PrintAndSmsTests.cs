@@ -22,7 +22,7 @@ public class PrintAndSmsTests
 	{
 		var app = ProgramSession.App;
 		StandInServers.Start();
-		PBWin.MessageBoxAnswer = (title, text, buttons) => { messages.Add((string)text); return 1; };
+		PBWin.MessageBoxAnswer = (title, text, buttons) => { messages.Add(text); return 1; };
 		if (app.w_main == null || !(bool)PBWin.IsValid(app.w_main))
 		{
 			string ini = Path.Combine(ProgramSession.Folder, "app.ini");
@@ -122,7 +122,7 @@ public class PrintAndSmsTests
 			Assert.True((bool)w.rb_2.Checked);
 			Assert.Equal("d_sale1", Text(w.dw_print.DataObject));
 			string[] names = { Text(app.w_main.dw_1.GetItemString(1, new PBString("name"))), Text(app.w_main.dw_1.GetItemString(2, new PBString("name"))) };
-			Assert.Equal(Text(app.w_main.dw_1.GetItemString(1, new PBString("all_fenxiao_id"))), Text((PBString)w.is_filter[1]));
+			Assert.Equal(Text(app.w_main.dw_1.GetItemString(1, new PBString("all_fenxiao_id"))), Text(w.is_filter[1]));
 			Assert.Equal(names[0], Text(w.dw_print.Describe(new PBString("t_name.text"))));
 			Assert.True((int)w.dw_print.RowCount() > 0);
 			w.cb_next.clicked();

@@ -34,7 +34,7 @@ static class ProgramSession
 		}
 	}
 
-	public static string Folder { get { var a = App; return folder; } }
+	public static string Folder { get { _ = App; return folder; } }
 
 	// Runs open (which may wait in a response window's modal loop) and acts once ready says the
 	// window is there; a modeless window is served after open returns.

@@ -211,7 +211,7 @@ namespace Sybase.PowerBuilder
 		}
 
 		public static PBUInt Asc(PBString value) =>
-			value.isNull ? PBUInt.NullValue : new PBUInt(value.Value.Length == 0 ? (ushort)0 : (ushort)value.Value[0]);
+			value.isNull ? PBUInt.NullValue : new PBUInt(value.Value.Length == 0 ? 0 : (ushort)value.Value[0]);
 
 		// ---- numbers ----
 

@@ -21,7 +21,7 @@ namespace Sybase.PowerBuilder
 		public void AssignFrom(PBByte value) { this = value; }
 		public byte Value => v;
 		bool IPBData.IsNull => isNull;
-		object IPBData.Value => isNull ? null : (object)v;
+		object IPBData.Value => isNull ? null : v;
 		public void SetNull() { this = NullValue; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
 		public override bool Equals(object o) => o is PBByte x && x.isNull == isNull && x.v == v;
@@ -110,7 +110,7 @@ namespace Sybase.PowerBuilder
 		public void AssignFrom(PBInt value) { this = value; }
 		public short Value => v;
 		bool IPBData.IsNull => isNull;
-		object IPBData.Value => isNull ? null : (object)v;
+		object IPBData.Value => isNull ? null : v;
 		public void SetNull() { this = NullValue; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
 		public override bool Equals(object o) => o is PBInt x && x.isNull == isNull && x.v == v;
@@ -213,7 +213,7 @@ namespace Sybase.PowerBuilder
 		public void AssignFrom(PBUInt value) { this = value; }
 		public ushort Value => v;
 		bool IPBData.IsNull => isNull;
-		object IPBData.Value => isNull ? null : (object)v;
+		object IPBData.Value => isNull ? null : v;
 		public void SetNull() { this = NullValue; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
 		public override bool Equals(object o) => o is PBUInt x && x.isNull == isNull && x.v == v;
@@ -316,7 +316,7 @@ namespace Sybase.PowerBuilder
 		public void AssignFrom(PBLong value) { this = value; }
 		public int Value => v;
 		bool IPBData.IsNull => isNull;
-		object IPBData.Value => isNull ? null : (object)v;
+		object IPBData.Value => isNull ? null : v;
 		public void SetNull() { this = NullValue; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
 		public override bool Equals(object o) => o is PBLong x && x.isNull == isNull && x.v == v;
@@ -419,7 +419,7 @@ namespace Sybase.PowerBuilder
 		public void AssignFrom(PBULong value) { this = value; }
 		public uint Value => v;
 		bool IPBData.IsNull => isNull;
-		object IPBData.Value => isNull ? null : (object)v;
+		object IPBData.Value => isNull ? null : v;
 		public void SetNull() { this = NullValue; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
 		public override bool Equals(object o) => o is PBULong x && x.isNull == isNull && x.v == v;
@@ -521,7 +521,7 @@ namespace Sybase.PowerBuilder
 		public void AssignFrom(PBLongLong value) { this = value; }
 		public long Value => v;
 		bool IPBData.IsNull => isNull;
-		object IPBData.Value => isNull ? null : (object)v;
+		object IPBData.Value => isNull ? null : v;
 		public void SetNull() { this = NullValue; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
 		public override bool Equals(object o) => o is PBLongLong x && x.isNull == isNull && x.v == v;
@@ -621,7 +621,7 @@ namespace Sybase.PowerBuilder
 		internal PBDecimal(decimal value, bool isnull) { v = value; isNull = isnull; scalePlus1 = 0; }
 		public decimal Value => v;
 		bool IPBData.IsNull => isNull;
-		object IPBData.Value => isNull ? null : (object)v;
+		object IPBData.Value => isNull ? null : v;
 		public void SetNull() { this = NullValue; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
 		public override bool Equals(object o) => o is PBDecimal x && x.isNull == isNull && x.v == v;
@@ -724,7 +724,7 @@ namespace Sybase.PowerBuilder
 		public void AssignFrom(PBReal value) { this = value; }
 		public float Value => v;
 		bool IPBData.IsNull => isNull;
-		object IPBData.Value => isNull ? null : (object)v;
+		object IPBData.Value => isNull ? null : v;
 		public void SetNull() { this = NullValue; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
 		public override bool Equals(object o) => o is PBReal x && x.isNull == isNull && x.v == v;
@@ -827,7 +827,7 @@ namespace Sybase.PowerBuilder
 		public void AssignFrom(PBDouble value) { this = value; }
 		public double Value => v;
 		bool IPBData.IsNull => isNull;
-		object IPBData.Value => isNull ? null : (object)v;
+		object IPBData.Value => isNull ? null : v;
 		public void SetNull() { this = NullValue; }
 		public override string ToString() => isNull ? null : PBFormat.Number(v);
 		public override bool Equals(object o) => o is PBDouble x && x.isNull == isNull && x.v == v;

@@ -49,7 +49,7 @@ namespace Sybase.PowerBuilder
 		public PBBoolean(object value) { this = value is PBBoolean x ? x : (PBBoolean)PBAny.From(value); }
 		public bool Value => v;
 		bool IPBData.IsNull => isNull;
-		object IPBData.Value => isNull ? null : (object)v;
+		object IPBData.Value => isNull ? null : v;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBBoolean value) { this = value; }
 		public override string ToString() => isNull ? null : v ? "true" : "false";
@@ -135,7 +135,7 @@ namespace Sybase.PowerBuilder
 		internal PBChar(char value, bool isnull) { v = value; isNull = isnull; }
 		public char Value => v;
 		bool IPBData.IsNull => isNull;
-		object IPBData.Value => isNull ? null : (object)v;
+		object IPBData.Value => isNull ? null : v;
 		public void SetNull() { this = NullValue; }
 		public override string ToString() => isNull ? null : v.ToString();
 		public override bool Equals(object o) => o is PBChar x && x.isNull == isNull && x.v == v;
@@ -164,7 +164,7 @@ namespace Sybase.PowerBuilder
 		public DateTime Value => d == default(DateTime) ? Initial : d.Date;
 		internal DateTime Stamp => d == default(DateTime) ? Initial : d;
 		bool IPBData.IsNull => isNull;
-		object IPBData.Value => isNull ? null : (object)Value;
+		object IPBData.Value => isNull ? null : Value;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBDate value) { this = value; }
 		public override string ToString() => isNull ? null : Value.ToString("yyyy-MM-dd");
@@ -194,7 +194,7 @@ namespace Sybase.PowerBuilder
 		public PBTime(int hour, int minute, int second) : this(new TimeSpan(hour, minute, second)) { }
 		public TimeSpan Value => t;
 		bool IPBData.IsNull => isNull;
-		object IPBData.Value => isNull ? null : (object)t;
+		object IPBData.Value => isNull ? null : t;
 		public void SetNull() { this = NullValue; }
 		public override string ToString() => isNull ? null : new DateTime(t.Ticks).ToString("HH:mm:ss");
 		public override bool Equals(object o) => o is PBTime x && x.isNull == isNull && x.t == t;
@@ -223,7 +223,7 @@ namespace Sybase.PowerBuilder
 		public PBDateTime(PBDate date, PBTime time) { isNull = date.isNull || time.isNull; d = date.Value + time.Value; }
 		public DateTime Value => d == default(DateTime) ? Initial : d;
 		bool IPBData.IsNull => isNull;
-		object IPBData.Value => isNull ? null : (object)Value;
+		object IPBData.Value => isNull ? null : Value;
 		public void SetNull() { this = NullValue; }
 		public void AssignFrom(PBDateTime value) { this = value; }
 		public override string ToString() => isNull ? null : Value.ToString("yyyy-MM-dd HH:mm:ss");

@@ -321,7 +321,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				int d2 = p.IndexOf('.');
 				if (d2 > 0 && BandNames.Contains(p.Substring(0, d2))) { Syntax.Section(p.Substring(0, d2), true).Set(p.Substring(d2 + 1), value, true); return null; }
 				if (ObjectOnlyProps.Contains(p)) return "unknown property " + prop + ".";
-				Syntax.DataWindow.Set(p, value, p == "processing" || p == "timer_interval" ? false : (bool?)null);
+				Syntax.DataWindow.Set(p, value, p == "processing" || p == "timer_interval" ? false : null);
 				return null;
 			}
 			if (name[0] == '#') { int n = ColumnIndex(name); if (n == 0) return "invalid column."; name = Columns[n - 1].Name; }
@@ -340,7 +340,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				o.Props.RemoveAll(x => new[] { "dddw.", "ddlb.", "checkbox.", "radiobuttons.", "editmask." }.Any(s => x.Key.StartsWith(s, StringComparison.OrdinalIgnoreCase)));
 				return null;
 			}
-			o.Set(prop, value, p == "band" || p == "name" ? false : (bool?)null);
+			o.Set(prop, value, p == "band" || p == "name" ? false : null);
 			if (p == "band") o.Set("band", value.ToLowerInvariant(), false);
 			return null;
 		}

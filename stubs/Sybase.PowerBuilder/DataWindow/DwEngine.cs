@@ -106,7 +106,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			{
 				var init = Columns[i].Node.Get("initial");
 				if (init == null) continue;
-				object v = init.Equals("today", StringComparison.OrdinalIgnoreCase) ? (object)DateTime.Now : init.Equals("null", StringComparison.OrdinalIgnoreCase) ? null : init;
+				object v = init.Equals("today", StringComparison.OrdinalIgnoreCase) ? DateTime.Now : init.Equals("null", StringComparison.OrdinalIgnoreCase) ? null : init;
 				r.Values[i] = DwValue.Coerce(v, Columns[i].BaseType);
 			}
 			return r;

@@ -78,13 +78,13 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				{
 					var l = A.Eval(c); if (l != null && !DwValue.ToBool(l)) return false;
 					var r = B.Eval(c); if (r != null && !DwValue.ToBool(r)) return false;
-					return l == null || r == null ? null : (object)true;
+					return l == null || r == null ? null : true;
 				}
 				if (Op == "or")
 				{
 					var l = A.Eval(c); if (l != null && DwValue.ToBool(l)) return true;
 					var r = B.Eval(c); if (r != null && DwValue.ToBool(r)) return true;
-					return l == null || r == null ? null : (object)false;
+					return l == null || r == null ? null : false;
 				}
 				var x = A.Eval(c); var y = B.Eval(c);
 				if (x == null || y == null) return null;

@@ -56,26 +56,26 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			bool anyNull = args.Any(a => a == null);
 			switch (f.Name)
 			{
-				case "mod": if (anyNull) return null; { var d = DwValue.ToDecimal(args[1]); return d == 0 ? (object)null : DwValue.ToDecimal(x) % d; }
-				case "abs": return x == null ? null : (object)Math.Abs(DwValue.ToDecimal(x));
-				case "round": return anyNull ? null : (object)Math.Round(DwValue.ToDecimal(x), (int)DwValue.ToDecimal(args.Length > 1 ? args[1] : 0m), MidpointRounding.AwayFromZero);
+				case "mod": if (anyNull) return null; { var d = DwValue.ToDecimal(args[1]); return d == 0 ? null : DwValue.ToDecimal(x) % d; }
+				case "abs": return x == null ? null : Math.Abs(DwValue.ToDecimal(x));
+				case "round": return anyNull ? null : Math.Round(DwValue.ToDecimal(x), (int)DwValue.ToDecimal(args.Length > 1 ? args[1] : 0m), MidpointRounding.AwayFromZero);
 				case "truncate":
 					{
 						if (anyNull) return null;
 						var p = (decimal)Math.Pow(10, (double)DwValue.ToDecimal(args.Length > 1 ? args[1] : 0m));
 						return Math.Truncate(DwValue.ToDecimal(x) * p) / p;
 					}
-				case "int": case "integer": case "long": return x == null ? null : (object)Math.Floor(DwValue.ToDecimal(x));
-				case "ceiling": return x == null ? null : (object)Math.Ceiling(DwValue.ToDecimal(x));
-				case "number": case "dec": case "real": case "double": return x == null ? null : (object)DwValue.ToDecimal(x);
-				case "sign": return x == null ? null : (object)(decimal)Math.Sign(DwValue.ToDecimal(x));
-				case "sqrt": return x == null ? null : (object)(decimal)Math.Sqrt((double)DwValue.ToDecimal(x));
+				case "int": case "integer": case "long": return x == null ? null : Math.Floor(DwValue.ToDecimal(x));
+				case "ceiling": return x == null ? null : Math.Ceiling(DwValue.ToDecimal(x));
+				case "number": case "dec": case "real": case "double": return x == null ? null : DwValue.ToDecimal(x);
+				case "sign": return x == null ? null : (decimal)Math.Sign(DwValue.ToDecimal(x));
+				case "sqrt": return x == null ? null : (decimal)Math.Sqrt((double)DwValue.ToDecimal(x));
 				case "isnumber": return x != null && decimal.TryParse(DwValue.ToStr(x).Trim(), NumberStyles.Any, CultureInfo.InvariantCulture, out _);
 				case "isdate": return x != null && DwValue.TryDate(x, out _);
 				case "string":
 					if (x == null) return null;
 					return args.Length > 1 ? DwValue.Format(x, DwValue.ToStr(args[1])) : DwValue.ToStr(x);
-				case "len": return x == null ? null : (object)(decimal)DwValue.ToStr(x).Length;
+				case "len": return x == null ? null : (decimal)DwValue.ToStr(x).Length;
 				case "left": { if (anyNull) return null; var s = DwValue.ToStr(x); int n = Clamp(args[1], s.Length); return s.Substring(0, n); }
 				case "right": { if (anyNull) return null; var s = DwValue.ToStr(x); int n = Clamp(args[1], s.Length); return s.Substring(s.Length - n); }
 				case "mid":
@@ -115,26 +115,26 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 						return s.Substring(0, st - 1) + DwValue.ToStr(args[3]) + s.Substring(st - 1 + n);
 					}
 				case "char": return x == null ? null : ((char)(int)DwValue.ToDecimal(x)).ToString();
-				case "asc": { var s = DwValue.ToStr(x); return string.IsNullOrEmpty(s) ? (object)null : (decimal)s[0]; }
+				case "asc": { var s = DwValue.ToStr(x); return string.IsNullOrEmpty(s) ? null : (decimal)s[0]; }
 				case "today": return DateTime.Today;
 				case "now": return DateTime.Now;
 				case "date":
 					if (args.Length == 3) { if (anyNull) return null; try { return new DateTime((int)N(f, c, 0), (int)N(f, c, 1), (int)N(f, c, 2)); } catch { return new DateTime(1900, 1, 1); } }
-					return DwValue.TryDate(x, out var d1) ? (object)d1.Date : null;
+					return DwValue.TryDate(x, out var d1) ? d1.Date : null;
 				case "datetime":
 					if (args.Length == 2 && DwValue.TryDate(x, out var dd) && DwValue.TryDate(args[1], out var tt)) return dd.Date + tt.TimeOfDay;
-					return DwValue.TryDate(x, out var d2) ? (object)d2 : null;
-				case "time": return DwValue.TryDate(x, out var d3) ? (object)(new DateTime(1900, 1, 1) + d3.TimeOfDay) : null;
-				case "year": return DwValue.TryDate(x, out var y) ? (object)(decimal)y.Year : null;
-				case "month": return DwValue.TryDate(x, out var mo) ? (object)(decimal)mo.Month : null;
-				case "day": return DwValue.TryDate(x, out var da) ? (object)(decimal)da.Day : null;
-				case "hour": return DwValue.TryDate(x, out var h) ? (object)(decimal)h.Hour : null;
-				case "minute": return DwValue.TryDate(x, out var mi) ? (object)(decimal)mi.Minute : null;
-				case "second": return DwValue.TryDate(x, out var se) ? (object)(decimal)se.Second : null;
-				case "daynumber": return DwValue.TryDate(x, out var dn) ? (object)(decimal)((int)dn.DayOfWeek + 1) : null;
+					return DwValue.TryDate(x, out var d2) ? d2 : null;
+				case "time": return DwValue.TryDate(x, out var d3) ? new DateTime(1900, 1, 1) + d3.TimeOfDay : null;
+				case "year": return DwValue.TryDate(x, out var y) ? (decimal)y.Year : null;
+				case "month": return DwValue.TryDate(x, out var mo) ? (decimal)mo.Month : null;
+				case "day": return DwValue.TryDate(x, out var da) ? (decimal)da.Day : null;
+				case "hour": return DwValue.TryDate(x, out var h) ? (decimal)h.Hour : null;
+				case "minute": return DwValue.TryDate(x, out var mi) ? (decimal)mi.Minute : null;
+				case "second": return DwValue.TryDate(x, out var se) ? (decimal)se.Second : null;
+				case "daynumber": return DwValue.TryDate(x, out var dn) ? (decimal)((int)dn.DayOfWeek + 1) : null;
 				case "dayname": return DwValue.TryDate(x, out var dm) ? dm.DayOfWeek.ToString() : null;
-				case "relativedate": return DwValue.TryDate(x, out var rd) ? (object)rd.Date.AddDays((double)DwValue.ToDecimal(args[1])) : null;
-				case "daysafter": return DwValue.TryDate(x, out var a1) && DwValue.TryDate(args[1], out var a2) ? (object)(decimal)(a2.Date - a1.Date).TotalDays : null;
+				case "relativedate": return DwValue.TryDate(x, out var rd) ? rd.Date.AddDays((double)DwValue.ToDecimal(args[1])) : null;
+				case "daysafter": return DwValue.TryDate(x, out var a1) && DwValue.TryDate(args[1], out var a2) ? (decimal)(a2.Date - a1.Date).TotalDays : null;
 				case "rgb": return N(f, c, 0) + N(f, c, 1) * 256 + N(f, c, 2) * 65536;
 			}
 			object res;
@@ -179,7 +179,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			{
 				case "count": return (decimal)vals.Count;
 				case "sum": return vals.Aggregate(0m, (s, v) => s + DwValue.ToDecimal(v));
-				case "avg": return vals.Count == 0 ? (object)null : vals.Aggregate(0m, (s, v) => s + DwValue.ToDecimal(v)) / vals.Count;
+				case "avg": return vals.Count == 0 ? null : vals.Aggregate(0m, (s, v) => s + DwValue.ToDecimal(v)) / vals.Count;
 				case "first": return vals.FirstOrDefault();
 				case "last": return vals.LastOrDefault();
 				default:

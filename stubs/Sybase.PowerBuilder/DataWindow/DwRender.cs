@@ -436,7 +436,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 								}
 								else path.AddRectangle(r);
 								if (hatch != "7" && fill.A > 0)
-									using (Brush b = hatch == "6" || !int.TryParse(hatch, out int hs) || hs > 5 ? (Brush)new SolidBrush(fill) : new HatchBrush(HatchOf(hs), fill, Color.Transparent))
+									using (Brush b = hatch == "6" || !int.TryParse(hatch, out int hs) || hs > 5 ? new SolidBrush(fill) : new HatchBrush(HatchOf(hs), fill, Color.Transparent))
 										g.FillPath(b, path);
 								if (P("pen.style", "0") != "5") g.DrawPath(pen, path);
 							}

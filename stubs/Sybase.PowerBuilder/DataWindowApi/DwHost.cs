@@ -297,7 +297,7 @@ namespace Sybase.PowerBuilder
 		DateTime? When(PBLong row, PBAny column, PBDWBufferValue buffer, bool original)
 		{
 			var a = GetItem(row, column, buffer, original);
-			return !a.IsNull && DwValue.TryDate(Plain(a), out var d) ? d : (DateTime?)null;
+			return !a.IsNull && DwValue.TryDate(Plain(a), out var d) ? d : null;
 		}
 		public PBDate GetItemDate(PBLong row, PBAny column, PBDWBufferValue buffer = null, bool original = false)
 		{ var d = When(row, column, buffer, original); return d == null ? PBDate.NullValue : new PBDate(d.Value); }
@@ -488,7 +488,7 @@ namespace Sybase.PowerBuilder
 		}
 		static object ToType(object v, Type t)
 		{
-			var a = new PBAny(v is DateTime d && t == typeof(PBTime) ? (object)d.TimeOfDay : v);
+			var a = new PBAny(v is DateTime d && t == typeof(PBTime) ? d.TimeOfDay : v);
 			if (t == typeof(PBAny) || t == typeof(object)) return a;
 			var conv = t.GetMethods(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(x => (x.Name == "op_Explicit" || x.Name == "op_Implicit") && x.ReturnType == t && x.GetParameters()[0].ParameterType == typeof(PBAny));
 			return conv != null ? conv.Invoke(null, new object[] { a }) : v;

@@ -128,7 +128,7 @@ namespace Sybase.PowerBuilder.Win
 			if (root.parentWindow == null) root.parentWindow = w;
 			var strip = new WF.ContextMenuStrip();
 			BuildItems(strip.Items);
-			WF.Control at = (WF.Control)w?.Container ?? WF.Form.ActiveForm;
+			WF.Control at = w?.Container ?? WF.Form.ActiveForm;
 			var pos = new Point(WinSupport.XPixels(WinSupport.Int(px)), WinSupport.YPixels(WinSupport.Int(py)));
 			if (at != null) strip.Show(at, pos); else strip.Show(pos);
 			return new PBInt(1);

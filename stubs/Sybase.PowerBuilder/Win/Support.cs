@@ -69,7 +69,7 @@ namespace Sybase.PowerBuilder.Win
 			if (v != null && v.GetType().GetProperty("IntValue") is PropertyInfo ip) return ip.GetValue(v);
 			return v;
 		}
-		public static int Int(object v) { v = Plain(v); return v == null ? 0 : v is Enum ? Convert.ToInt32(v) : Convert.ToInt32(v is string s ? (object)double.Parse(s) : v); }
+		public static int Int(object v) { v = Plain(v); return v == null ? 0 : v is Enum ? Convert.ToInt32(v) : Convert.ToInt32(v is string s ? double.Parse(s) : v); }
 		public static string Str(object v) { v = Plain(v); return v?.ToString() ?? ""; }
 
 		/// <summary>Converts a plain value (int, bool, string, ...) or a PowerBuilder value to the type of

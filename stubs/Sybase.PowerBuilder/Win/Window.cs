@@ -113,8 +113,8 @@ namespace Sybase.PowerBuilder.Win
 				if ((string)WindowType == "response!") return true;
 				Type t = GetType();
 				lock (responseTypes)
-					if (!responseTypes.TryGetValue(t, out bool r))
-						responseTypes[t] = r = CallsCloseWithReturn(t);
+					if (!responseTypes.TryGetValue(t, out _))
+						responseTypes[t] = CallsCloseWithReturn(t);
 				return responseTypes[t];
 			}
 		}
