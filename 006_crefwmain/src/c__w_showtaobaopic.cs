@@ -61,7 +61,7 @@ public partial class c__w_showtaobaopic : PBWindow
 		ls_temp1 = ls_temp1 + as_args;
 		ls_temp = c__eprint.GetCurrentApplication().gs_sign + c__getsign.getsign(ls_temp1) + c__eprint.GetCurrentApplication().gs_sign;
 		ls_param = ls_param + new PBString("&sign=") + PBSystemFunctions.Upper((PBString)basic_obj.GenMD5((string)ls_temp));
-		ll_rtn = (PBLong)linv_Inet.PostURL(new PBString("https://gw.api.taobao.com/router/rest?"), PBSystemFunctions.Blob(ls_param, new PBEncodingValue(PBEncoding.UTF8)).ToPBBlob(-1), new PBString("Content-Type: application/x-www-form-urlencoded" + "\n" + "\n"), (PBInternetResult)luo_Internetresult);
+		ll_rtn = linv_Inet.PostURL(new PBString("https://gw.api.taobao.com/router/rest?"), PBSystemFunctions.Blob(ls_param, new PBEncodingValue(PBEncoding.UTF8)).ToPBBlob(-1), new PBString("Content-Type: application/x-www-form-urlencoded" + "\n" + "\n"), (PBInternetResult)luo_Internetresult);
 		if (ll_rtn != new PBInt(1))
 		{
 			PBWinFunctions.MessageBox(new PBString("提示"), new PBString("连接淘宝服务器失败！请检查互联网是否连通！"));

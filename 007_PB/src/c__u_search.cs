@@ -19,7 +19,7 @@ public class c__u_search : PBUserObject
 	public virtual PBLong ue_enter()
 	{
 		if ((bool)(il_current > new PBLong(0)))
-			is_selected = (PBString)is_items[il_current];
+			is_selected = is_items[il_current];
 		return new PBLong(0);
 	}
 
