@@ -225,7 +225,7 @@ namespace Servers
             return rec;
         }
 
-        public static string A(XElement e, string name) => (string)e?.Attribute(name) ?? "";
+        public static string Attr(XElement e, string name) => (string)e?.Attribute(name) ?? "";
 
         // Attribute values "today", "today-3", "today+1 10:15:00" become dates relative to the start day.
         static void ResolveDates(XElement root)

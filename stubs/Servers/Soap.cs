@@ -55,38 +55,38 @@ namespace Servers
         static Reply FaultReply(string code, string msg) =>
             Envelope(new XElement(Env + "Fault", new XElement("faultcode", code), new XElement("faultstring", msg)), 500);
 
-        static string P(Dictionary<string, string> p, string name) => p.TryGetValue(name, out var v) ? v : "";
+        static string Param(Dictionary<string, string> p, string name) => p.TryGetValue(name, out var v) ? v : "";
 
         // ---- login service (sign-in stand-in: licence flag always "n", points 0 unless set by /standin/points) ----
 
-        static XElement L => Data.Element("login");
-        public static XElement User(string nick) => string.IsNullOrEmpty(nick) ? null : L.Elements("user").FirstOrDefault(u => A(u, "nick") == nick);
+        static XElement LoginData => Data.Element("login");
+        public static XElement User(string nick) => string.IsNullOrEmpty(nick) ? null : LoginData.Elements("user").FirstOrDefault(u => Attr(u, "nick") == nick);
 
         static List<KeyValuePair<string, object>> Msg(int code, string message, XElement user = null)
         {
-            var users = L.Elements("user").ToList();
+            var users = LoginData.Elements("user").ToList();
             return new List<KeyValuePair<string, object>> {
                 new KeyValuePair<string, object>("ll_code", code),
                 new KeyValuePair<string, object>("ls_message", message),
                 new KeyValuePair<string, object>("ll_point", user == null ? 0 : (long)user.Attribute("point")),
                 new KeyValuePair<string, object>("ll_smspoint", user == null ? 0 : (long)user.Attribute("smspoint")),
                 new KeyValuePair<string, object>("ls_printflag", "n"),
-                new KeyValuePair<string, object>("ls_date", A(user, "date")),
+                new KeyValuePair<string, object>("ls_date", Attr(user, "date")),
                 new KeyValuePair<string, object>("ll_user", users.Count),
-                new KeyValuePair<string, object>("ll_tuser", users.Count(u => A(u, "created").StartsWith(Today))),
+                new KeyValuePair<string, object>("ll_tuser", users.Count(u => Attr(u, "created").StartsWith(Today))),
                 new KeyValuePair<string, object>("ls_update", "n"),
-                new KeyValuePair<string, object>("ls_mobile", A(user, "mobile")) };
+                new KeyValuePair<string, object>("ls_mobile", Attr(user, "mobile")) };
         }
 
         static object SmsPoints(Dictionary<string, string> p, string op)
         {
-            var user = User(P(p, "as_nicks"));
+            var user = User(Param(p, "as_nicks"));
             if (user == null) return Msg(-1, "用户不存在！");
-            if (!int.TryParse(P(p, "al_sms"), out int n)) throw new Fault("al_sms is not a number");
+            if (!int.TryParse(Param(p, "al_sms"), out int n)) throw new Fault("al_sms is not a number");
             long balance = (long)user.Attribute("smspoint");
             if (n > 0 && balance < n) return Msg(-1, "短信积分不足，请先充值！", user);
             user.SetAttributeValue("smspoint", balance - n);
-            Record("calls", new XElement("smspoint", new XAttribute("op", op), new XAttribute("nick", A(user, "nick")), new XAttribute("amount", n), new XAttribute("balance", balance - n)));
+            Record("calls", new XElement("smspoint", new XAttribute("op", op), new XAttribute("nick", Attr(user, "nick")), new XAttribute("amount", n), new XAttribute("balance", balance - n)));
             return Msg(0, n >= 0 ? "扣除短信积分" + n : "退还短信积分" + (-n), user);
         }
 
@@ -94,53 +94,53 @@ namespace Servers
         {
             ["cf_login_create_fenxiao"] = (p, r) =>
             {
-                string nick = P(p, "as_nicks").Trim(), key = P(p, "as_key"), email = P(p, "as_email");
+                string nick = Param(p, "as_nicks").Trim(), key = Param(p, "as_key"), email = Param(p, "as_email");
                 if (nick == "") return Msg(-1, "用户名不能为空！");
                 if (key == "") return Msg(-1, "密码不能为空！");
                 if (!email.Contains("@")) return Msg(-1, "邮箱地址不正确！");
                 if (User(nick) != null) return Msg(-2, "该用户名已经注册！");
                 var user = new XElement("user", new XAttribute("nick", nick), new XAttribute("password", key), new XAttribute("email", email),
-                    new XAttribute("point", 0), new XAttribute("smspoint", 0), new XAttribute("date", Today), new XAttribute("created", Now), new XAttribute("ver", P(p, "as_ver")));
-                L.Add(user);
+                    new XAttribute("point", 0), new XAttribute("smspoint", 0), new XAttribute("date", Today), new XAttribute("created", Now), new XAttribute("ver", Param(p, "as_ver")));
+                LoginData.Add(user);
                 Dirty = true;
                 return Msg(0, "注册成功！", user);
             },
             ["cf_login_fenxiao"] = (p, r) =>
             {
-                if (P(p, "as_nicks").Trim() == "") return Msg(-1, "用户名不能为空！");
-                var user = User(P(p, "as_nicks"));
+                if (Param(p, "as_nicks").Trim() == "") return Msg(-1, "用户名不能为空！");
+                var user = User(Param(p, "as_nicks"));
                 if (user == null) return Msg(-1, "该用户名未注册！");
-                if (A(user, "password") != P(p, "as_key")) return Msg(-2, "密码不正确！");
+                if (Attr(user, "password") != Param(p, "as_key")) return Msg(-2, "密码不正确！");
                 user.SetAttributeValue("lastlogin", Now);
-                user.SetAttributeValue("ver", P(p, "as_ver"));
+                user.SetAttributeValue("ver", Param(p, "as_ver"));
                 Dirty = true;
                 return Msg(0, "登录成功！", user);
             },
             ["cf_changepassword_fenxiao"] = (p, r) =>
             {
-                var user = User(P(p, "as_nicks"));
+                var user = User(Param(p, "as_nicks"));
                 if (user == null) return Msg(-1, "该用户名未注册！");
-                if (A(user, "password") != P(p, "as_old")) return Msg(-2, "原密码不正确！");
-                if (P(p, "as_new") == "") return Msg(-1, "新密码不能为空！");
-                user.SetAttributeValue("password", P(p, "as_new"));
+                if (Attr(user, "password") != Param(p, "as_old")) return Msg(-2, "原密码不正确！");
+                if (Param(p, "as_new") == "") return Msg(-1, "新密码不能为空！");
+                user.SetAttributeValue("password", Param(p, "as_new"));
                 Dirty = true;
                 return Msg(0, "密码修改成功！", user);
             },
-            ["cf_set_overlimited"] = (p, r) => { Record("calls", new XElement("overlimited", new XAttribute("appkey", P(p, "as_key")))); return null; },
-            ["cf_linktaobao_list"] = (p, r) => Encoding.UTF8.GetBytes(string.Concat(L.Elements("sharedapp")
-                .Select(a => A(a, "appkey") + "\t" + A(a, "appsecret") + "\t" + A(a, "logindate") + "\r\n"))),
+            ["cf_set_overlimited"] = (p, r) => { Record("calls", new XElement("overlimited", new XAttribute("appkey", Param(p, "as_key")))); return null; },
+            ["cf_linktaobao_list"] = (p, r) => Encoding.UTF8.GetBytes(string.Concat(LoginData.Elements("sharedapp")
+                .Select(a => Attr(a, "appkey") + "\t" + Attr(a, "appsecret") + "\t" + Attr(a, "logindate") + "\r\n"))),
             ["cf_gettip"] = (p, r) =>
             {
-                Record("calls", new XElement("gettip", new XAttribute("id", P(p, "al_id"))));
-                return L.Elements("tip").FirstOrDefault(t => A(t, "id") == P(p, "al_id"))?.Value ?? "";
+                Record("calls", new XElement("gettip", new XAttribute("id", Param(p, "al_id"))));
+                return LoginData.Elements("tip").FirstOrDefault(t => Attr(t, "id") == Param(p, "al_id"))?.Value ?? "";
             },
             ["cf_sms_fenxiao"] = (p, r) => SmsPoints(p, "cf_sms_fenxiao"),
             ["cf_sms"] = (p, r) => SmsPoints(p, "cf_sms"),
             ["cf_advclick"] = (p, r) =>
             {
-                var user = User(P(p, "as_click_nick"));
+                var user = User(Param(p, "as_click_nick"));
                 if (user == null) return Msg(-1, "用户不存在！");
-                Record("calls", new XElement("advclick", new XAttribute("id", P(p, "al_adv_id")), new XAttribute("nick", A(user, "nick")), new XAttribute("ip", P(p, "as_ipaddress"))));
+                Record("calls", new XElement("advclick", new XAttribute("id", Param(p, "al_adv_id")), new XAttribute("nick", Attr(user, "nick")), new XAttribute("ip", Param(p, "as_ipaddress"))));
                 return Msg(0, "", user);
             },
         };
@@ -151,11 +151,11 @@ namespace Servers
         {
             ["SendMessages"] = (p, r) =>
             {
-                var acc = Data.Element("sms").Elements("account").FirstOrDefault(a => A(a, "uid") == P(p, "uid"));
+                var acc = Data.Element("sms").Elements("account").FirstOrDefault(a => Attr(a, "uid") == Param(p, "uid"));
                 if (acc == null) return "-02";
-                if (A(acc, "pwd") != P(p, "pwd")) return "-03";
-                string msg = P(p, "msg");
-                var tos = P(p, "tos").Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries).Select(t => t.Trim()).ToList();
+                if (Attr(acc, "pwd") != Param(p, "pwd")) return "-03";
+                string msg = Param(p, "msg");
+                var tos = Param(p, "tos").Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries).Select(t => t.Trim()).ToList();
                 if (tos.Count == 0 || msg == "") return "-08";
                 if (tos.Count > 100) return "-10";
                 if (tos.Any(t => !IsMobile(t))) return "-05";
@@ -164,8 +164,8 @@ namespace Servers
                 long balance = (long)acc.Attribute("balance");
                 if (balance < cost) return "-01";
                 acc.SetAttributeValue("balance", balance - cost);
-                var rec = Record("messages", new XElement("message", new XAttribute("gateway", "Service1"), new XAttribute("account", P(p, "uid")),
-                    new XAttribute("tos", string.Join(",", tos)), new XAttribute("msg", msg), new XAttribute("otime", P(p, "otime"))));
+                var rec = Record("messages", new XElement("message", new XAttribute("gateway", "Service1"), new XAttribute("account", Param(p, "uid")),
+                    new XAttribute("tos", string.Join(",", tos)), new XAttribute("msg", msg), new XAttribute("otime", Param(p, "otime"))));
                 string sid = Data.Element("messages").Elements().Count().ToString();
                 rec.SetAttributeValue("sid", sid);
                 return "000/Send:" + tos.Count + "/Consumption:" + cost + "/Tmoney:" + (balance - cost) + "/sid:" + sid;
@@ -179,8 +179,8 @@ namespace Servers
         public static Reply SmsPhp(Req req)
         {
             Reply Ans(string s) => Reply.Text(s, "text/plain; charset=utf-8");
-            var acc = Data.Element("sms").Elements("phpaccount").FirstOrDefault(a => A(a, "cpid") == req["cpid"]);
-            if (acc == null || A(acc, "password") != req["password"] || A(acc, "channelid") != req["channelid"]) return Ans("error:account");
+            var acc = Data.Element("sms").Elements("phpaccount").FirstOrDefault(a => Attr(a, "cpid") == req["cpid"]);
+            if (acc == null || Attr(acc, "password") != req["password"] || Attr(acc, "channelid") != req["channelid"]) return Ans("error:account");
             var tos = (req["tele"] ?? "").Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries).Select(t => t.Trim()).ToList();
             if (tos.Count == 0 || tos.Any(t => !IsMobile(t))) return Ans("error:tele");
             if (string.IsNullOrEmpty(req["msg"])) return Ans("error:msg");
@@ -196,7 +196,7 @@ namespace Servers
             if (!IPAddress.TryParse(ip ?? "", out var addr) || addr.AddressFamily != System.Net.Sockets.AddressFamily.InterNetwork) return null;
             uint Num(string s) => IPAddress.TryParse(s, out var a) ? BitConverter.ToUInt32(a.GetAddressBytes().Reverse().ToArray(), 0) : 0;
             uint n = Num(ip);
-            return A(Data.Element("ip").Elements("range").FirstOrDefault(r => Num(A(r, "from")) <= n && n <= Num(A(r, "to"))), "location");
+            return Attr(Data.Element("ip").Elements("range").FirstOrDefault(r => Num(Attr(r, "from")) <= n && n <= Num(Attr(r, "to"))), "location");
         }
 
         // www.ip138.com/ip2city.asp: the caller's address between [ and ], page in GB2312 as the real site.
@@ -211,7 +211,7 @@ namespace Servers
         {
             ["getCountryCityByIp"] = (p, r) =>
             {
-                string ip = P(p, "theIpAddress").Trim();
+                string ip = Param(p, "theIpAddress").Trim();
                 string loc = Location(ip);
                 if (loc == null) return new[] { "请输入正确的IP地址" };
                 return new[] { ip, loc == "" ? "未知地址" : loc };
