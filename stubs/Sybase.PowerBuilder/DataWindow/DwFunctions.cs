@@ -16,18 +16,18 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 		public static Func<string, object[], object> GlobalFunctionResolver;
 		public static readonly object Unknown = new object();
 
-		static object A(DwExpr.Call f, DwEvalContext c, int i) => i < f.Args.Count ? f.Args[i].Eval(c) : null;
-		static decimal N(DwExpr.Call f, DwEvalContext c, int i) => DwValue.ToDecimal(A(f, c, i));
-		static string S(DwExpr.Call f, DwEvalContext c, int i) => DwValue.ToStr(A(f, c, i));
+		static object Arg(DwExpr.Call f, DwEvalContext c, int i) => i < f.Args.Count ? f.Args[i].Eval(c) : null;
+		static decimal NumArg(DwExpr.Call f, DwEvalContext c, int i) => DwValue.ToDecimal(Arg(f, c, i));
+		static string StrArg(DwExpr.Call f, DwEvalContext c, int i) => DwValue.ToStr(Arg(f, c, i));
 
 		internal static object Call(DwExpr.Call f, DwEvalContext c)
 		{
 			switch (f.Name)
 			{
-				case "if": return DwValue.ToBool(A(f, c, 0)) ? A(f, c, 1) : A(f, c, 2);
+				case "if": return DwValue.ToBool(Arg(f, c, 0)) ? Arg(f, c, 1) : Arg(f, c, 2);
 				case "case":
 					{
-						var v = A(f, c, 0);
+						var v = Arg(f, c, 0);
 						foreach (var kv in f.Cases)
 						{
 							if (kv.Key is DwExpr.Call r && r.Name == "$range")
@@ -36,7 +36,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 						}
 						return f.Else?.Eval(c);
 					}
-				case "isnull": return A(f, c, 0) == null;
+				case "isnull": return Arg(f, c, 0) == null;
 				case "getrow": case "currentrow": return (decimal)c.Row;
 				case "rowcount": return (decimal)c.Rows.Count;
 				case "page": return (decimal)c.Page;
@@ -46,10 +46,10 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				case "lookupdisplay":
 					{
 						var r = f.Args.Count > 0 ? f.Args[0] as DwExpr.Ref : null;
-						if (r == null) return S(f, c, 0);
+						if (r == null) return StrArg(f, c, 0);
 						return c.Engine.LookupDisplay(r.Name, c.Row, c.Rows);
 					}
-				case "describe": return c.Engine.Describe(S(f, c, 0));
+				case "describe": return c.Engine.Describe(StrArg(f, c, 0));
 			}
 			var args = f.Args.Select(a => a.Eval(c)).ToArray();
 			object x = args.Length > 0 ? args[0] : null;
@@ -119,7 +119,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				case "today": return DateTime.Today;
 				case "now": return DateTime.Now;
 				case "date":
-					if (args.Length == 3) { if (anyNull) return null; try { return new DateTime((int)N(f, c, 0), (int)N(f, c, 1), (int)N(f, c, 2)); } catch { return new DateTime(1900, 1, 1); } }
+					if (args.Length == 3) { if (anyNull) return null; try { return new DateTime((int)NumArg(f, c, 0), (int)NumArg(f, c, 1), (int)NumArg(f, c, 2)); } catch { return new DateTime(1900, 1, 1); } }
 					return DwValue.TryDate(x, out var d1) ? d1.Date : null;
 				case "datetime":
 					if (args.Length == 2 && DwValue.TryDate(x, out var dd) && DwValue.TryDate(args[1], out var tt)) return dd.Date + tt.TimeOfDay;
@@ -135,7 +135,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 				case "dayname": return DwValue.TryDate(x, out var dm) ? dm.DayOfWeek.ToString() : null;
 				case "relativedate": return DwValue.TryDate(x, out var rd) ? rd.Date.AddDays((double)DwValue.ToDecimal(args[1])) : null;
 				case "daysafter": return DwValue.TryDate(x, out var a1) && DwValue.TryDate(args[1], out var a2) ? (decimal)(a2.Date - a1.Date).TotalDays : null;
-				case "rgb": return N(f, c, 0) + N(f, c, 1) * 256 + N(f, c, 2) * 65536;
+				case "rgb": return NumArg(f, c, 0) + NumArg(f, c, 1) * 256 + NumArg(f, c, 2) * 65536;
 			}
 			object res;
 			try { res = GlobalFunctionResolver?.Invoke(f.Name, args) ?? Unknown; }
@@ -174,7 +174,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 			bool distinct = f.Args.Count > 1 && DwValue.ToStr(f.Args[1].Eval(c))?.Trim().Equals("distinct", StringComparison.OrdinalIgnoreCase) == true;
 			var vals = new List<object>();
 			for (int r = from; r <= to; r++) { var v = At(f, c, r); if (v != null) vals.Add(v); }
-			if (distinct) vals = vals.Distinct(new Eq()).ToList();
+			if (distinct) vals = vals.Distinct(new SameValue()).ToList();
 			switch (f.Name)
 			{
 				case "count": return (decimal)vals.Count;
@@ -189,7 +189,7 @@ namespace Sybase.PowerBuilder.DataWindowEngine
 					return best;
 			}
 		}
-		sealed class Eq : IEqualityComparer<object>
+		sealed class SameValue : IEqualityComparer<object>
 		{
 			public new bool Equals(object a, object b) => DwValue.Compare(a, b) == 0;
 			public int GetHashCode(object o) => (DwValue.ToStr(o) ?? "").GetHashCode();

@@ -31,7 +31,7 @@ namespace Sybase.PowerBuilder.Win
 
 		partial void AttachView(DwHost host)
 		{
-			host.Changed = () => view?.Refresh2();
+			host.Changed = () => view?.UpdateScrollBarsAndRepaint();
 			host.RowChanged = r => { view?.EnsureVisible(r); FireRowFocusChanged(r); };
 			host.CommitEdit = () => view?.CommitEdit() ?? 1;
 			host.DbError = (code, text, sql) => dberror(new PBLong(code), new PBString(text), new PBString(sql), new PBDWBufferValue(PBDWBuffer.Primary), new PBLong(0));
@@ -199,7 +199,7 @@ namespace Sybase.PowerBuilder.Win
 		bool Tall => DetailPx + HeaderPx > ClientSize.Height - (hbar.Visible ? hbar.Height : 0);
 		bool ReadOnly => string.Equals(E.Describe("datawindow.readonly"), "yes", StringComparison.OrdinalIgnoreCase);
 
-		public void Refresh2()
+		public void UpdateScrollBarsAndRepaint()
 		{
 			if (IsDisposed) return;
 			int n = E.RowCount;
@@ -242,7 +242,7 @@ namespace Sybase.PowerBuilder.Win
 		public void EnsureVisible(int row)
 		{
 			if (row < 1) return;
-			if (Tall) { if (row != firstRow) { firstRow = row; offsetY = 0; } Refresh2(); return; }
+			if (Tall) { if (row != firstRow) { firstRow = row; offsetY = 0; } UpdateScrollBarsAndRepaint(); return; }
 			if (row < firstRow) firstRow = row;
 			else
 			{
@@ -250,7 +250,7 @@ namespace Sybase.PowerBuilder.Win
 				int last = int.TryParse(E.Runtime["lastrowonpage"], out int l) ? l : row;
 				if (row > last) firstRow += row - last;
 			}
-			Refresh2();
+			UpdateScrollBarsAndRepaint();
 		}
 
 		protected override void OnPaint(WF.PaintEventArgs e)
@@ -270,7 +270,7 @@ namespace Sybase.PowerBuilder.Win
 			catch (Exception x) { e.Graphics.DrawString(x.GetType().Name + ": " + x.Message, Font, Brushes.Red, 2, 2); }
 		}
 
-		protected override void OnResize(EventArgs e) { base.OnResize(e); Refresh2(); }
+		protected override void OnResize(EventArgs e) { base.OnResize(e); UpdateScrollBarsAndRepaint(); }
 
 		protected override void OnMouseWheel(WF.MouseEventArgs e)
 		{
@@ -283,7 +283,7 @@ namespace Sybase.PowerBuilder.Win
 				firstRow = 1 + (int)(Math.Max(0, pos - HeaderPx) / d); offsetY = (int)(pos - (firstRow - 1) * d);
 			}
 			else firstRow = Math.Max(1, Math.Min(E.RowCount, firstRow - Math.Sign(e.Delta) * 3));
-			Refresh2();
+			UpdateScrollBarsAndRepaint();
 		}
 
 		PBDWObject Dwo(DwHit h) => new PBDWObject(owner.Dw, h.Object.Length > 0 ? h.Object : "datawindow");

@@ -89,7 +89,7 @@ namespace Sybase.PowerBuilder
 			return p == null ? 0 : Convert.ToInt32(p);
 		}
 		static DwBuffer Buf(PBDWBufferValue b) => b == null ? DwBuffer.Primary : (DwBuffer)b.IntValue;
-		static string S(PBString s) => (string)s ?? "";
+		static string Str(PBString s) => (string)s ?? "";
 
 		// ---------------------------------------------------------------- object
 		/// <summary>Finds a DataWindow object along the library list; null when there is none.</summary>
@@ -141,7 +141,7 @@ namespace Sybase.PowerBuilder
 
 		public PBInt Create(PBString syntax, ref PBString error)
 		{
-			int r = Engine.Create(S(syntax), out string err);
+			int r = Engine.Create(Str(syntax), out string err);
 			if (r == 1) Unshare();
 			error = new PBString(err);
 			// The control keeps its DataObject name: the program's templates are loaded by name,
@@ -150,16 +150,16 @@ namespace Sybase.PowerBuilder
 			return new PBInt((short)r);
 		}
 
-		public PBString Describe(PBString request) => new PBString(Engine.Describe(S(request)));
+		public PBString Describe(PBString request) => new PBString(Engine.Describe(Str(request)));
 		public PBString Modify(PBString text)
 		{
-			var r = Engine.Modify(S(text));
+			var r = Engine.Modify(Str(text));
 			Touch();
 			return new PBString(r);
 		}
 		public PBInt SetPosition(PBString name, PBString band, PBBoolean front)
 		{
-			int r = Engine.SetPosition(S(name), S(band), front);
+			int r = Engine.SetPosition(Str(name), Str(band), front);
 			Touch();
 			return new PBInt((short)r);
 		}
@@ -324,7 +324,7 @@ namespace Sybase.PowerBuilder
 		public PBInt Filter() { int r = Engine.Filter(); Touch(); return new PBInt((short)r); }
 		public PBInt SetSort(PBString s) => new PBInt((short)Engine.SetSort((string)s ?? ""));
 		public PBInt Sort() { int r = Engine.Sort(); Touch(); return new PBInt((short)r); }
-		public PBLong Find(PBString expr, PBLong start, PBLong end) => new PBLong(Engine.Find(S(expr), (int)start, (int)end));
+		public PBLong Find(PBString expr, PBLong start, PBLong end) => new PBLong(Engine.Find(Str(expr), (int)start, (int)end));
 
 		// ---------------------------------------------------------------- data in and out
 		static DwFormat Format(PBSaveAsTypeValue t)

@@ -28,12 +28,12 @@ namespace Sybase.PowerBuilder
 		/// <summary>Where child controls go.</summary>
 		internal virtual WF.Control Container => ctl;
 
-		static PBInt I(int v) => new PBInt((short)Math.Max(short.MinValue, Math.Min(short.MaxValue, v)));
+		static PBInt ClampToPBInt(int v) => new PBInt((short)Math.Max(short.MinValue, Math.Min(short.MaxValue, v)));
 
-		public virtual PBInt X { get => I(x); set { x = WinSupport.Int(value); Place(); } }
-		public virtual PBInt Y { get => I(y); set { y = WinSupport.Int(value); Place(); } }
-		public virtual PBInt Width { get => I(width); set { width = WinSupport.Int(value); Place(); } }
-		public virtual PBInt Height { get => I(height); set { height = WinSupport.Int(value); Place(); } }
+		public virtual PBInt X { get => ClampToPBInt(x); set { x = WinSupport.Int(value); Place(); } }
+		public virtual PBInt Y { get => ClampToPBInt(y); set { y = WinSupport.Int(value); Place(); } }
+		public virtual PBInt Width { get => ClampToPBInt(width); set { width = WinSupport.Int(value); Place(); } }
+		public virtual PBInt Height { get => ClampToPBInt(height); set { height = WinSupport.Int(value); Place(); } }
 
 		internal virtual void Place()
 		{

@@ -52,7 +52,7 @@ namespace Sybase.PowerBuilder.Win
 		}
 
 		/// <summary>A font from the PowerBuilder settings: a negative size is in points, a positive one
-		/// in pixels; weight 700 and up is bold.</summary>
+		/// in pixels; weight 600 and up is bold.</summary>
 		public static Font MakeFont(string face, int size, int weight, bool italic, bool underline, int charset)
 		{
 			FontStyle style = (weight >= 600 ? FontStyle.Bold : 0) | (italic ? FontStyle.Italic : 0) | (underline ? FontStyle.Underline : 0);
