@@ -48,7 +48,7 @@ namespace Sybase.PowerBuilder
 		/// <summary>The object's name ("datawindow" when the event found no object).</summary>
 		public PBString Name => new PBString(path ?? "datawindow");
 
-		DwEngine E => host?.Engine ?? throw Error("DataWindow object is not bound");
+		DwEngine Engine => host?.Engine ?? throw Error("DataWindow object is not bound");
 
 		/// <summary>obj.name as a step of a longer dot path (last false) is the object or property
 		/// group of that name; as the last step it is the property's value.</summary>
@@ -64,7 +64,7 @@ namespace Sybase.PowerBuilder
 
 		protected override PBAny GetProperty(string name, object[] args)
 		{
-			var e = E;
+			var e = Engine;
 			if (path == null)
 			{
 				int col = e.ColumnIndex(name);
@@ -92,7 +92,7 @@ namespace Sybase.PowerBuilder
 
 		protected override void SetProperty(string name, object[] args, PBAny value)
 		{
-			var e = E;
+			var e = Engine;
 			if (path == null)
 			{
 				if (args.Length > 0 && host.SetItem(new PBLong(Convert.ToInt32(args[0])), new PBString(name), value) == 1) return;

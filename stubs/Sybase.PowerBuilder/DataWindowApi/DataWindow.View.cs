@@ -116,16 +116,16 @@ namespace Sybase.PowerBuilder.Win
 			hbar.Scroll += (s, e) =>
 			{
 				CommitEdit();
-				E.Runtime["horizontalscrollposition"] = ((long)Math.Round(E.FromPx(e.NewValue, false))).ToString();
+				Engine.Runtime["horizontalscrollposition"] = ((long)Math.Round(Engine.FromPx(e.NewValue, false))).ToString();
 				Invalidate();
-				owner.scrollhorizontal(new PBLong((int)E.FromPx(e.NewValue, false)), new PBInt(1));
+				owner.scrollhorizontal(new PBLong((int)Engine.FromPx(e.NewValue, false)), new PBInt(1));
 			}; Controls.Add(combo);
 			combo.SelectionChangeCommitted += (s, e) => { CommitEdit(); Focus(); };
 			combo.KeyDown += (s, e) => { if (e.KeyCode == WF.Keys.Escape) { e.SuppressKeyPress = true; CloseEditor(); Focus(); } };
 			vbar.Scroll += (s, e) =>
 			{
 				CommitEdit();
-				if (E.Preview) { previewY = e.NewValue; Invalidate(); return; }
+				if (Engine.Preview) { previewY = e.NewValue; Invalidate(); return; }
 				int pos;
 				if (Tall)
 				{   // a row taller than the view scrolls by pixels
@@ -136,12 +136,12 @@ namespace Sybase.PowerBuilder.Win
 				}
 				else { firstRow = Math.Max(1, e.NewValue); offsetY = 0; pos = (int)((firstRow - 1) * DetailPx); }
 				Invalidate();
-				owner.scrollvertical(new PBLong((int)E.FromPx(pos, true)));
+				owner.scrollvertical(new PBLong((int)Engine.FromPx(pos, true)));
 			};
 			GotFocus += (s, e) => owner.FireGetFocus();
 			// focus moving into the open cell editor is no losefocus (an AcceptText there would close it)
 			LostFocus += (s, e) => { if (!editor.Focused && !editor.Visible && !combo.Visible) owner.FireLoseFocus(); };
-			editor.TextChanged += (s, e) => { if (editor.Visible && editRow > 0) owner.FireEditChanged(editRow, new PBDWObject(owner.Dw, E.ColumnName(editCol)), editor.Text); };
+			editor.TextChanged += (s, e) => { if (editor.Visible && editRow > 0) owner.FireEditChanged(editRow, new PBDWObject(owner.Dw, Engine.ColumnName(editCol)), editor.Text); };
 			editor.KeyDown += (s, e) =>
 			{
 				if (e.KeyCode == WF.Keys.Tab) { e.SuppressKeyPress = true; int r = editRow, c = editCol; if (CommitEdit() > 0) EditNext(r, c, e.Shift); }
@@ -150,7 +150,7 @@ namespace Sybase.PowerBuilder.Win
 					e.SuppressKeyPress = true;
 					int r = editRow, c = editCol;
 					if ((int)owner.FireToken(PBEventTokens.pbm_dwnprocessenter) == 1) { if (CommitEdit() > 0) EditNext(r, c, false); }
-					else { CommitEdit(); Focus(); if (E.CurrentRow != r) EditNext(E.CurrentRow, 0, false); } // the program moved on (a row it added)
+					else { CommitEdit(); Focus(); if (Engine.CurrentRow != r) EditNext(Engine.CurrentRow, 0, false); } // the program moved on (a row it added)
 				}
 				else if ((int)owner.FireKeyDown(e.KeyCode, e.Modifiers) == 1) e.SuppressKeyPress = true;
 				else if (e.KeyCode == WF.Keys.Escape) { e.SuppressKeyPress = true; CloseEditor(); Focus(); }
@@ -160,7 +160,7 @@ namespace Sybase.PowerBuilder.Win
 			// a double-click on the cell being edited is still the DataWindow's double-click
 			void DoubleClicked(WF.MouseEventArgs e)
 			{
-				int r = editRow; string name = E.ColumnName(editCol);
+				int r = editRow; string name = Engine.ColumnName(editCol);
 				CommitEdit(); Focus();
 				owner.FireDoubleClicked(editor.Left + e.X, editor.Top + e.Y, r, new PBDWObject(owner.Dw, name));
 			}
@@ -174,40 +174,40 @@ namespace Sybase.PowerBuilder.Win
 			};
 		}
 
-		DwEngine E => owner.Dw.Engine;
+		DwEngine Engine => owner.Dw.Engine;
 		SizeF Client => new SizeF(ClientSize.Width - (vbar.Visible ? vbar.Width : 0), ClientSize.Height - (hbar.Visible ? hbar.Height : 0));
 		/// <summary>The horizontal scroll position (DataWindow.HorizontalScrollPosition) in pixels.</summary>
-		float ScrollX => E.Runtime.TryGetValue("horizontalscrollposition", out var h) && double.TryParse(h, out var u) ? Math.Max(0, E.ToPx(u, false)) : 0;
+		float ScrollX => Engine.Runtime.TryGetValue("horizontalscrollposition", out var h) && double.TryParse(h, out var u) ? Math.Max(0, Engine.ToPx(u, false)) : 0;
 		/// <summary>The width of the objects in pixels: the rightmost edge.</summary>
 		float ContentWidth()
 		{
-			if (E.Preview) return E.PreviewSize().Width;
+			if (Engine.Preview) return Engine.PreviewSize().Width;
 			float w = 0;
-			var shifts = E.GridShifts();
-			foreach (var o in E.Syntax.Objects)
+			var shifts = Engine.GridShifts();
+			foreach (var o in Engine.Syntax.Objects)
 			{
 				double.TryParse(o.Get(o.Is("line") ? "x2" : "x") ?? "0", out var x);
 				double.TryParse(o.Get("width") ?? "0", out var wd);
-				w = Math.Max(w, E.ToPx(x + wd + (shifts.TryGetValue(o, out var sh) ? sh : 0), false));
+				w = Math.Max(w, Engine.ToPx(x + wd + (shifts.TryGetValue(o, out var sh) ? sh : 0), false));
 			}
 			return w;
 		}
-		float Band(string b) => double.TryParse(E.Describe("datawindow." + b + ".height"), out var h) ? E.ToPx(h, true) : 0;
+		float Band(string b) => double.TryParse(Engine.Describe("datawindow." + b + ".height"), out var h) ? Engine.ToPx(h, true) : 0;
 		float DetailPx => Band("detail");
 		float HeaderPx => Band("header");
 		/// <summary>Whether one row does not fit in the view (a free-form page): it then scrolls by pixels.</summary>
 		bool Tall => DetailPx + HeaderPx > ClientSize.Height - (hbar.Visible ? hbar.Height : 0);
-		bool ReadOnly => string.Equals(E.Describe("datawindow.readonly"), "yes", StringComparison.OrdinalIgnoreCase);
+		bool ReadOnly => string.Equals(Engine.Describe("datawindow.readonly"), "yes", StringComparison.OrdinalIgnoreCase);
 
 		public void UpdateScrollBarsAndRepaint()
 		{
 			if (IsDisposed) return;
-			int n = E.RowCount;
+			int n = Engine.RowCount;
 			if (editRow > n) CloseEditor();   // its row went (Reset, Create, a delete): no cell stays open
 			if (firstRow > Math.Max(1, n)) firstRow = Math.Max(1, n);
-			if (E.Preview)
+			if (Engine.Preview)
 			{   // the pages scroll by pixels
-				int total = (int)E.PreviewSize().Height, view = (int)Client.Height;
+				int total = (int)Engine.PreviewSize().Height, view = (int)Client.Height;
 				bool pshow = (bool)owner.VScrollBar && total > view;
 				if (vbar.Visible != pshow) vbar.Visible = pshow;
 				previewY = pshow ? Math.Min(previewY, total - view + 1) : 0;
@@ -246,8 +246,8 @@ namespace Sybase.PowerBuilder.Win
 			if (row < firstRow) firstRow = row;
 			else
 			{
-				E.ViewSlots(firstRow, Client.Height);
-				int last = int.TryParse(E.Runtime["lastrowonpage"], out int l) ? l : row;
+				Engine.ViewSlots(firstRow, Client.Height);
+				int last = int.TryParse(Engine.Runtime["lastrowonpage"], out int l) ? l : row;
 				if (row > last) firstRow += row - last;
 			}
 			UpdateScrollBarsAndRepaint();
@@ -259,11 +259,11 @@ namespace Sybase.PowerBuilder.Win
 			if (c.Width <= 0 || c.Height <= 0) return;
 			try
 			{
-				if (E.Preview) E.RenderPreview(e.Graphics, c, ScrollX, previewY);
+				if (Engine.Preview) Engine.RenderPreview(e.Graphics, c, ScrollX, previewY);
 				else
 				{
 					if (offsetY > 0) e.Graphics.TranslateTransform(0, -offsetY);
-					E.RenderView(e.Graphics, new SizeF(c.Width, c.Height + offsetY), firstRow, ScrollX);
+					Engine.RenderView(e.Graphics, new SizeF(c.Width, c.Height + offsetY), firstRow, ScrollX);
 				}
 			}
 			// a drawing failure shows its message instead of ending the program's message loop
@@ -275,21 +275,21 @@ namespace Sybase.PowerBuilder.Win
 		protected override void OnMouseWheel(WF.MouseEventArgs e)
 		{
 			CommitEdit();
-			if (E.Preview) previewY = Math.Max(0, previewY - Math.Sign(e.Delta) * 48);
+			if (Engine.Preview) previewY = Math.Max(0, previewY - Math.Sign(e.Delta) * 48);
 			else if (Tall && vbar.Visible)
 			{
 				int pos = Math.Max(vbar.Minimum, Math.Min(vbar.Maximum - vbar.LargeChange + 1, vbar.Value - Math.Sign(e.Delta) * 48));
 				float d = Math.Max(1, DetailPx);
 				firstRow = 1 + (int)(Math.Max(0, pos - HeaderPx) / d); offsetY = (int)(pos - (firstRow - 1) * d);
 			}
-			else firstRow = Math.Max(1, Math.Min(E.RowCount, firstRow - Math.Sign(e.Delta) * 3));
+			else firstRow = Math.Max(1, Math.Min(Engine.RowCount, firstRow - Math.Sign(e.Delta) * 3));
 			UpdateScrollBarsAndRepaint();
 		}
 
 		PBDWObject Dwo(DwHit h) => new PBDWObject(owner.Dw, h.Object.Length > 0 ? h.Object : "datawindow");
 		DwHit Hit(Point p)
 		{
-			var h = E.HitTest(new PointF(p.X, p.Y + offsetY), new SizeF(Client.Width, Client.Height + offsetY), firstRow, ScrollX);
+			var h = Engine.HitTest(new PointF(p.X, p.Y + offsetY), new SizeF(Client.Width, Client.Height + offsetY), firstRow, ScrollX);
 			h.Bounds = new RectangleF(h.Bounds.X, h.Bounds.Y - offsetY, h.Bounds.Width, h.Bounds.Height);
 			return h;
 		}
@@ -300,25 +300,25 @@ namespace Sybase.PowerBuilder.Win
 			Focus();
 			CommitEdit();
 			// in preview nothing is clicked or edited; a press on a ruler's margin mark drags it
-			if (E.Preview) { if (e.Button == WF.MouseButtons.Left) marginDrag = E.RulerMark(e.Location, ScrollX, previewY); return; }
+			if (Engine.Preview) { if (e.Button == WF.MouseButtons.Left) marginDrag = Engine.RulerMark(e.Location, ScrollX, previewY); return; }
 			var h = Hit(e.Location);
 			if (e.Button == WF.MouseButtons.Right) { owner.FireRButtonDown(e.X, e.Y, h.Row, Dwo(h)); return; }
 			if (e.Button != WF.MouseButtons.Left) return;
 			if (e.Clicks > 1) { owner.FireDoubleClicked(e.X, e.Y, h.Row, Dwo(h)); return; }
 			if (owner.FireClicked(e.X, e.Y, h.Row, Dwo(h)) == 1) return;
 			// the designer makes the clicked object moveable/resizeable in clicked; the press drags it
-			var node = h.Object.Length > 0 ? E.Syntax.FindObject(h.Object) : null;
+			var node = h.Object.Length > 0 ? Engine.Syntax.FindObject(h.Object) : null;
 			if (node != null && ((node.Get("moveable") ?? "0") == "1" || (node.Get("resizeable") ?? "0") == "1"))
 			{
 				dragName = h.Object; dragFrom = e.Location;
 				dragSize = (node.Get("resizeable") ?? "0") == "1" && e.X >= h.Bounds.Right - 6 && e.Y >= h.Bounds.Bottom - 6;
 			}
 			if (h.Type == "button") owner.FireButtonClicked(h.Row, Dwo(h));
-			if (h.Row < 1 || h.Row > E.RowCount) return;
-			if (h.Row != E.CurrentRow) owner.Dw.SetRow(new PBLong(h.Row));
-			if (h.Column > 0 && h.Column != E.CurrentColumn)
+			if (h.Row < 1 || h.Row > Engine.RowCount) return;
+			if (h.Row != Engine.CurrentRow) owner.Dw.SetRow(new PBLong(h.Row));
+			if (h.Column > 0 && h.Column != Engine.CurrentColumn)
 			{
-				E.CurrentColumn = h.Column;
+				Engine.CurrentColumn = h.Column;
 				owner.FireItemFocusChanged(h.Row, Dwo(h));
 			}
 			if (h.Column > 0 && dragName == null) { editOpened = DateTime.Now; BeginEdit(h, node); }
@@ -327,11 +327,11 @@ namespace Sybase.PowerBuilder.Win
 		protected override void OnMouseMove(WF.MouseEventArgs e)
 		{
 			base.OnMouseMove(e);
-			if (marginDrag != null && e.Button == WF.MouseButtons.Left) { E.DragMargin(marginDrag, e.Location, ScrollX, previewY); Invalidate(); return; }
+			if (marginDrag != null && e.Button == WF.MouseButtons.Left) { Engine.DragMargin(marginDrag, e.Location, ScrollX, previewY); Invalidate(); return; }
 			if (dragName == null || e.Button != WF.MouseButtons.Left) return;
 			int dx = e.X - dragFrom.X, dy = e.Y - dragFrom.Y;
 			if (dx == 0 && dy == 0) return;
-			if (dragSize) E.MoveResize(dragName, 0, 0, dx, dy); else E.MoveResize(dragName, dx, dy);
+			if (dragSize) Engine.MoveResize(dragName, 0, 0, dx, dy); else Engine.MoveResize(dragName, dx, dy);
 			dragFrom = e.Location;
 			Invalidate();
 		}
@@ -358,10 +358,10 @@ namespace Sybase.PowerBuilder.Win
 		void BeginEdit(DwHit h, DwNode node)
 		{
 			if (node == null || ReadOnly || !owner.Enabled) return;
-			int.TryParse(E.Describe(h.Object + ".tabsequence"), out int tab);
+			int.TryParse(Engine.Describe(h.Object + ".tabsequence"), out int tab);
 			if (tab <= 0) return;
-			var col = E.Columns[h.Column - 1];
-			var cur = DwValue.ToStr(E.GetItem(h.Row, h.Column)) ?? "";
+			var col = Engine.Columns[h.Column - 1];
+			var cur = DwValue.ToStr(Engine.GetItem(h.Row, h.Column)) ?? "";
 			if (node.Has("checkbox.on"))
 			{
 				var next = DwValue.Compare(cur, node.Get("checkbox.on")) == 0 ? node.Get("checkbox.off") ?? "" : node.Get("checkbox.on");
@@ -385,20 +385,20 @@ namespace Sybase.PowerBuilder.Win
 			}
 			editor.SetBounds(b.X, b.Y, Math.Max(b.Width, 20), Math.Max(b.Height, editor.PreferredHeight));
 			editor.Font = Font;
-			editor.Text = col.IsDate ? E.Describe("evaluate('string(" + col.Name + ", \"yyyy-mm-dd hh:mm:ss\")', " + h.Row + ")") : cur;
+			editor.Text = col.IsDate ? Engine.Describe("evaluate('string(" + col.Name + ", \"yyyy-mm-dd hh:mm:ss\")', " + h.Row + ")") : cur;
 			editor.Visible = true; editor.BringToFront(); editor.Focus(); editor.SelectAll();
 		}
 
 		/// <summary>The display/data pairs of a drop-down column: its drop-down DataWindow, or its code table.</summary>
 		List<KeyValuePair<string, string>> Choices(string obj, DwColumn col)
 		{
-			var style = E.Describe(obj + ".edit.style").ToLowerInvariant();
+			var style = Engine.Describe(obj + ".edit.style").ToLowerInvariant();
 			var l = new List<KeyValuePair<string, string>>();
 			if (style == "dddw")
 			{
-				var child = E.GetChild(col.Name);
+				var child = Engine.GetChild(col.Name);
 				if (child == null) return null;
-				int dc = child.ColumnIndex(E.Describe(obj + ".dddw.datacolumn")), sc = child.ColumnIndex(E.Describe(obj + ".dddw.displaycolumn"));
+				int dc = child.ColumnIndex(Engine.Describe(obj + ".dddw.datacolumn")), sc = child.ColumnIndex(Engine.Describe(obj + ".dddw.displaycolumn"));
 				if (dc == 0 || sc == 0) return null;
 				for (int r = 1; r <= child.RowCount; r++)
 					l.Add(new KeyValuePair<string, string>(DwValue.ToStr(child.GetItem(r, sc)) ?? "", DwValue.ToStr(child.GetItem(r, dc)) ?? ""));
@@ -420,27 +420,27 @@ namespace Sybase.PowerBuilder.Win
 		void EditNext(int row, int col, bool back)
 		{
 			var cols = new List<KeyValuePair<int, DwNode>>();
-			foreach (var o in E.Syntax.Objects)
-				if (o.Is("column") && int.TryParse(E.Describe(E.Syntax.ObjectName(o) + ".tabsequence"), out int t) && t > 0 && (o.Get("band") ?? "detail").Equals("detail", StringComparison.OrdinalIgnoreCase))
+			foreach (var o in Engine.Syntax.Objects)
+				if (o.Is("column") && int.TryParse(Engine.Describe(Engine.Syntax.ObjectName(o) + ".tabsequence"), out int t) && t > 0 && (o.Get("band") ?? "detail").Equals("detail", StringComparison.OrdinalIgnoreCase))
 					cols.Add(new KeyValuePair<int, DwNode>(t, o));
-			if (cols.Count == 0 || row < 1 || row > E.RowCount) return;
+			if (cols.Count == 0 || row < 1 || row > Engine.RowCount) return;
 			cols.Sort((a, b) => a.Key.CompareTo(b.Key));
-			int i = cols.FindIndex(kv => E.ColumnIndex(E.Syntax.ObjectName(kv.Value)) == col);
+			int i = cols.FindIndex(kv => Engine.ColumnIndex(Engine.Syntax.ObjectName(kv.Value)) == col);
 			int j = i < 0 ? 0 : i + (back ? -1 : 1);
 			// past the last (first) column the move goes on to the next (previous) row
-			if (j >= cols.Count) { if (row >= E.RowCount) return; row++; j = 0; }
+			if (j >= cols.Count) { if (row >= Engine.RowCount) return; row++; j = 0; }
 			else if (j < 0) { if (row <= 1) return; row--; j = cols.Count - 1; }
-			if (row != E.CurrentRow) owner.Dw.SetRow(new PBLong(row));
+			if (row != Engine.CurrentRow) owner.Dw.SetRow(new PBLong(row));
 			var next = cols[j].Value;
-			var name = E.Syntax.ObjectName(next);
-			var slot = E.ViewSlots(firstRow, Client.Height + offsetY).Find(x => x.Band == "detail" && x.Row == row);
+			var name = Engine.Syntax.ObjectName(next);
+			var slot = Engine.ViewSlots(firstRow, Client.Height + offsetY).Find(x => x.Band == "detail" && x.Row == row);
 			if (slot == null) return;
 			double.TryParse(next.Get("x") ?? "0", out var x); double.TryParse(next.Get("y") ?? "0", out var y);
-			x += E.GridShifts().TryGetValue(next, out var sh) ? sh : 0;
+			x += Engine.GridShifts().TryGetValue(next, out var sh) ? sh : 0;
 			double.TryParse(next.Get("width") ?? "0", out var w); double.TryParse(next.Get("height") ?? "0", out var h);
-			var hit = new DwHit { Row = row, Object = name, Type = "column", Band = "detail", Column = E.ColumnIndex(name),
-				Bounds = new RectangleF(E.ToPx(x, false) - ScrollX, slot.Top - offsetY + E.ToPx(y, true), E.ToPx(w, false), E.ToPx(h, true)) };
-			if (hit.Column != E.CurrentColumn) { E.CurrentColumn = hit.Column; owner.FireItemFocusChanged(row, new PBDWObject(owner.Dw, name)); }
+			var hit = new DwHit { Row = row, Object = name, Type = "column", Band = "detail", Column = Engine.ColumnIndex(name),
+				Bounds = new RectangleF(Engine.ToPx(x, false) - ScrollX, slot.Top - offsetY + Engine.ToPx(y, true), Engine.ToPx(w, false), Engine.ToPx(h, true)) };
+			if (hit.Column != Engine.CurrentColumn) { Engine.CurrentColumn = hit.Column; owner.FireItemFocusChanged(row, new PBDWObject(owner.Dw, name)); }
 			BeginEdit(hit, next);
 		}
 
@@ -453,19 +453,19 @@ namespace Sybase.PowerBuilder.Win
 			int row = editRow, col = editCol;
 			string text = combo.Visible ? (combo.SelectedIndex >= 0 ? comboData[combo.SelectedIndex] : editStart) : editor.Text;
 			CloseEditor();
-			if (text == editStart || row > E.RowCount) return 1;
-			return Apply(row, col, E.ColumnName(col), text) ? 1 : -1;
+			if (text == editStart || row > Engine.RowCount) return 1;
+			return Apply(row, col, Engine.ColumnName(col), text) ? 1 : -1;
 		}
 
 		bool Apply(int row, int col, string objName, string text)
 		{
 			var dwo = new PBDWObject(owner.Dw, objName);
-			var c = E.Columns[col - 1];
+			var c = Engine.Columns[col - 1];
 			bool bad = text.Trim().Length > 0 && (c.IsNumber && !decimal.TryParse(text.Trim(), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out _) || c.IsDate && !DwValue.TryDate(text, out _));
 			var r = bad ? new PBLong(1) : owner.FireItemChanged(row, dwo, text);
 			if ((int)r == 1) owner.FireItemError(row, dwo, text);
 			if ((int)r != 0) { Invalidate(); return (int)r == 2; }
-			E.SetItem(row, col, text);
+			Engine.SetItem(row, col, text);
 			Invalidate();
 			return true;
 		}
