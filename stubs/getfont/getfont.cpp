@@ -1,5 +1,5 @@
 // Stands in for getfont.dll, the native library behind the C++ user object u_cpp_getfontinf
-// (007_PB/src/c__u_cpp_getfontinf.cs): it lists the font families installed on this machine,
+// (src/c__u_cpp_getfontinf.cs): it lists the font families installed on this machine,
 // read through fontconfig. Callers ask for the count and then for names 0 .. count-1, passing a
 // 50-character buffer for each name.
 #include <fontconfig/fontconfig.h>
