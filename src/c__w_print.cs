@@ -335,14 +335,9 @@ public partial class c__w_print : PBWindow
         this.dw_print.rowfocuschanged(new PBInt(1));
 
 #line 1 "w_print.of_setprint"
-        // On failure the title, outer and num fields are cleared, so nothing from an earlier order
-        // is written.
-        if ((bool)(this.of_trade_get((PBString)(this.is_all_fenxiao_id[this.il_row])) != new PBInt(0)))
-        {
-            this.is_title = new PBString(@"");
-            this.is_outer = new PBString(@"");
-            this.il_num = new PBInt(0);
-        }
+        // of_trade_get clears the title, outer and num fields first, so on failure nothing from an
+        // earlier order is written.
+        this.of_trade_get((PBString)(this.is_all_fenxiao_id[this.il_row]));
 
 #line 1 "w_print.of_setprint"
         // These writes go into row 1 of the shared buffer, so the caller's matching row receives
@@ -502,6 +497,14 @@ public partial class c__w_print : PBWindow
         var pos = PBLong.DefaultValue;
         TaobaoAPI_BasicModule.BasicClass lnv_func = null;
 
+#line 1 "w_print.of_trade_get"
+        // The totals are cleared before the API checks, so a failed fetch leaves them empty, and
+        // are then rebuilt from every row in dw_sale.
+        this.is_title = new PBString(@"");
+#line 1 "w_print.of_trade_get"
+        this.is_outer = new PBString(@"");
+#line 1 "w_print.of_trade_get"
+        this.il_num = new PBInt(0);
 #line 1 "w_print.of_trade_get"
         lnv_internet = (PBInet)(this.CreateInstance(typeof(PBInet)));
 #line 1 "w_print.of_trade_get"
@@ -692,14 +695,6 @@ public partial class c__w_print : PBWindow
             }
         }
 
-#line 1 "w_print.of_trade_get"
-        // The totals are cleared only after the API checks have passed, and are then rebuilt from
-        // every row in dw_sale.
-        this.is_title = new PBString(@"");
-#line 1 "w_print.of_trade_get"
-        this.is_outer = new PBString(@"");
-#line 1 "w_print.of_trade_get"
-        this.il_num = new PBInt(0);
 #line 1 "w_print.of_trade_get"
         for (row = new PBInt(1); (bool)(row <= this.dw_sale.RowCount()); row++)
         {

@@ -235,6 +235,9 @@ public partial class c__w_sms : PBWindow
 		inet = (PBInet)CreateInstance(typeof(PBInet));
 		internetResult = (c__u_internetresult)CreateInstance(typeof(c__u_internetresult));
 		basicClass = new TaobaoAPI_BasicModule.BasicClass();
+		// Cleared before any check, so a failed fetch leaves no title or quantity of an earlier order.
+		is_title = new PBString("");
+		il_num = new PBInt(0);
 		header = new PBString("Content-Type: application/x-www-form-urlencoded\n\n");
 		timestamp = PBSystemFunctions.String(PBSystemFunctions.Today(), new PBString("yyyy-mm-dd hh:mm:ss"));
 		url = new PBString("http://gw.api.taobao.com/router/rest?");
@@ -304,8 +307,6 @@ public partial class c__w_sms : PBWindow
 		}
 		dw_sale.Reset();
 		dw_sale.ImportString(new PBSaveAsTypeValue(PBSaveAsType.XML), response);
-		is_title = new PBString("");
-		il_num = new PBInt(0);
 		row = new PBInt(1);
 		while (row <= dw_sale.RowCount())
 		{
@@ -479,20 +480,12 @@ public partial class c__w_sms : PBWindow
 				}
 				else if (fieldName == new PBString("title"))
 				{
-					if (of_trade_get((PBString)((PBArray)is_all_fenxiao_id)[il_row]) != new PBInt(0))
-					{
-						is_title = new PBString("");
-						il_num = new PBInt(0);
-					}
+					of_trade_get((PBString)((PBArray)is_all_fenxiao_id)[il_row]);
 					message += is_title;
 				}
 				else if (fieldName == new PBString("num"))
 				{
-					if (of_trade_get((PBString)((PBArray)is_all_fenxiao_id)[il_row]) != new PBInt(0))
-					{
-						is_title = new PBString("");
-						il_num = new PBInt(0);
-					}
+					of_trade_get((PBString)((PBArray)is_all_fenxiao_id)[il_row]);
 					message += PBSystemFunctions.String(il_num);
 				}
 			}
