@@ -159,6 +159,8 @@ public partial class c__w_print_sale : PBWindow {
         lnv_PBInet = (PBInet) base.CreateInstance(typeof(PBInet));
         lstr_resultx = (c__u_internetresult) base.CreateInstance(typeof(c__u_internetresult));
         lu_basic = new TaobaoAPI_BasicModule.BasicClass();
+        // Reset runs before any check, so a failed lookup leaves no lines of an earlier order.
+        this.dw_print.Reset();
         ls_string = new PBString("Content-Type: application/x-www-form-urlencoded\n\n");
         ls_bb = PBSystemFunctions.String((PBAny) PBSystemFunctions.Today(), new PBString("yyyy-mm-dd hh:mm:ss"));
         ls_url = new PBString("https://gw.api.taobao.com/router/rest?");
@@ -220,15 +222,11 @@ public partial class c__w_print_sale : PBWindow {
             }
             return new PBInt(-1);
         }
-        // A reply with zero results is treated as a failure, so the layout is never cleared for an
-        // empty order.
+        // A reply with zero results is treated as a failure.
         if (c__gf_find_str.gf_find_str(ls_returndata, new PBString("<total_results>0</total_results>")) == PBBoolean.True) {
             Sybase.PowerBuilder.Win.PBSystemFunctions.MessageBox(new PBString("提示"), new PBString("未找到符合条件的淘宝订单！"));
             return new PBInt(-1);
         }
-        // Reset runs only after every error check has passed, so a failed lookup leaves the
-        // previous order on screen.
-        this.dw_print.Reset();
         this.dw_print.ImportString(new PBSaveAsTypeValue(PBSaveAsType.XML), ls_returndata, new PBAny[]{});
         // Each dw_sum_log row whose all_fenxiao_id matches this order names an order merged into
         // it. That order is fetched and its XML appended to the same layout; a result of "error"

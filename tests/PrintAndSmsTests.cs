@@ -90,7 +90,7 @@ public class PrintAndSmsTests
 	}
 
 	[Fact]
-	public void CourierSlipOfAnOrderTheShopCannotFindKeepsNoItemsOfTheOrderBefore()
+	public void SlipAndDeliveryNoteOfAnOrderTheShopCannotFindKeepNoItemsOfTheOrderBefore()
 	{
 		var app = Main();
 		string id = Text(app.w_main.dw_1.GetItemString(2, new PBString("all_fenxiao_id")));
@@ -104,8 +104,13 @@ public class PrintAndSmsTests
 			Assert.Contains("未找到符合条件的淘宝订单！", messages);
 			Assert.Equal("", Text(w.dw_print.GetItemString(1, new PBString("title"))));
 			Assert.Equal("", Text(w.dw_print.GetItemString(1, new PBString("item_outer_id"))));
+			PBWin.Close(w);
+			app.w_main.ue_print_sale();
+			Assert.True((int)app.w_print_sale.dw_print.RowCount() > 0);
+			app.w_print_sale.cb_next.clicked();
+			Assert.Equal(0, (int)app.w_print_sale.dw_print.RowCount());
 		}
-		finally { PBWin.Close(app.w_print); app.w_main.dw_1.SetItem(2, new PBString("all_fenxiao_id"), new PBString(id)); PBWin.MessageBoxAnswer = null; }
+		finally { PBWin.Close(app.w_print); PBWin.Close(app.w_print_sale); app.w_main.dw_1.SetItem(2, new PBString("all_fenxiao_id"), new PBString(id)); PBWin.MessageBoxAnswer = null; }
 	}
 
 	[Fact]
