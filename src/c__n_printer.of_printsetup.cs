@@ -51,9 +51,7 @@ public partial class c__n_printer : PBNonVisualObject
         // Only the fixed printer_info_2_len prefix is copied into the structure; the string fields
         // it holds are addresses into the blob.
         copymem_c__n_printer_c__str_printer_info_2<c__str_printer_info_2>(ref lstr_printer_info, ref buffer, (PBULong)printer_info_2_len);
-        // The driver name field is an address, so it is read as a string from that address rather
-        // than from the structure bytes.
-        PBSystemFunctions.String(lstr_printer_info.drivername, new PBString("address"));
+        // The device is named by the printer name the dialog chose, not by the driver name.
         printer_name = printername;
         PBSystemFunctions.String(lstr_printer_info.portname, new PBString("address"));
         // Marks every field of the dialog's devmode as set, so all chosen settings are merged into
