@@ -406,8 +406,9 @@ public partial class c__w_condition : PBWindow
 		[PBEventAttribute("clicked"), PBEventToken(PBEventTokens.Clicked)]
 		public override PBLong clicked()
 		{
-			// Closes without a return value.
-			Sybase.PowerBuilder.Win.PBSystemFunctions.Close(((c__w_condition)this.Parent));
+			// Returns an empty condition: Close alone would leave in Message.StringParm what another
+			// window returned last (a calendar's date), and of_query would filter by it.
+			Sybase.PowerBuilder.Win.PBSystemFunctions.CloseWithReturn(((c__w_condition)this.Parent), "");
 			return new PBLong(0);
 		}
 

@@ -516,9 +516,9 @@ public class c__w_condition2 : PBWindow {
 		[PBEvent("clicked")]
 		public override PBLong clicked() {
 			PBLong _return = PBLong.DefaultValue;
-			// Closes without a return value, which the caller can tell apart from OK, which always
-			// returns a non-empty string.
-			Sybase.PowerBuilder.Win.PBSystemFunctions.Close(this.Parent as c__w_condition2);
+			// Returns an empty string, which the caller tells apart from OK, which always returns a
+			// non-empty one (Close alone would leave what another window returned last).
+			Sybase.PowerBuilder.Win.PBSystemFunctions.CloseWithReturn(this.Parent as c__w_condition2, "");
 			return new PBLong(0);
 		}
 

@@ -170,6 +170,10 @@ public class DesignerAndDialogTests
 		});
 		dw.Filter();
 		Assert.Equal("3", Column(dw, "tid"));
+		// Cancel after the calendar has left a date in Message: the filter is cleared
+		app.message.StringParm = new PBString("2024-03-07");
+		Drive(dw.ue_query, () => Active() is c__w_condition, () => ((c__w_condition)Active()).cb_exit.clicked());
+		Assert.Equal(3, (int)dw.RowCount());
 	}
 
 	[Fact]
