@@ -159,8 +159,12 @@ public partial class c__w_print_sale : PBWindow {
         lnv_PBInet = (PBInet) base.CreateInstance(typeof(PBInet));
         lstr_resultx = (c__u_internetresult) base.CreateInstance(typeof(c__u_internetresult));
         lu_basic = new TaobaoAPI_BasicModule.BasicClass();
-        // Reset runs before any check, so a failed lookup leaves no lines of an earlier order.
+        // Reset runs before any check, so a failed lookup leaves no lines of an earlier order, and
+        // of_set_sale fills the header from this order's it_trade entry, so it shows no header of
+        // an earlier order either. of_set_sale runs again once the lines are in, since the payment
+        // labels read sum_amt from them.
         this.dw_print.Reset();
+        of_set_sale();
         ls_string = new PBString("Content-Type: application/x-www-form-urlencoded\n\n");
         ls_bb = PBSystemFunctions.String((PBAny) PBSystemFunctions.Today(), new PBString("yyyy-mm-dd hh:mm:ss"));
         ls_url = new PBString("https://gw.api.taobao.com/router/rest?");

@@ -90,9 +90,12 @@ public partial class c__w_print_sale : PBWindow
         dw_print.Modify(new PBString("t_supplier_memo.text='") + c__gf_conv_nullstring.gf_conv_nullstring(PBSystemFunctions.String((PBAny) ((c__st_trade)((PBArray)it_trade)[il_row]).supplier_memo)) + new PBString("'"));
         dw_print.Modify(new PBString("t_supplier_username.text='") + c__gf_conv_nullstring.gf_conv_nullstring(PBSystemFunctions.String((PBAny) ((c__st_trade)((PBArray)it_trade)[il_row]).supplier_username)) + new PBString("'"));
         // buyer_payment is read from the computed column sum_amt in row 1 of dw_print, not from
-        // the trade. This assumes the DataWindow already has at least one row and that sum_amt has
-        // been worked out before this method is called.
-        buyer_payment.AssignFrom(dw_print.GetItemDecimal(new PBInt(1), "sum_amt"));
+        // the trade. of_trade_get calls this method before its checks, when dw_print has no rows
+        // yet, and again once the lines are in; with no rows buyer_payment stays 0.
+        if (dw_print.RowCount() > new PBInt(0))
+        {
+            buyer_payment.AssignFrom(dw_print.GetItemDecimal(new PBInt(1), "sum_amt"));
+        }
         post_fee.AssignFrom(((c__st_trade)((PBArray)it_trade)[il_row]).post_fee);
         // A null post_fee is set to 0 here. Without this, a null would make the subtraction below
         // null, and the payment label would be empty.

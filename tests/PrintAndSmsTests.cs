@@ -109,6 +109,9 @@ public class PrintAndSmsTests
 			Assert.True((int)app.w_print_sale.dw_print.RowCount() > 0);
 			app.w_print_sale.cb_next.clicked();
 			Assert.Equal(0, (int)app.w_print_sale.dw_print.RowCount());
+			// The header is the not-found order's own, not the previous order's.
+			Assert.Equal(Text(app.w_main.dw_1.GetItemString(2, new PBString("all_id"))), Text(app.w_print_sale.dw_print.Describe(new PBString("t_all_id.text"))));
+			Assert.Equal(Text(app.w_main.dw_1.GetItemString(2, new PBString("name"))), Text(app.w_print_sale.dw_print.Describe(new PBString("t_name.text"))));
 		}
 		finally { PBWin.Close(app.w_print); PBWin.Close(app.w_print_sale); app.w_main.dw_1.SetItem(2, new PBString("all_fenxiao_id"), new PBString(id)); PBWin.MessageBoxAnswer = null; }
 	}
