@@ -132,12 +132,13 @@ public partial class c__w_printla : PBWindow
 		// This shows the current printer as the selection. It writes row 1, which exists only
 		// because of the InsertRow above.
 		this.dw_1.Object[new PBString("printername"), new PBUInt(1), new PBUnboundedLongArray(new PBLong[]{new PBInt(1)})] = ls_Printer;
-		// ProfileInt returns the default 0 when app.ini has no "printx" key, so a first run shows
-		// 0 in both offset boxes. The values are in tenths of a millimetre, as the st_4 and st_5
-		// labels say, so 15 means 1.5 mm.
-		this.sle_x.Text = Sybase.PowerBuilder.PBSystemFunctions.String(Sybase.PowerBuilder.Win.PBSystemFunctions.ProfileInt(((c__eprint)PBApplication.GetCurrentApplication()).gs_path + new PBString("\\app.ini"), new PBString("print"), new PBString("printx"), new PBInt(0)));
+		// ProfileInt returns the default 400 when app.ini has no "printx" key, so a first run shows
+		// 400 in both offset boxes, which is no shift: w_print and w_printnow read the same keys with
+		// the same default and shift by the value less 400, in tenths of a millimetre, as the st_4
+		// and st_5 labels say, so 415 means 1.5 mm.
+		this.sle_x.Text = Sybase.PowerBuilder.PBSystemFunctions.String(Sybase.PowerBuilder.Win.PBSystemFunctions.ProfileInt(((c__eprint)PBApplication.GetCurrentApplication()).gs_path + new PBString("\\app.ini"), new PBString("print"), new PBString("printx"), new PBInt(400)));
 		// This is the same as the line above, for the top offset stored under "printy".
-		this.sle_y.Text = Sybase.PowerBuilder.PBSystemFunctions.String(Sybase.PowerBuilder.Win.PBSystemFunctions.ProfileInt(((c__eprint)PBApplication.GetCurrentApplication()).gs_path + new PBString("\\app.ini"), new PBString("print"), new PBString("printy"), new PBInt(0)));
+		this.sle_y.Text = Sybase.PowerBuilder.PBSystemFunctions.String(Sybase.PowerBuilder.Win.PBSystemFunctions.ProfileInt(((c__eprint)PBApplication.GetCurrentApplication()).gs_path + new PBString("\\app.ini"), new PBString("print"), new PBString("printy"), new PBInt(400)));
 		return new PBLong(0);
 	}
 

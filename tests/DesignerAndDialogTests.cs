@@ -247,10 +247,13 @@ public class DesignerAndDialogTests
 		var app = ProgramSession.App;
 		string ini = Path.Combine(ProgramSession.Folder, "app.ini"), output = Path.Combine(ProgramSession.Folder, "printout");
 		int before = Directory.Exists(output) ? Directory.GetFiles(output, "*.png").Length : 0;
+		// Without the keys the boxes show 400, the offset that w_print reads as no shift.
+		File.WriteAllText(ini, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(ini), "(?m)^print[xy]=.*\n", ""));
 		Drive(() => PBWin.Open(ref app.w_printla), () => (bool)PBWin.IsValid(app.w_printla), () =>
 		{
 			var p = app.w_printla;
 			Assert.Equal("400", (string)p.sle_x.Text);
+			Assert.Equal("400", (string)p.sle_y.Text);
 			p.cb_printla.clicked();
 			p.sle_x.Text = new PBString("120");
 			p.sle_y.Text = new PBString("35");
