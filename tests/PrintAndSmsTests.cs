@@ -245,9 +245,15 @@ public class PrintAndSmsTests
 			w.dw_1.SetItem(2, new PBString("fromorder"), new PBString("name"));
 			w.cb_add.clicked();
 			w.dw_1.SetItem(3, new PBString("flag"), new PBString("2"));
-			w.dw_1.SetItem(3, new PBString("fromorder"), new PBString("title"));
+			// The item title and quantity are picked by the texts the drop-down shows.
+			string Pick(string shown) => ((string)w.dw_1.Describe(new PBString("fromorder.values"))).Split('/').Select(e => e.Split('\t')).FirstOrDefault(p => p[0] == shown)?[1];
+			w.dw_1.SetItem(3, new PBString("fromorder"), new PBString(Pick("宝贝名称")));
+			w.cb_add.clicked();
+			w.dw_1.SetItem(4, new PBString("flag"), new PBString("2"));
+			w.dw_1.SetItem(4, new PBString("fromorder"), new PBString(Pick("宝贝数量")));
 			w.cb_save.clicked();
 			Assert.Contains("<fromorder>title</fromorder>", File.ReadAllText(Path.Combine(ProgramSession.Folder, "sms.xml")));
+			Assert.Contains("<fromorder>num</fromorder>", File.ReadAllText(Path.Combine(ProgramSession.Folder, "sms.xml")));
 
 			// The title comes from the shop API (posted as UTF-8) for the current order.
 			messages.Clear();
@@ -256,6 +262,13 @@ public class PrintAndSmsTests
 			Assert.Empty(messages);
 			Assert.StartsWith("您好，" + name, Text(w.sle_sms.Text));
 			Assert.True(Text(w.sle_sms.Text).Length > ("您好，" + name).Length);
+			// Each order shows its own items and quantity (the shop's data: 2 T-shirts; jeans and a T-shirt).
+			var items = new Dictionary<string, string> { ["王小明"] = "纯棉短袖T恤 颜色:白色;尺码:L TX-W-L 2件 ┊", ["李华"] = "牛仔裤 尺码:30 NZ-30 1件 ┊纯棉短袖T恤 颜色:黑色;尺码:M TX-B-M 1件 ┊" };
+			Assert.Equal("您好，" + name + items[name] + "2", Text(w.sle_sms.Text));
+			w.cb_next.clicked();
+			string next = Text(app.w_main.dw_1.GetItemString((PBLong)((PBArray)w.il_inputrow)[w.il_row], new PBString("name")));
+			Assert.Equal("您好，" + next + items[next] + "2", Text(w.sle_sms.Text));
+			w.cb_prior.clicked();
 
 			// Without points: the code's refusal, no message reaches the gateway.
 			app.gl_smspoint = new PBLong(0);
