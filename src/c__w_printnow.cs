@@ -469,8 +469,8 @@ public partial class c__w_printnow : PBWindow
 			this.of_getcolumnlist();
 			this.is_orgsql = PBSystemFunctions.Upper((PBString)((PBExtObject)((PBExtObject)((PBExtObject)this.Object)[new PBString("datawindow"), PBBoolean.False].Value)[new PBString("table"), PBBoolean.False].Value)[new PBString("select"), PBBoolean.True]);
 			this.ib_ismodify = new PBBoolean(false);
-			// Units 0 maps to a factor of 1. Values 1 to 3 assign the listed factors through a
-			// long conversion. Any other value leaves il_unit_conv unchanged.
+			// Units 0 maps to a factor of 1. Values 1 to 3 assign the listed factors. Any other
+			// value leaves il_unit_conv unchanged.
 			ls_type = this.Describe(new PBString("DataWindow.Units"));
 			if ((bool)(ls_type == new PBString("0")))
 			{
@@ -480,19 +480,19 @@ public partial class c__w_printnow : PBWindow
 			{
 				if ((bool)(ls_type == new PBString("1")))
 				{
-					this.il_unit_conv = (PBLong)new PBDecimal(0.219m);
+					this.il_unit_conv = new PBDecimal(0.219m);
 				} // end if
 				else
 				{
 					if ((bool)(ls_type == new PBString("2")))
 					{
-						this.il_unit_conv = (PBLong)new PBDecimal(2.280m);
+						this.il_unit_conv = new PBDecimal(2.280m);
 					} // end if
 					else
 					{
 						if ((bool)(ls_type == new PBString("3")))
 						{
-							this.il_unit_conv = (PBLong)new PBDecimal(5.793m);
+							this.il_unit_conv = new PBDecimal(5.793m);
 						} // end if
 					} // end else
 				} // end else

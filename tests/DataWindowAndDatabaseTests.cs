@@ -262,6 +262,13 @@ public class DataWindowAndDatabaseTests
 			string pixels = File.ReadAllText(Path.Combine(ProgramSession.Folder, "report.pbl", "d_default.srd")).Replace("units=3", "units=1");
 			File.WriteAllText(Path.Combine(ProgramSession.Folder, "report.pbl", "d_pixels.srd"), pixels);
 			Assert.Equal(0.219m, (decimal)Report("d_pixels").il_unit_conv);
+			// w_printnow's print copy reads the units of its template the same way
+			var w = new c__w_printnow();
+			w.create();
+			w.dw_temp.DataObject = new PBString("d_pixels");
+			w.dw_temp.constructor();
+			w.dw_print.ue_con();
+			Assert.Equal(0.219m, (decimal)w.dw_print.il_unit_conv);
 		}
 	}
 	[Fact]
