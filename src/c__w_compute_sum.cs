@@ -32,7 +32,8 @@ public partial class c__w_compute_sum : PBWindow
 
 	/// <summary>
 	/// Position and size of the column chosen by double-click, in report units, reused for the new
-	/// compute field and the summary band height.
+	/// compute field and the summary band height. Until a pick, open gives the size of a compute
+	/// that the menu inserts.
 	/// </summary>
 	[PBVariableAttribute(VariableTypeKind.Instance, "ll_x", ((string) null), "w_compute_sum", ((object) null), ((System.Type) null), PBModifier.NonState, "")]
 	public PBLong ll_x = PBLong.DefaultValue;
@@ -80,6 +81,8 @@ public partial class c__w_compute_sum : PBWindow
 		PBUnboundedArray pbUnboundedArray2 = new PBUnboundedArray(typeof(c__st_control));
 		PBLong pbLong1 = PBLong.DefaultValue;
 		PBLong pbLong2 = PBLong.DefaultValue;
+		this.ll_width = (PBLong) 400 * c__eprint.GetCurrentApplication().gdw_now.il_unit_conv;
+		this.ll_height = (PBLong) 56 * c__eprint.GetCurrentApplication().gdw_now.il_unit_conv;
 		((PBArray) pbUnboundedArray1).AssignFrom((PBArray) c__eprint.GetCurrentApplication().gdw_now.ist_field);
 		// of_set_allcontrol has to run before ist_control is copied, as that call is what fills
 		// the control list read next.
@@ -340,9 +343,9 @@ public partial class c__w_compute_sum : PBWindow
 			pbString6 += new PBString("alignment='0' ");
 			pbString6 += new PBString("border='0' ");
 			pbString6 += new PBString("color='33554432' ");
-			// ll_x, ll_y, ll_height and ll_width are filled only by a double-click in dw_1; if the
-			// user typed an expression by hand they keep their default values and the field is
-			// placed from those.
+			// ll_x, ll_y, ll_height and ll_width are filled by a double-click in dw_1; if the user
+			// typed an expression by hand the field sits at the band origin with the size open
+			// gave it.
 			pbString6 = pbString6 + new PBString("x='") + PBSystemFunctions.String((PBAny) parentWindow.ll_x) + new PBString("' ");
 			pbString6 = pbString6 + new PBString("y='") + PBSystemFunctions.String((PBAny) parentWindow.ll_y) + new PBString("' ");
 			pbString6 = pbString6 + new PBString("height='") + PBSystemFunctions.String((PBAny) parentWindow.ll_height) + new PBString("' ");
@@ -373,7 +376,7 @@ public partial class c__w_compute_sum : PBWindow
 			}
 			// The summary band height is set to the height of the source column's control, so a
 			// taller band set elsewhere is reduced to that height. If no row was double-clicked,
-			// ll_height is still its default and the band is sized from that value.
+			// the band takes the height open gave ll_height.
 			pbString3 = c__eprint.GetCurrentApplication().gdw_now.Modify(new PBString("DataWindow.Summary.Height=") + PBSystemFunctions.String((PBAny) parentWindow.ll_height));
 			if ((bool) (pbString3 != new PBString("")))
 			{

@@ -337,6 +337,15 @@ public class DesignerAndDialogTests
 			Assert.Empty(messages);
 			Assert.Equal("summary|6", (string)dw.Describe(new PBString("c_total.band")) + "|" + (string)dw.Describe(new PBString("Evaluate('c_total', 1)")));
 			Assert.Equal((string)dw.Describe(new PBString("num.x")), (string)dw.Describe(new PBString("c_total.x")));
+			// An expression typed by hand, with no pick in the list, still gets a band and a field to show in.
+			Drive(menu.m_sum.clicked, () => (bool)PBWin.IsValid(app.w_compute_sum), () =>
+			{
+				app.w_compute_sum.sle_name.Text = new PBString("c_typed");
+				app.w_compute_sum.sle_expression.Text = new PBString("sum(num for all)");
+				app.w_compute_sum.cb_ok.clicked();
+			});
+			Assert.NotEqual("0", (string)dw.Describe(new PBString("DataWindow.Summary.Height")));
+			Assert.NotEqual("0", (string)dw.Describe(new PBString("c_typed.height")));
 		}
 		finally { PBWin.MessageBoxAnswer = null; Close(w); }
 	}
