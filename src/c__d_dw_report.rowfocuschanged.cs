@@ -15,7 +15,7 @@ public partial class c__d_dw_report : Sybase.PowerBuilder.Win.PBDataWindow
     public override Sybase.PowerBuilder.PBLong doubleclicked(Sybase.PowerBuilder.PBInt xpos, Sybase.PowerBuilder.PBInt ypos, Sybase.PowerBuilder.PBLong row, Sybase.PowerBuilder.PBDWObject dwo)
     {
         // Maps the clicked element's type to the editor window for that kind, and passes this grid
-        // as the parameter. Ellipses share the rectangle editor, and "RoundRectangle" opens the
+        // as the parameter. Ellipses share the rectangle editor, and "roundrectangle" opens the
         // graph editor. The match is case-sensitive, so any other type opens nothing. The event
         // returns 0 whether or not an editor opened.
         Sybase.PowerBuilder.PBLong returnValue = Sybase.PowerBuilder.PBLong.DefaultValue;
