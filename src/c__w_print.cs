@@ -2514,19 +2514,19 @@ public partial class c__w_print : PBWindow
         else if ((bool)(ls_tag == new PBString(@"1")))
         {
 #line 1 ""
-            this.il_unit_conv = (PBLong)new PBDecimal(0.219M);
+            this.il_unit_conv = new PBDecimal(0.219M);
         }
 #line 1 ""
         else if ((bool)(ls_tag == new PBString(@"2")))
         {
 #line 1 ""
-            this.il_unit_conv = (PBLong)new PBDecimal(2.280M);
+            this.il_unit_conv = new PBDecimal(2.280M);
         }
 #line 1 ""
         else if ((bool)(ls_tag == new PBString(@"3")))
         {
 #line 1 ""
-            this.il_unit_conv = (PBLong)new PBDecimal(5.793M);
+            this.il_unit_conv = new PBDecimal(5.793M);
         }
     }
 #line default

@@ -262,13 +262,19 @@ public class DataWindowAndDatabaseTests
 			string pixels = File.ReadAllText(Path.Combine(ProgramSession.Folder, "report.pbl", "d_default.srd")).Replace("units=3", "units=1");
 			File.WriteAllText(Path.Combine(ProgramSession.Folder, "report.pbl", "d_pixels.srd"), pixels);
 			Assert.Equal(0.219m, (decimal)Report("d_pixels").il_unit_conv);
-			// w_printnow's print copy reads the units of its template the same way
+			// w_printnow's and w_print's print copies read the units of their template the same way
 			var w = new c__w_printnow();
 			w.create();
 			w.dw_temp.DataObject = new PBString("d_pixels");
 			w.dw_temp.constructor();
 			w.dw_print.ue_con();
 			Assert.Equal(0.219m, (decimal)w.dw_print.il_unit_conv);
+			var slip = new c__w_print();
+			slip.create();
+			slip.dw_temp.DataObject = new PBString("d_pixels");
+			slip.dw_temp.constructor();
+			slip.dw_print.ue_con();
+			Assert.Equal(0.219m, (decimal)slip.dw_print.il_unit_conv);
 		}
 	}
 	[Fact]
