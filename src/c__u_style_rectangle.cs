@@ -1321,6 +1321,8 @@ public partial class c__u_style_rectangle : PBUserObject {
 			astr_style.ib_above = new PBBoolean(false);
 		}
 
+		// astr_style.is_print = cbx_print.Checked
+		astr_style.is_print = cbx_print.Checked;
 		#line 11 "u_style_rectangle.uf_get_style:0178"
 		// astr_style.il_backcolor = Long(sle_back_color.Text)
 		astr_style.il_backcolor = PBSystemFunctions.Long(sle_back_color.Text);

@@ -384,6 +384,9 @@ public class DesignerAndDialogTests
 			r.uo_1.sle_brush_color.Text = new PBString("255");
 			r.uo_1.sle_brush_color.modified();
 			Assert.Equal("6|0|255", (string)dw.Describe(new PBString("r_1.brush.hatch")) + "|" + (string)dw.Describe(new PBString("r_1.pen.style")) + "|" + (string)dw.Describe(new PBString("r_1.brush.color")));
+			r.uo_1.cbx_print.Checked = new PBBoolean(true);
+			r.uo_1.cbx_print.clicked();
+			Assert.True((bool)r.io_style.is_print);
 			r.uo_1.ddplb_brush_type.Text = new PBString("十字线");
 			r.uo_1.ddplb_pen_type.Text = new PBString("虚线");
 			r.uo_1.ddplb_pen_type.selectionchanged(new PBInt(2));
