@@ -279,8 +279,12 @@ public partial class c__w_passwordchage : PBWindow
                 ((c__w_passwordchage)this.Parent).sle_old.SetFocus();
                 return new PBLong(0);
             }
-            ((PBExtObject)((PBExtObject)((c__w_passwordchage)this.Parent).dw_password.Object)[new PBString("name_t"), PBBoolean.False].Value)[new PBString("text")] = newpassword;
-            ((c__w_passwordchage)this.Parent).dw_password.ue_savereport();
+            // The login keeps the new password only where it is asked to remember it (passflag y).
+            if (PBSystemFunctions.ProfileString(((c__eprint)global::c__eprint.GetCurrentApplication()).gs_path + new PBString("\\app.ini"), new PBString("login"), new PBString("passflag"), new PBString("y")) == new PBString("y"))
+            {
+                ((PBExtObject)((PBExtObject)((c__w_passwordchage)this.Parent).dw_password.Object)[new PBString("name_t"), PBBoolean.False].Value)[new PBString("text")] = newpassword;
+                ((c__w_passwordchage)this.Parent).dw_password.ue_savereport();
+            }
             PBSystemFunctions.Close((c__w_passwordchage)this.Parent);
             return new PBLong(0);
         }

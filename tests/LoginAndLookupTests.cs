@@ -229,8 +229,17 @@ public class LoginAndLookupTests
 			w.sle_renew.Text = new PBString("changed2");
 			w.cb_modify.clicked();
 			Assert.Contains("nick=\"改口令分销商\" password=\"changed2\"", StandInServers.State());
+			// Remembered (passflag y), the login offers the new password; unticked, it is not written to disk.
+			Assert.Equal("changed2", (string)Made<c__w_login>().sle_appkey.Text);
+			PBWin.SetProfileString(new PBString(Path.Combine(ProgramSession.Folder, "app.ini")), new PBString("login"), new PBString("passflag"), new PBString("n"));
+			w = Made<c__w_passwordchage>();
+			w.sle_old.Text = new PBString("changed2");
+			w.sle_new.Text = w.sle_renew.Text = new PBString("changed4");
+			w.cb_modify.clicked();
+			Assert.Contains("nick=\"改口令分销商\" password=\"changed4\"", StandInServers.State());
+			Assert.DoesNotContain("changed4", File.ReadAllText(Path.Combine(ProgramSession.Folder, "report.pbl", "d_pwtest.srd")));
 		}
-		finally { PBWin.MessageBoxAnswer = null; }
+		finally { PBWin.SetProfileString(new PBString(Path.Combine(ProgramSession.Folder, "app.ini")), new PBString("login"), new PBString("passflag"), new PBString("y")); PBWin.MessageBoxAnswer = null; }
 	}
 
 	// Start-up: the lookup page gives the caller's address between the brackets, and the IP
