@@ -272,6 +272,13 @@ public class PrintAndSmsTests
 			string next = Text(app.w_main.dw_1.GetItemString((PBLong)((PBArray)w.il_inputrow)[w.il_row], new PBString("name")));
 			Assert.Equal("您好，" + next + items[next] + "2", Text(w.sle_sms.Text));
 			w.cb_prior.clicked();
+			// An order the shop cannot find takes no title or quantity from the order shown before.
+			string id = (string)w.is_all_fenxiao_id[2];
+			w.is_all_fenxiao_id[2] = new PBString("399999999");
+			w.cb_next.clicked();
+			Assert.Equal("您好，" + next + "0", Text(w.sle_sms.Text));
+			w.is_all_fenxiao_id[2] = new PBString(id);
+			w.cb_prior.clicked();
 
 			// Without points: the code's refusal, no message reaches the gateway.
 			app.gl_smspoint = new PBLong(0);
