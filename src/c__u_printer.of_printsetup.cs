@@ -121,8 +121,8 @@ public partial class c__u_printer : PBNonVisualObject
         PBInt paperheight = PBInt.DefaultValue;
         PBInt ret = PBInt.DefaultValue;
         PBAny data = PBAny.DefaultValue;
-        // This passes mode 2, the same mode of_getportname uses.
-        ret = of_printer(printername, 2, ref data, ref papersize, ref paperwidth, ref paperheight);
+        // Mode 4 gives the attributes. -1 is returned when the call does not succeed.
+        ret = of_printer(printername, 4, ref data, ref papersize, ref paperwidth, ref paperheight);
         if ((int)(ret) == 1)
         {
             attribute = (PBInt)(data);
