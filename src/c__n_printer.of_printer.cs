@@ -164,9 +164,10 @@ public partial class c__n_printer : PBNonVisualObject {
                 }
             }
             // A zero mode makes DocumentProperties return the size the DEVMODE needs, including
-            // driver-private data past devmode_len.
+            // driver-private data past devmode_len. A failure returns a negative long, which the
+            // unsigned bufsize holds as a huge value, so it is compared as a signed long.
             bufsize = (PBULong)documentproperties((PBULong)new PBInt(0), handle, drivername, ref buffer, (PBLong)new PBInt(0), (PBULong)new PBInt(0));
-            if ((bool)(bufsize < (PBULong)new PBInt(0))) {
+            if ((bool)((PBLong)bufsize < (PBLong)new PBInt(0))) {
                 j = new PBInt(-1);
             } else {
                 buffer.AssignFrom(PBSystemFunctions.Blob((PBAny)PBSystemFunctions.Space((PBLong)bufsize)));

@@ -221,9 +221,11 @@ using Sybase.PowerBuilder;
                                     }
                                     // With a zero mode, documentproperties returns the size the
                                     // full devmode needs, driver-private data included. The buffer
-                                    // is then sized to that value before the real read.
+                                    // is then sized to that value before the real read. A failure
+                                    // returns a negative long, which the unsigned size holds as a
+                                    // huge value, so it is compared as a signed long.
                                     size = (PBULong)documentproperties((PBULong)new PBInt(0),handle,driver,ref buffer,(PBLong)new PBInt(0),(PBULong)new PBInt(0));
-                                    if ((bool)(size < (PBULong)new PBInt(0))) {
+                                    if ((bool)((PBLong)size < (PBLong)new PBInt(0))) {
                                         ret = new PBInt(-1);
                                     }
                                     else {
