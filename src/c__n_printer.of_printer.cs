@@ -190,10 +190,17 @@ public partial class c__n_printer : PBNonVisualObject {
                     devmode.dmorientation = (PBUInt)outpara;
                     devmode.dmfields = dm_orientation;
                 }
-                // The modified DEVMODE is sent in and the driver writes the merged result back. A
-                // positive return is taken as success and mapped to 1; other values come back
-                // unchanged.
-                j = (PBInt)this.documentproperties_c__n_printer_c__str_devmode<c__str_devmode>((PBULong)new PBInt(0), handle, drivername, (PBULong)new PBInt(0), ref devmode, dm_in_buffer + dm_out_default);
+                // The edited fields are written back over the fetched DEVMODE at their offsets
+                // (dmfields at byte 41, then orientation, paper size, length and width), and the whole
+                // buffer is sent in, so the driver-private bytes past devmode_len go with it; the
+                // driver merges the result into the printer's defaults. A positive return is taken
+                // as success and mapped to 1; other values come back unchanged.
+                PBSystemFunctions.BlobEdit(ref buffer, (PBULong)new PBInt(41), (PBAny)devmode.dmfields);
+                PBSystemFunctions.BlobEdit(ref buffer, (PBULong)new PBInt(45), (PBAny)devmode.dmorientation);
+                PBSystemFunctions.BlobEdit(ref buffer, (PBULong)new PBInt(47), (PBAny)devmode.dmpapersize);
+                PBSystemFunctions.BlobEdit(ref buffer, (PBULong)new PBInt(49), (PBAny)devmode.dmpaperlength);
+                PBSystemFunctions.BlobEdit(ref buffer, (PBULong)new PBInt(51), (PBAny)devmode.dmpaperwidth);
+                j = (PBInt)documentproperties((PBULong)new PBInt(0), handle, drivername, (PBULong)new PBInt(0), ref buffer, dm_in_buffer + dm_out_default);
                 if ((bool)((PBLong)j > (PBLong)new PBInt(0)))
                     j = new PBInt(1);
             }

@@ -232,7 +232,8 @@ using Sybase.PowerBuilder;
                                         buffer.AssignFrom(PBSystemFunctions.Blob((PBAny)PBSystemFunctions.Space((PBLong)size)));
                                         ret = (PBInt)documentproperties((PBULong)new PBInt(0),handle,driver,ref buffer,(PBLong)new PBInt(0),dm_out_buffer);
                                         // Only the public devmode header is edited locally. The
-                                        // write below sends just that header back.
+                                        // write below puts the edited fields back into the
+                                        // fetched buffer and sends it whole.
                                         copymem_c__u_printer_c__str_devmode(ref devmode,ref buffer,(PBULong)devmode_len);
                                         PBInt selector2=command;
                                         if ((bool)(selector2 == new PBInt(101)) || (bool)(selector2 == new PBInt(102))) {
@@ -255,10 +256,19 @@ using Sybase.PowerBuilder;
                                                 devmode.dmfields = dm_orientation;
                                             }
                                         }
-                                        // This merges the edited devmode into the printer's
-                                        // defaults. A positive result is folded to 1; any other
-                                        // result is passed back to the caller unchanged.
-                                        ret = (PBInt)documentproperties_c__u_printer_c__str_devmode((PBULong)new PBInt(0),handle,driver,(PBULong)new PBInt(0),ref devmode,dm_in_buffer + dm_out_default);
+                                        // Each edited field goes back at its offset (dmfields at
+                                        // byte 41, then orientation, paper size, length and
+                                        // width), so the driver-private bytes past devmode_len
+                                        // are sent in too. This merges the edited devmode into
+                                        // the printer's defaults. A positive result is folded to
+                                        // 1; any other result is passed back to the caller
+                                        // unchanged.
+                                        PBSystemFunctions.BlobEdit(ref buffer,(PBULong)new PBInt(41),(PBAny)devmode.dmfields);
+                                        PBSystemFunctions.BlobEdit(ref buffer,(PBULong)new PBInt(45),(PBAny)devmode.dmorientation);
+                                        PBSystemFunctions.BlobEdit(ref buffer,(PBULong)new PBInt(47),(PBAny)devmode.dmpapersize);
+                                        PBSystemFunctions.BlobEdit(ref buffer,(PBULong)new PBInt(49),(PBAny)devmode.dmpaperlength);
+                                        PBSystemFunctions.BlobEdit(ref buffer,(PBULong)new PBInt(51),(PBAny)devmode.dmpaperwidth);
+                                        ret = (PBInt)documentproperties((PBULong)new PBInt(0),handle,driver,(PBULong)new PBInt(0),ref buffer,dm_in_buffer + dm_out_default);
                                         if ((bool)((PBLong)ret > (PBLong)new PBInt(0))) {
                                             ret = new PBInt(1);
                                         }
