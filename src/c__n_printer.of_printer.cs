@@ -164,9 +164,10 @@ public partial class c__n_printer : PBNonVisualObject {
                 }
             }
             // A zero mode makes DocumentProperties return the size the DEVMODE needs, including
-            // driver-private data past devmode_len.
+            // driver-private data past devmode_len. A failure returns a negative long, which the
+            // unsigned bufsize holds as a huge value, so it is compared as a signed long.
             bufsize = (PBULong)documentproperties((PBULong)new PBInt(0), handle, drivername, ref buffer, (PBLong)new PBInt(0), (PBULong)new PBInt(0));
-            if ((bool)(bufsize < (PBULong)new PBInt(0))) {
+            if ((bool)((PBLong)bufsize < (PBLong)new PBInt(0))) {
                 j = new PBInt(-1);
             } else {
                 buffer.AssignFrom(PBSystemFunctions.Blob((PBAny)PBSystemFunctions.Space((PBLong)bufsize)));
@@ -189,10 +190,17 @@ public partial class c__n_printer : PBNonVisualObject {
                     devmode.dmorientation = (PBUInt)outpara;
                     devmode.dmfields = dm_orientation;
                 }
-                // The modified DEVMODE is sent in and the driver writes the merged result back. A
-                // positive return is taken as success and mapped to 1; other values come back
-                // unchanged.
-                j = (PBInt)this.documentproperties_c__n_printer_c__str_devmode<c__str_devmode>((PBULong)new PBInt(0), handle, drivername, (PBULong)new PBInt(0), ref devmode, dm_in_buffer + dm_out_default);
+                // The edited fields are written back over the fetched DEVMODE at their offsets
+                // (dmfields at byte 41, then orientation, paper size, length and width), and the whole
+                // buffer is sent in, so the driver-private bytes past devmode_len go with it; the
+                // driver merges the result into the printer's defaults. A positive return is taken
+                // as success and mapped to 1; other values come back unchanged.
+                PBSystemFunctions.BlobEdit(ref buffer, (PBULong)new PBInt(41), (PBAny)devmode.dmfields);
+                PBSystemFunctions.BlobEdit(ref buffer, (PBULong)new PBInt(45), (PBAny)devmode.dmorientation);
+                PBSystemFunctions.BlobEdit(ref buffer, (PBULong)new PBInt(47), (PBAny)devmode.dmpapersize);
+                PBSystemFunctions.BlobEdit(ref buffer, (PBULong)new PBInt(49), (PBAny)devmode.dmpaperlength);
+                PBSystemFunctions.BlobEdit(ref buffer, (PBULong)new PBInt(51), (PBAny)devmode.dmpaperwidth);
+                j = (PBInt)documentproperties((PBULong)new PBInt(0), handle, drivername, (PBULong)new PBInt(0), ref buffer, dm_in_buffer + dm_out_default);
                 if ((bool)((PBLong)j > (PBLong)new PBInt(0)))
                     j = new PBInt(1);
             }
