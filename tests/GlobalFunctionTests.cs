@@ -144,6 +144,10 @@ public class TemplateFunctionTests
 			w.resize(new PBULong(0), new PBInt(width * 2), new PBInt(height * 2));
 			Assert.InRange((int)w.dw_1.Width, dw * 2 - 10, dw * 2 + 10);
 			Assert.InRange((int)w.cb_filename.X, x * 2 - 10, x * 2 + 10);
+			// with no layout recorded nothing is scaled, and the window still lays out after it
+			c__gf_resizewindow.gf_resizewindow((c__st_window)app.CreateInstance(typeof(c__st_window)), w, new PBInt(width), new PBInt(height));
+			w.Resize(new PBInt((short)(w.Width + 400)), w.Height);
+			Assert.InRange((int)w.WorkSpaceWidth(), width + 390, width + 410);
 		}
 		finally { w.dw_1.ib_ismodify = new PBBoolean(false); Sybase.PowerBuilder.Win.PBSystemFunctions.Close(w); }
 	}
