@@ -41,9 +41,12 @@ public partial class c__w_print_sale : PBWindow
 			}
 			// Item 1 of item 2 of the designer's menu, as in d_dw_report's clicked: each insert tool
 			// calls its clicked event after it resets the tool to 0. Only that menu's tools set a
-			// tool other than 0, so the menu exists whenever an insert branch runs.
+			// tool other than 0; a tool still set when the designer closed goes with its menu, so
+			// the menu exists whenever an insert branch runs.
 			if ((bool)PBSystemFunctions.IsValid(c__eprint.GetCurrentApplication().m_design))
 				lm_menu = (PBMenu)(object)((PBArray)((PBMenu)(object)((PBArray)((PBMenu)c__eprint.GetCurrentApplication().m_design).Item)[(PBLong)new PBInt(2)]).Item)[(PBLong)new PBInt(1)];
+			else
+				c__eprint.GetCurrentApplication().gl_edittype = (PBLong)new PBInt(0);
 			// gdw_now is set before any branch runs. The compute and column branches read
 			// position, scale and scroll offsets back through gdw_now, so this assignment makes
 			// those reads refer to this control.

@@ -229,6 +229,10 @@ public class PrintAndSmsTests
 			w.cb_restore.clicked();
 			Assert.Contains("恢复成功!", messages);
 			Assert.DoesNotContain("文本", File.ReadAllText(lib));
+			// A tool still picked when the designer closed is dropped with its menu: the click selects.
+			app.gl_edittype = new PBLong(4);
+			w.dw_print.clicked(new PBInt(100), new PBInt(60), new PBLong(0), (PBDWObject)((PBExtObject)w.dw_print.Object)[new PBString("datawindow"), PBBoolean.False].Value);
+			Assert.Equal(0, (int)app.gl_edittype);
 		}
 		finally { PBWin.Close(app.w_print_sale); PBWin.MessageBoxAnswer = null; }
 	}
