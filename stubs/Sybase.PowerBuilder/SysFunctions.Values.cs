@@ -283,24 +283,17 @@ namespace Sybase.PowerBuilder
 			return new PBBlob(r);
 		}
 
-		/// <summary>The bytes of a value written over a blob from a 1-based byte position, as
-		/// PowerBuilder keeps them (a number little-endian at its own width, a blob as it is); gives
-		/// the position after them, or null when the blob has no room for them.</summary>
+		/// <summary>The bytes of an unsigned number written over a blob from a 1-based byte position,
+		/// little-endian at the number's own width, as PowerBuilder keeps them; gives the position
+		/// after them, or null when the blob has no room for them.</summary>
 		public static PBULong BlobEdit(ref PBBlob blob, PBULong n, PBAny data)
 		{
 			if (blob.isNull || n.isNull || data is null || data.IsNull) return PBULong.NullValue;
 			byte[] bytes;
 			switch (data.Value)
 			{
-				case PBByte b: bytes = new[] { b.v }; break;
-				case PBInt i: bytes = BitConverter.GetBytes(i.v); break;
 				case PBUInt i: bytes = BitConverter.GetBytes(i.v); break;
-				case PBLong i: bytes = BitConverter.GetBytes(i.v); break;
 				case PBULong i: bytes = BitConverter.GetBytes(i.v); break;
-				case PBLongLong i: bytes = BitConverter.GetBytes(i.v); break;
-				case PBReal f: bytes = BitConverter.GetBytes(f.v); break;
-				case PBDouble d: bytes = BitConverter.GetBytes(d.v); break;
-				case PBBlob b: bytes = b.Value; break;
 				default: throw new NotSupportedException("BlobEdit of a " + data.Value.GetType().Name);
 			}
 			long from = (long)n.v - 1;
